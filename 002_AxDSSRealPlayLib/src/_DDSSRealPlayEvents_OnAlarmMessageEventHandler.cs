@@ -1,0 +1,4 @@
+namespace AxDSSRealPlayLib
+{
+    public delegate void _DDSSRealPlayEvents_OnAlarmMessageEventHandler(object sender, _DDSSRealPlayEvents_OnAlarmMessageEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxDSSRealPlayLib
+{
+    public delegate void _DDSSRealPlayEvents_OnStartRecordEventHandler(object sender, _DDSSRealPlayEvents_OnStartRecordEvent e);
+}

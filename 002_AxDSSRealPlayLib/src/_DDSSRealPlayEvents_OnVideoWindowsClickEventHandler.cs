@@ -1,0 +1,4 @@
+namespace AxDSSRealPlayLib
+{
+    public delegate void _DDSSRealPlayEvents_OnVideoWindowsClickEventHandler(object sender, _DDSSRealPlayEvents_OnVideoWindowsClickEvent e);
+}

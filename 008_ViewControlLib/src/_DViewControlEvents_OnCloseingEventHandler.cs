@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace ViewControlLib
+{
+    [ComVisible(false)]
+    public delegate void _DViewControlEvents_OnCloseingEventHandler(short nChanel);
+}

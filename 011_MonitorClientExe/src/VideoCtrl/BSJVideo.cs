@@ -1,0 +1,9 @@
+namespace MonitorClient.Exe.VideoCtrl
+{
+    public class BSJVideo : BaseVideo
+    {
+        public BSJVideo()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MonitorClient.Exe.VideoCtrl
+{
+    interface IVideoFactory
+    {
+        BaseVideo GenerateVideo();
+    }
+}

@@ -1,0 +1,183 @@
+namespace MonitorClient.Exe.VideoCtrl
+{
+    partial class UCVideo
+    {
+        private System.ComponentModel.IContainer components;
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UCVideo));
+            this.pnlStartVideo = new System.Windows.Forms.Panel();
+            this.imgBtnStartVideo = new MonitorClient.ComponentUI.ImageButton();
+            this.lblStartVideo = new System.Windows.Forms.Label();
+            this.picRecord = new System.Windows.Forms.PictureBox();
+            this.cntxtMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.tsmnItemCloseCurrent = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmnItemCloseAll = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmnItemCapture = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmlItemVoice = new System.Windows.Forms.ToolStripMenuItem();
+            this.stripOne = new System.Windows.Forms.ToolStripSeparator();
+            this.tsmnRecordStart = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmnRecordStop = new System.Windows.Forms.ToolStripMenuItem();
+            this.stripTwo = new System.Windows.Forms.ToolStripSeparator();
+            this.tsmnSetSavePath = new System.Windows.Forms.ToolStripMenuItem();
+            this.pnlStartVideo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picRecord)).BeginInit();
+            this.cntxtMenu.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlStartVideo
+            // 
+            this.pnlStartVideo.BackColor = System.Drawing.Color.Black;
+            this.pnlStartVideo.Controls.Add(this.imgBtnStartVideo);
+            this.pnlStartVideo.Controls.Add(this.lblStartVideo);
+            this.pnlStartVideo.Location = new System.Drawing.Point(60, 40);
+            this.pnlStartVideo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.pnlStartVideo.Name = "pnlStartVideo";
+            this.pnlStartVideo.Size = new System.Drawing.Size(80, 109);
+            this.pnlStartVideo.TabIndex = 5;
+            this.pnlStartVideo.Visible = false;
+            // 
+            // imgBtnStartVideo
+            // 
+            this.imgBtnStartVideo.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("imgBtnStartVideo.BackgroundImage")));
+            this.imgBtnStartVideo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.imgBtnStartVideo.ButtonStatus = MonitorClient.ComponentUI.ImageButton.Status.ImageNormal;
+            this.imgBtnStartVideo.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.imgBtnStartVideo.ImageDown = null;
+            this.imgBtnStartVideo.ImageHover = null;
+            this.imgBtnStartVideo.ImageNormal = null;
+            this.imgBtnStartVideo.IngoreLeave = false;
+            this.imgBtnStartVideo.Location = new System.Drawing.Point(7, 4);
+            this.imgBtnStartVideo.Margin = new System.Windows.Forms.Padding(5, 5, 5, 5);
+            this.imgBtnStartVideo.Name = "imgBtnStartVideo";
+            this.imgBtnStartVideo.Size = new System.Drawing.Size(67, 62);
+            this.imgBtnStartVideo.TabIndex = 2;
+            this.imgBtnStartVideo.Click += new System.EventHandler(this.imgBtnStartVideo_Click);
+            // 
+            // lblStartVideo
+            // 
+            this.lblStartVideo.AutoSize = true;
+            this.lblStartVideo.ForeColor = System.Drawing.Color.White;
+            this.lblStartVideo.Location = new System.Drawing.Point(5, 84);
+            this.lblStartVideo.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblStartVideo.Name = "lblStartVideo";
+            this.lblStartVideo.Size = new System.Drawing.Size(67, 15);
+            this.lblStartVideo.TabIndex = 1;
+            this.lblStartVideo.Text = "开启视频";
+            // 
+            // picRecord
+            // 
+            this.picRecord.BackColor = System.Drawing.Color.Transparent;
+            this.picRecord.Location = new System.Drawing.Point(7, 5);
+            this.picRecord.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.picRecord.Name = "picRecord";
+            this.picRecord.Size = new System.Drawing.Size(21, 20);
+            this.picRecord.TabIndex = 6;
+            this.picRecord.TabStop = false;
+            this.picRecord.Visible = false;
+            // 
+            // cntxtMenu
+            // 
+            this.cntxtMenu.ImageScalingSize = new System.Drawing.Size(20, 20);
+            this.cntxtMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmnItemCloseCurrent,
+            this.tsmnItemCloseAll,
+            this.tsmnItemCapture,
+            this.tsmlItemVoice,
+            this.stripOne,
+            this.tsmnRecordStart,
+            this.tsmnRecordStop,
+            this.stripTwo,
+            this.tsmnSetSavePath});
+            this.cntxtMenu.Name = "cntxtMenu";
+            this.cntxtMenu.Size = new System.Drawing.Size(176, 212);
+            // 
+            // tsmnItemCloseCurrent
+            // 
+            this.tsmnItemCloseCurrent.Name = "tsmnItemCloseCurrent";
+            this.tsmnItemCloseCurrent.Size = new System.Drawing.Size(175, 24);
+            this.tsmnItemCloseCurrent.Text = "关闭当前预览";
+            // 
+            // tsmnItemCloseAll
+            // 
+            this.tsmnItemCloseAll.Name = "tsmnItemCloseAll";
+            this.tsmnItemCloseAll.Size = new System.Drawing.Size(175, 24);
+            this.tsmnItemCloseAll.Text = "关闭所有预览";
+            // 
+            // tsmnItemCapture
+            // 
+            this.tsmnItemCapture.Name = "tsmnItemCapture";
+            this.tsmnItemCapture.Size = new System.Drawing.Size(175, 24);
+            this.tsmnItemCapture.Text = "截取视频图片";
+            // 
+            // tsmlItemVoice
+            // 
+            this.tsmlItemVoice.Name = "tsmlItemVoice";
+            this.tsmlItemVoice.Size = new System.Drawing.Size(175, 24);
+            this.tsmlItemVoice.Text = "打开播放声音";
+            // 
+            // stripOne
+            // 
+            this.stripOne.Name = "stripOne";
+            this.stripOne.Size = new System.Drawing.Size(172, 6);
+            // 
+            // tsmnRecordStart
+            // 
+            this.tsmnRecordStart.Name = "tsmnRecordStart";
+            this.tsmnRecordStart.Size = new System.Drawing.Size(175, 24);
+            this.tsmnRecordStart.Text = "开始视频录像";
+            // 
+            // tsmnRecordStop
+            // 
+            this.tsmnRecordStop.Enabled = false;
+            this.tsmnRecordStop.Name = "tsmnRecordStop";
+            this.tsmnRecordStop.Size = new System.Drawing.Size(175, 24);
+            this.tsmnRecordStop.Text = "停止视频录像";
+            // 
+            // stripTwo
+            // 
+            this.stripTwo.Name = "stripTwo";
+            this.stripTwo.Size = new System.Drawing.Size(172, 6);
+            // 
+            // tsmnSetSavePath
+            // 
+            this.tsmnSetSavePath.Name = "tsmnSetSavePath";
+            this.tsmnSetSavePath.Size = new System.Drawing.Size(175, 24);
+            this.tsmnSetSavePath.Text = "存储路径设置";
+            // 
+            // UCVideo
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.picRecord);
+            this.Controls.Add(this.pnlStartVideo);
+            this.DoubleBuffered = true;
+            this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.Name = "UCVideo";
+            this.Size = new System.Drawing.Size(200, 188);
+            this.Resize += new System.EventHandler(this.UCVideo_Resize);
+            this.pnlStartVideo.ResumeLayout(false);
+            this.pnlStartVideo.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picRecord)).EndInit();
+            this.cntxtMenu.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.Panel pnlStartVideo;
+        private MonitorClient.ComponentUI.ImageButton imgBtnStartVideo;
+        private System.Windows.Forms.Label lblStartVideo;
+        private System.Windows.Forms.PictureBox picRecord;
+        private System.Windows.Forms.ContextMenuStrip cntxtMenu;
+        private System.Windows.Forms.ToolStripMenuItem tsmnItemCloseCurrent;
+        private System.Windows.Forms.ToolStripMenuItem tsmnItemCloseAll;
+        private System.Windows.Forms.ToolStripMenuItem tsmnItemCapture;
+        private System.Windows.Forms.ToolStripMenuItem tsmlItemVoice;
+        private System.Windows.Forms.ToolStripSeparator stripOne;
+        private System.Windows.Forms.ToolStripMenuItem tsmnRecordStart;
+        private System.Windows.Forms.ToolStripMenuItem tsmnRecordStop;
+        private System.Windows.Forms.ToolStripSeparator stripTwo;
+        private System.Windows.Forms.ToolStripMenuItem tsmnSetSavePath;
+    }
+}

@@ -1,0 +1,4 @@
+namespace AxDxrOcxLib
+{
+	public delegate void _DDxrOcxEvents_OnClickScreenEventHandler(object sender, _DDxrOcxEvents_OnClickScreenEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxDxrOcxLib
+{
+	public delegate void _DDxrOcxEvents_OnConnectMediaServerOverExEventHandler(object sender, _DDxrOcxEvents_OnConnectMediaServerOverExEvent e);
+}

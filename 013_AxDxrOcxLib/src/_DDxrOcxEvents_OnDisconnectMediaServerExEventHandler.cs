@@ -1,0 +1,4 @@
+namespace AxDxrOcxLib
+{
+	public delegate void _DDxrOcxEvents_OnDisconnectMediaServerExEventHandler(object sender, _DDxrOcxEvents_OnDisconnectMediaServerExEvent e);
+}

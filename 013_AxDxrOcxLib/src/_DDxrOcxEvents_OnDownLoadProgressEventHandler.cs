@@ -1,0 +1,4 @@
+namespace AxDxrOcxLib
+{
+	public delegate void _DDxrOcxEvents_OnDownLoadProgressEventHandler(object sender, _DDxrOcxEvents_OnDownLoadProgressEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxDxrOcxLib
+{
+	public delegate void _DDxrOcxEvents_OnDxrOcxErrorEventHandler(object sender, _DDxrOcxEvents_OnDxrOcxErrorEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxDxrOcxLib
+{
+	public delegate void _DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler(object sender, _DDxrOcxEvents_OnGetMediaCfgInfoOverEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxDxrOcxLib
+{
+	public delegate void _DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler(object sender, _DDxrOcxEvents_OnQueryHistoryMediaListOverEvent e);
+}

@@ -1,0 +1,94 @@
+namespace MonitorClient.Model
+{
+    public class TbVehicle
+    {        
+                
+        public string Flag { get; set; }
+        public string Vid { get; set; }
+        public string VehicleNo { get; set; }
+        public string PlateColor { get; set; }
+        public string VehicleColor { get; set; }
+        public string VtypeId { get; set; }
+        public string VbrandCode { get; set; }
+        public string ProdCode { get; set; }
+        public string OriginCode { get; set; }
+        public string InnerCode { get; set; }
+        public string OiltypeId { get; set; }
+        public string EbrandCode { get; set; }
+        public string EmodelCode { get; set; }
+        public string EngineNo { get; set; }
+        public string VinCode { get; set; }
+        public string AutoSn { get; set; }
+        public string BuyNo { get; set; }
+        public string ServiceNo { get; set; }
+        public string Km100Oiluse { get; set; }
+        public string VehicleMennum { get; set; }
+        public string StandardOil { get; set; }
+        public string StandardRotate { get; set; }
+        public string VehicleTon { get; set; }
+        public string SalePrice { get; set; }
+        public string OutNumber { get; set; }
+        public string VsRefId { get; set; }
+        public string TyreR { get; set; }
+        public string RearAxleRate { get; set; }
+        public string VehicleCap { get; set; }
+        public string VehicleBuydate { get; set; }
+        public string VehicleRegdate { get; set; }
+        public string VehiclePic { get; set; }
+        public string VehicleMem { get; set; }
+        public string CreateBy { get; set; }
+        public string CreateTime { get; set; }
+        public string UpdateBy { get; set; }
+        public string UpdateTime { get; set; }
+        public string EnableFlag { get; set; }
+        public string EntId { get; set; }
+        public string VehicleState { get; set; }
+        public string CertificateType { get; set; }
+        public string CertificateState { get; set; }
+        public string RoadTransport { get; set; }
+        public string ReviewState { get; set; }
+        public string VehicleType { get; set; }
+        public string TranstypeCode { get; set; }
+        public string MastringenanceState { get; set; }
+        public string VehicleOperationState { get; set; }
+        public string InsuranceState { get; set; }
+        public string CoachLevel { get; set; }
+        public string Voltage { get; set; }
+        public string ServicebrandCode { get; set; }
+        public string VehicleOperationId { get; set; }
+        public string AreaCode { get; set; }
+        public string CityId { get; set; }
+        public string RegStatus { get; set; }
+        public string ProgId { get; set; }
+        public string County { get; set; }
+        public string FirstInstalTime { get; set; }
+        public string EngineDisplacement { get; set; }
+        public string Watt { get; set; }
+        public string Wheelbase { get; set; }
+        public string TotalMass { get; set; }
+        public string CurbWeight { get; set; }
+        public string MaximalPeople { get; set; }
+        public string ReleaseDate { get; set; }
+        public string DeliveryStatus { get; set; }
+        public string Utc { get; set; }
+        public string GpsSpeed { get; set; }
+        public string IsOnline { get; set; }
+        public string Positioning { get; set; }
+        public string ACC { get; set; }
+        public string AlarmCode { get; set; }
+        public string Lat { get; set; }
+        public string Lon { get; set; }
+        public string Dlat { get; set; }
+        public string Dlon { get; set; }
+        public string IsAlarm { get; set; }
+        public string IsVideo { get; set; }
+        public string Direction { get; set; }
+        public string OilInstant { get; set; }
+        public string EngineRotateSpeed { get; set; }
+        public string AlarmType { get; set; }
+        public string Commaddr { get; set; }
+        public string Oemcode { get; set; }
+        public string ProdName { get; set; }
+
+    }
+}

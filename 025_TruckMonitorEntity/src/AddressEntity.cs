@@ -1,0 +1,7 @@
+namespace TruckMonitor.Entity
+{
+    public class AddressEntity
+    {
+        public string Address { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace MonitorClient.ComponentUI
+{
+    public class ColorBlockColumn : System.Windows.Forms.DataGridViewColumn
+    {
+        public ColorBlockColumn()
+            : base(new ColorBlockCell())
+        {
+
+        }
+    }
+}
