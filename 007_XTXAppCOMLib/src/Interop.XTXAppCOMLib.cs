@@ -28,4 +28,43 @@ namespace XTXAppCOMLib {
 
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IXTXAppEvents_OnUsbkeyChangeEventHandler();
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("FBA6C81A-0748-4214-96AF-F5E7D6CBED61")]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IXTXApp {
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        string SOF_GetUserList();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        string SOF_ExportUserCert(string CertID);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        bool SOF_Login(string CertID, string PassWd);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        int SOF_GetPinRetryCount(string CertID);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        string SOF_GetCertInfo(string Cert, short Type);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(6)]
+        string SOF_GetCertInfoByOid(string Cert, string Oid);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(7)]
+        string SOF_SignData(string CertID, string InData);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
+        bool SOF_VerifySignedData(string Cert, string InData, string SignValue);
+    }
+    
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("FBA6C81A-0748-4214-96AF-F5E7D6CBED61")]
+    public interface XTXApp : IXTXApp, _IXTXAppEvents_Event {
+    }
+    
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _IXTXAppEvents_Event {
+    }
 }
