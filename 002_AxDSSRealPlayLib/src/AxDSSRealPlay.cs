@@ -7,7 +7,7 @@ namespace AxDSSRealPlayLib
 {
 	[AxHost.ClsidAttribute("{77a2dc00-5b30-47d9-b867-2b533db8d041}")]
 	[DesignTimeVisible(true)]
-	public class AxDSSRealPlay : AxHost
+	public class AxDSSRealPlay : ActiveXHost.AxDeviceHost
 	{
 		public event _DDSSRealPlayEvents_OnMessageEventHandler OnMessage;
 
