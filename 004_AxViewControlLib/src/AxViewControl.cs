@@ -6,7 +6,7 @@ namespace AxViewControlLib
     [System.ComponentModel.DefaultEvent("OnViewClick")]
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.Windows.Forms.AxHost.ClsidAttribute("{a7c417d0-1b9f-4e7e-a0f9-09d6de11d6bf}")]
-    public class AxViewControl : System.Windows.Forms.AxHost
+    public class AxViewControl : ActiveXHost.AxDeviceHost
     {
         /// <summary>
         /// Type library coclass wrapper used to create the object
