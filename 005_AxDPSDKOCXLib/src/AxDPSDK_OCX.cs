@@ -5,7 +5,7 @@ namespace AxDPSDK_OCXLib
 {
 	[AxHost.ClsidAttribute("{d3e383b6-765d-448d-9476-dfd8b499926d}")]
 	[DesignTimeVisible(true)]
-	public class AxDPSDK_OCX : AxHost
+	public class AxDPSDK_OCX : ActiveXHost.AxDeviceHost
 	{
         #region Events
 
