@@ -2,7 +2,7 @@ namespace AxNetVideoLib {
     [System.ComponentModel.DesignTimeVisibleAttribute(true)]
     [System.ComponentModel.DefaultEventAttribute("OnDeviceEvent")]
     [System.Windows.Forms.AxHost.ClsidAttribute("{db5d6116-f923-4aa0-83d9-d6538f55e174}")]
-    public class AxNetVideo : System.Windows.Forms.AxHost {
+    public class AxNetVideo : ActiveXHost.AxDeviceHost {
         private NetVideoLib._DNetVideo ocx;
         private AxNetVideoLib.AxNetVideoEventMulticaster eventMulticaster;
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
