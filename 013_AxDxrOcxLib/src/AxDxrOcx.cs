@@ -6,7 +6,7 @@ namespace AxDxrOcxLib
 	[DesignTimeVisible(true)]
 	[AxHost.ClsidAttribute("{6a4d7ca5-03b1-4a5b-97c2-a24ae5a87ea9}")]
 	[DefaultEvent("OnTitleButtonClick")]
-	public class AxDxrOcx : AxHost
+	public class AxDxrOcx : ActiveXHost.AxDeviceHost
 	{
 		private DxrOcxLib._DDxrOcx ocx;
 		private AxDxrOcxEventMulticaster eventMulticaster;
