@@ -37,7 +37,7 @@ namespace TruckMonitor
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
             this.grpBoxGrid = new MonitorClient.ComponentUI.PanelEx();
-            this.ucPageTurning = new TruckMonitor.UCPageTurning();
+            this.ucPageTurning = new MonitorClient.ComponentUI.UCPageTurning();
             this.dgvNewVehicle = new System.Windows.Forms.DataGridView();
             this.NVRead = new System.Windows.Forms.DataGridViewLinkColumn();
             this.NVValidate = new System.Windows.Forms.DataGridViewLinkColumn();
@@ -814,7 +814,7 @@ namespace TruckMonitor
         private System.Windows.Forms.ComboBox cmbVehicleStatus;
         private System.Windows.Forms.DataGridView dgvVehicleInTransit;
         private System.Windows.Forms.DataGridView dgvNewVehicle;
-        private UCPageTurning ucPageTurning;
+        private MonitorClient.ComponentUI.UCPageTurning ucPageTurning;
         private System.Windows.Forms.DataGridViewLinkColumn NVRead;
         private System.Windows.Forms.DataGridViewLinkColumn NVValidate;
         private MonitorClient.ComponentUI.ColorBlockColumn NVehicleNo;

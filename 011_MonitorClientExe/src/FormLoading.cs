@@ -79,7 +79,7 @@ namespace MonitorClient.Exe
         public FormLoading()
         {
             InitializeComponent();
-            this.Tag = MonitorClient.ComponentUI.FormResize.GetControlSizeProportion(this);
+            this.Tag = FormResize.GetControlSizeProportion(this);
             try
             {
                 if (string.IsNullOrEmpty(clsSysConfig.SYSTEM_LOGO_PATH))

@@ -74,7 +74,7 @@ namespace MonitorClient.Exe
             this.imgBtnClear = new MonitorClient.ComponentUI.ImageButton();
             this.imgBtnSearch = new MonitorClient.ComponentUI.ImageButton();
             this.triStateTreeView = new MonitorClient.ComponentUI.TriStateTreeView();
-            this.ucPageTurning = new MonitorClient.Exe.UCPageTurning();
+            this.ucPageTurning = new MonitorClient.ComponentUI.UCPageTurning();
             ((System.ComponentModel.ISupportInitialize)(this.dgAlarmHistory)).BeginInit();
             this.pnlSearch.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerEx)).BeginInit();

@@ -95,7 +95,7 @@ namespace MonitorClient.Exe
             this.Set = new System.Windows.Forms.DataGridViewLinkColumn();
             this.ReSet = new System.Windows.Forms.DataGridViewLinkColumn();
             this.Delete = new System.Windows.Forms.DataGridViewLinkColumn();
-            this.ucPageTurning = new MonitorClient.Exe.UCPageTurning();
+            this.ucPageTurning = new MonitorClient.ComponentUI.UCPageTurning();
             this.bgWorker = new System.ComponentModel.BackgroundWorker();
             this.splctnEx = new MonitorClient.ComponentUI.SplitContainerEx();
             this.triStateTreeView = new TriStateTreeView();

@@ -31,7 +31,7 @@ namespace MonitorClient.Exe
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.GV_MonCar = new System.Windows.Forms.DataGridView();
-            this.ucPageTurning = new UCPageTurning();
+            this.ucPageTurning = new MonitorClient.ComponentUI.UCPageTurning();
             ((System.ComponentModel.ISupportInitialize)(this.GV_MonCar)).BeginInit();
             this.SuspendLayout();
             // 
@@ -112,6 +112,6 @@ namespace MonitorClient.Exe
         #endregion
 
         public System.Windows.Forms.DataGridView GV_MonCar;
-        private UCPageTurning ucPageTurning;
+        private MonitorClient.ComponentUI.UCPageTurning ucPageTurning;
     }
 }

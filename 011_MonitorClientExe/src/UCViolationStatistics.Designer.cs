@@ -50,7 +50,7 @@ namespace MonitorClient.Exe
             this.dtimepkStart = new System.Windows.Forms.DateTimePicker();
             this.dgAlarmHistory = new System.Windows.Forms.DataGridView();
             this.bgWorker = new System.ComponentModel.BackgroundWorker();
-            this.ucPageTurning = new MonitorClient.Exe.UCPageTurning();
+            this.ucPageTurning = new MonitorClient.ComponentUI.UCPageTurning();
             this.btnSearch = new MonitorClient.ComponentUI.ButtonEx();
             this.btnExport = new MonitorClient.ComponentUI.ButtonEx();
             this.ColCorpName = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -403,7 +403,7 @@ namespace MonitorClient.Exe
 
         public DataGridView dgAlarmHistory;
 
-        private UCPageTurning ucPageTurning;
+        private MonitorClient.ComponentUI.UCPageTurning ucPageTurning;
         private System.ComponentModel.BackgroundWorker bgWorker;
 
         private FormExecuteLoading frm = new FormExecuteLoading();

@@ -50,7 +50,7 @@ namespace MonitorClient.Exe.CaptureImageCtrl
             this.btnExport = new MonitorClient.ComponentUI.ButtonEx();
             this.fbDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.pnlExContainer = new MonitorClient.ComponentUI.PanelEx();
-            this.ucPageTurningTwo = new MonitorClient.Exe.CaptureImageCtrl.UCPageTurning();
+            this.ucPageTurningTwo = new MonitorClient.ComponentUI.UCPageTurning();
             this.pnlCondition.SuspendLayout();
             this.pnlCheckAllTwo.SuspendLayout();
             this.SuspendLayout();

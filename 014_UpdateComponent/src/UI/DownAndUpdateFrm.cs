@@ -13,6 +13,7 @@ namespace UpdateComponent.UI
     using System.Runtime.InteropServices;
     using System.Threading;
     using System.Windows.Forms;
+    using MonitorClient.ComponentUI;
     using UpdateComponent.Const;
     using UpdateComponent.Entity;
     using UpdateComponent.Interface;
