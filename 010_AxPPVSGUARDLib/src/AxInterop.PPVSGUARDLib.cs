@@ -279,6 +279,19 @@ namespace AxPPVSGUARDLib {
             _DPpvsguardEvents_PostGPSByPlayBackEvent e = new _DPpvsguardEvents_PostGPSByPlayBackEvent(lpResult);
             this.parent.RaiseOnPostGPSByPlayBack(this.parent, e);
         }
+        
+        // Events of the older control in 018's _DPpvsguardEvents; this newer wrapper has no event for them.
+        public virtual void PopMenuStartRecord() {
+        }
+        
+        public virtual void PopMenuStopRecord() {
+        }
+        
+        public virtual void PopMenuSavePath() {
+        }
+        
+        public virtual void EventStopRecord() {
+        }
     }
     
     public delegate void _DPpvsguardEvents_AlarmComeEventHandler(object sender, _DPpvsguardEvents_AlarmComeEvent e);
