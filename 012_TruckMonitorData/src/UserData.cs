@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
+using TruckMonitor.Entity;
 using TruckMonitor.Log;
 
 namespace TruckMonitor.Data
@@ -38,6 +40,40 @@ namespace TruckMonitor.Data
                 LogHelper.AddErrorLog(ex.StackTrace, ex.Message);
                 return null;
             }
+        }
+
+        public DataTable GetAllUsers()
+        {
+            SQLiteCommand cmd = SQLiteHelper.CreateCommand(ConstControl.SQLITE_CONNECTION_STRING.ToString(), "SELECT * FROM DBUserCache");
+            return SQLiteHelper.ExecuteDataset(cmd).Tables[0];
+        }
+
+        /// <summary>
+        /// 新增或更新用户
+        /// </summary>
+        public bool SaveUsers(List<UserCacheEntity> users)
+        {
+            List<IDbCommand> cmds = new List<IDbCommand>();
+            foreach (UserCacheEntity u in users)
+            {
+                cmds.Add(SQLiteHelper.CreateCommand(ConstControl.SQLITE_CONNECTION_STRING.ToString(),
+                    "INSERT OR REPLACE INTO DBUserCache (Id,OrgLevel,OrgId,OrgCode,OpName,OpLoginName,OpPass,OpEndutc,UKey,AuditFun,UseVehicleFun,NewVehicleFun) VALUES (@Id,@OrgLevel,@OrgId,@OrgCode,@OpName,@OpLoginName,@OpPass,@OpEndutc,@UKey,@AuditFun,@UseVehicleFun,@NewVehicleFun)",
+                    new SQLiteParameter("@Id", u.Id), new SQLiteParameter("@OrgLevel", u.OrgLevel), new SQLiteParameter("@OrgId", u.OrgId),
+                    new SQLiteParameter("@OrgCode", u.OrgCode), new SQLiteParameter("@OpName", u.OpName), new SQLiteParameter("@OpLoginName", u.OpLoginName),
+                    new SQLiteParameter("@OpPass", u.OpPass), new SQLiteParameter("@OpEndutc", u.OpEndutc), new SQLiteParameter("@UKey", u.UKey),
+                    new SQLiteParameter("@AuditFun", u.AuditFun), new SQLiteParameter("@UseVehicleFun", u.UseVehicleFun), new SQLiteParameter("@NewVehicleFun", u.NewVehicleFun)));
+            }
+            return SQLiteHelper.ExecuteNonQueryCmds(cmds);
+        }
+
+        public bool DeleteUsers(List<long> ids)
+        {
+            List<IDbCommand> cmds = new List<IDbCommand>();
+            foreach (long id in ids)
+            {
+                cmds.Add(SQLiteHelper.CreateCommand(ConstControl.SQLITE_CONNECTION_STRING.ToString(), "DELETE FROM DBUserCache WHERE Id=@Id", new SQLiteParameter("@Id", id)));
+            }
+            return SQLiteHelper.ExecuteNonQueryCmds(cmds);
         }
     }
 }

@@ -7,9 +7,9 @@ namespace TruckMonitor.Business.AsynComit
     using System.Threading;
     using TruckMonitor.Business.VechcleUtil;
     using TruckMonitor.Data;
+    using ConstControl = TruckMonitor.Business.ConstControl;
     using TruckMonitor.Entity;
     using TruckMonitor.Log;
-    using TruckMonitor.Data.Threading;
 
     public class AsynchronousComitProcesser
     {

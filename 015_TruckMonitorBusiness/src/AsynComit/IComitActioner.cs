@@ -3,8 +3,6 @@ using TruckMonitor.Log;
 using TruckMonitor.Data.DBAccess;
 using Newtonsoft.Json;
 using TruckMonitor.Data;
-using TruckMonitor.Data.Remote;
-using TruckMonitor.Data.Remote.Entity;
 
 namespace TruckMonitor.Business.AsynComit
 {

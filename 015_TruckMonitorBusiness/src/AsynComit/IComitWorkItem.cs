@@ -1,8 +1,6 @@
 using TruckMonitor.Entity;
 using TruckMonitor.Data.DBAccess;
 using TruckMonitor.Log;
-using TruckMonitor.Data.Remote.Entity;
-using TruckMonitor.Data.Remote;
 
 namespace TruckMonitor.Business.AsynComit
 {

@@ -3,7 +3,6 @@ using TruckMonitor.Entity;
 using Newtonsoft.Json;
 using TruckMonitor.Log;
 using TruckMonitor.Data;
-using TruckMonitor.Data.Threading;
 
 namespace TruckMonitor.Business.AsynComit
 {

@@ -9,7 +9,6 @@ namespace TruckMonitor.Business.SynData
     using TruckMonitor.Entity;
     using TruckMonitor.Log;
     using System.Threading.Tasks;
-    using TruckMonitor.Data.Threading;
     
     public class SynchronousDynamicTableVehicle : ISynchronousTable<VehicleDynamicEntity>,ISynchronous
     {

@@ -5,7 +5,6 @@ using TruckMonitor.Business.VechcleUtil;
 using TruckMonitor.Log;
 using System.Collections.Concurrent;
 using TruckMonitor.Data; 
-using TruckMonitor.Data.Threading;
 namespace TruckMonitor.Business.SynData
 {
     class SynchronousPageDynamicVehicle : ISynchronousTable<VehicleDynamicEntity>,ISynchronous,ICloneable

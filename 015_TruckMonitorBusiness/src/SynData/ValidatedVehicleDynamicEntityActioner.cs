@@ -3,7 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using TruckMonitor.Data;
 using TruckMonitor.Entity;
-using TruckMonitor.Data.Threading;
+using TruckMonitor.Business.VechcleUtil;
 
 namespace TruckMonitor.Business.SynData
 {
