@@ -8,7 +8,7 @@ namespace AxPPVSGUARDLib
     [System.ComponentModel.DefaultEvent("SelectWindow")]
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.Windows.Forms.AxHost.ClsidAttribute("{ee4ea829-b8da-4229-ac72-585af45ad778}")]
-    public class AxPpvsguard : System.Windows.Forms.AxHost
+    public class AxPpvsguard : ActiveXHost.AxDeviceHost
     {
         
         private PPVSGUARDLib._DPpvsguard ocx;
