@@ -27,6 +27,7 @@ namespace Platform
         static partial void RegisterTruck();
         static partial void RegisterUpdate();
         static partial void RegisterMonitor();
+        static partial void RegisterVideo();
         static partial void StartTcp();
 
         public static int Main(string[] args)
@@ -53,6 +54,7 @@ namespace Platform
             RegisterTruck();
             RegisterUpdate();
             RegisterMonitor();
+            RegisterVideo();
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + HttpPort + "/");
             listener.Start();

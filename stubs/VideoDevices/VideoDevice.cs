@@ -209,7 +209,7 @@ namespace VideoDevices
                     continue;
                 download.Percent = Math.Min(100, download.Percent + 20);
                 if (download.Percent == 100)
-                    File.WriteAllText(download.File, "recording " + download.Recording.Device + " channel " + download.Recording.Channel + " " + download.Recording.Start + " - " + download.Recording.End);
+                    File.WriteAllText(download.File, "recording " + download.Recording.Device + " channel " + (download.Recording.Channel + 1) + " " + download.Recording.Start + " - " + download.Recording.End);
                 DownloadProgress(item.Key, download);
             }
             if (panes.Count > 0 || Playing != null)
@@ -233,7 +233,7 @@ namespace VideoDevices
             if (Playing != null)
             {
                 string state = Paused ? "暂停" : "回放";
-                DrawPane(g, bounds, state + " " + Playing.Device + " 通道" + Playing.Channel + Environment.NewLine
+                DrawPane(g, bounds, state + " " + Playing.Device + " 通道" + (Playing.Channel + 1) + Environment.NewLine
                     + Playing.Start.AddSeconds(PlayedSeconds).ToString("yyyy-MM-dd HH:mm:ss") + "  " + TimeSpan.FromSeconds(PlayedSeconds) + " / " + TimeSpan.FromSeconds(Playing.Seconds));
                 return;
             }
