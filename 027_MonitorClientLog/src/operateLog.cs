@@ -65,6 +65,50 @@ namespace MonitorClient.Log
 
 
         /// <summary>
+        /// 日志类别（WriteLog 的第三个参数）
+        /// </summary>
+        public enum EnumSystemType
+        {
+            Warning = 1,
+            Error = 2,
+            System = 3,
+            Exception = 4
+        }
+
+        /// <summary>
+        /// 以下重载按位置转为 WriteLog(InfoType, sLog, LogType)：同一目录、同一文件格式
+        /// </summary>
+        public void WriteLog(int LogType, string sLog)
+        {
+            WriteLog(1, sLog, LogType);
+        }
+
+        public void WriteLog(LogType type, string sLog)
+        {
+            WriteLog(1, sLog, (int)type);
+        }
+
+        public void WriteLog(EnumLogLevel level, string sLog)
+        {
+            WriteLog(1, sLog, (int)level);
+        }
+
+        public void WriteLog(LogType type, string sLog, LogLevel level)
+        {
+            WriteLog((int)type, sLog, (int)level);
+        }
+
+        public void WriteLog(LogLevel level, string sLog, int LogType)
+        {
+            WriteLog((int)level, sLog, LogType);
+        }
+
+        public void WriteLog(LogLevel level, string sLog, LogClass logClass)
+        {
+            WriteLog((int)level, sLog, (int)logClass);
+        }
+
+        /// <summary>
         /// Appends a titled entry to Logs\yyyy-MM-dd.log. This shares a directory with WriteLog but
         /// not a file name, since it has no category prefix.
         /// </summary>
