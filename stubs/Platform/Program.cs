@@ -28,6 +28,7 @@ namespace Platform
         static partial void RegisterUpdate();
         static partial void RegisterMonitor();
         static partial void RegisterVideo();
+        static partial void RegisterReports();
         static partial void StartTcp();
 
         public static int Main(string[] args)
@@ -55,6 +56,7 @@ namespace Platform
             RegisterUpdate();
             RegisterMonitor();
             RegisterVideo();
+            RegisterReports();
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + HttpPort + "/");
             listener.Start();
@@ -83,7 +85,8 @@ namespace Platform
                 NameValueCollection form = ReadForm(context.Request);
                 Console.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " " + context.Request.HttpMethod + " " + path);
                 ActionHandler handler;
-                if (Actions.TryGetValue(name, out handler) || Actions.TryGetValue(path, out handler))
+                if (Actions.TryGetValue(name, out handler) || Actions.TryGetValue(path, out handler)
+                    || Actions.TryGetValue(path.Substring(0, path.IndexOf('/', 1) + 1), out handler))
                     handler(context, form);
                 else
                     Reply(context, "not found: " + path, "text/plain", 404);
