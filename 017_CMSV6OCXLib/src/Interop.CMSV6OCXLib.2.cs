@@ -18,6 +18,114 @@ namespace CMSV6OCXLib
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DCMSV6OCXEvents))]
     public class CMSV6OCXClass : _DCMSV6OCX, CMSV6OCX, _DCMSV6OCXEvents_Event {
         /// <summary>
+        ///ServerIP Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern string ServerIP { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///ServerPort Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern int ServerPort { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///PaneType Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern int PaneType { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///Layout Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern int Layout { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///CaptureSavePath Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern string CaptureSavePath { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///AutoCloseVideoTime Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern int AutoCloseVideoTime { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///RecordPackTime Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        public virtual extern int RecordPackTime { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///DiskNoSpaceOperateType Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        public virtual extern int DiskNoSpaceOperateType { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///DiskReservedSpace Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        public virtual extern int DiskReservedSpace { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///ColorBK Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual extern uint ColorBK { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///ColorVideoBK Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        public virtual extern uint ColorVideoBK { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///ColorVideoTitleBK Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        public virtual extern uint ColorVideoTitleBK { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///ColorVideoBKActive Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual extern uint ColorVideoBKActive { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///strVideoBKPicturePath Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual extern string strVideoBKPicturePath { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///VideoControl Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern int VideoControl { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///ShowWnd Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern int ShowWnd { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///nActiveWndIndex Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern int nActiveWndIndex { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
+        ///WndArrange Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual extern int WndArrange { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        
+        /// <summary>
         ///StartVideo Method
         ///</summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -243,6 +351,114 @@ namespace CMSV6OCXLib
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("146D2CBA-8A3A-4227-8F62-A918BCB4074A")]
     public interface _DCMSV6OCX {
+        
+        /// <summary>
+        ///ServerIP Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        string ServerIP { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        /// <summary>
+        ///ServerPort Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        int ServerPort { get; set; }
+        
+        /// <summary>
+        ///PaneType Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        int PaneType { get; set; }
+        
+        /// <summary>
+        ///Layout Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        int Layout { get; set; }
+        
+        /// <summary>
+        ///CaptureSavePath Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        string CaptureSavePath { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        /// <summary>
+        ///AutoCloseVideoTime Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        int AutoCloseVideoTime { get; set; }
+        
+        /// <summary>
+        ///RecordPackTime Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        int RecordPackTime { get; set; }
+        
+        /// <summary>
+        ///DiskNoSpaceOperateType Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        int DiskNoSpaceOperateType { get; set; }
+        
+        /// <summary>
+        ///DiskReservedSpace Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        int DiskReservedSpace { get; set; }
+        
+        /// <summary>
+        ///ColorBK Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        uint ColorBK { get; set; }
+        
+        /// <summary>
+        ///ColorVideoBK Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        uint ColorVideoBK { get; set; }
+        
+        /// <summary>
+        ///ColorVideoTitleBK Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        uint ColorVideoTitleBK { get; set; }
+        
+        /// <summary>
+        ///ColorVideoBKActive Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        uint ColorVideoBKActive { get; set; }
+        
+        /// <summary>
+        ///strVideoBKPicturePath Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        string strVideoBKPicturePath { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        /// <summary>
+        ///VideoControl Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        int VideoControl { get; set; }
+        
+        /// <summary>
+        ///ShowWnd Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        int ShowWnd { get; set; }
+        
+        /// <summary>
+        ///nActiveWndIndex Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        int nActiveWndIndex { get; set; }
+        
+        /// <summary>
+        ///WndArrange Property
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        int WndArrange { get; set; }
         
         /// <summary>
         ///StartVideo Method
