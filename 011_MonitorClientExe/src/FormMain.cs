@@ -29,6 +29,7 @@ namespace MonitorClient.Exe
         private UCVideoManager ucVideomanage;
         private UCVideoPlayback ucVideoPlayback;
         private UCAlarmHistory ucAlarmHistory;
+        private UCViolationStatistics ucViolationStatistics;
 
         #region InvokeObj Define its additional properties here.
         private delegate void InvokeObj(object obj);
@@ -1160,7 +1161,28 @@ namespace MonitorClient.Exe
         /// <param name="e"></param>
         private void ucMenuBarTop_OperateStatisticClick(object sender, EventArgs e)
         {
-
+            try
+            {
+                if (ucVideomanage != null)
+                {
+                    ucVideomanage.CloseAllVideo(false);
+                    ucVideomanage.InitControl();
+                }
+                if (ucVideoPlayback != null)
+                {
+                    ucVideoPlayback.ClosePlayBack();
+                }
+                if (ucViolationStatistics == null)
+                {
+                    ucViolationStatistics = new UCViolationStatistics();
+                    ucViolationStatistics.Dock = DockStyle.Fill;
+                    this.panel_Main.Controls.Add(ucViolationStatistics);
+                }
+                ucViolationStatistics.Visible = true;
+                ucViolationStatistics.BringToFront();
+                ucStatusBar.ShowStatus = false;
+            }
+            catch { }
         }
 
         #region 视频点击时调用

@@ -246,6 +246,7 @@ namespace MonitorClient.Exe
         /// <param name="e"></param>
         private void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            frm.Close();
         }
 
 

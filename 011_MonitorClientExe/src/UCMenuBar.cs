@@ -518,6 +518,7 @@ namespace MonitorClient.Exe
                 this.cMenuMonitor.Items[1].Visible = false;
                 this.cMenuMonitor.Items[2].Visible = false;
                 this.cMenuMonitor.Items[3].Visible = this.cMenuMonitor.Items[3].Enabled;
+                this.cMenuMonitor.Items[4].Visible = this.cMenuMonitor.Items[4].Enabled;
                 this.cMenuMonitor.Items[5].Visible = false;
                 this.cMenuMonitor.Items[6].Visible = false;
                 this.cMenuMonitor.Items[7].Visible = false;

@@ -362,8 +362,8 @@ namespace MonitorClient.BLL
             {
                 string str = "requestParam.equalMap.vid=" + vid;
                 str = str + "&requestParam.equalMap.alarmCode=" + alarmCode;
-                str = str + "&requestParam.equalMap.startDate=" + "2013-08-27";
-                str = str + "&requestParam.equalMap.endDate=" + "2013-08-28";
+                str = str + "&requestParam.equalMap.startDate=" + startDate;
+                str = str + "&requestParam.equalMap.endDate=" + endDate;
                 string str2 = this.POST(str, "alarm/alarm!findOperateAlarmByParamPage.action");
                 return str2;
             }
@@ -378,8 +378,6 @@ namespace MonitorClient.BLL
         {
             try
             {
-                startDate = "2013-08-01";
-                endDate = "2013-08-28";
                 string str = "requestParam.equalMap.entId=" + clsSysConfig._entId;
                 str = str + "&requestParam.equalMap.startDate=" + startDate;
                 str = str + "&requestParam.equalMap.endDate=" + endDate;
@@ -406,8 +404,6 @@ namespace MonitorClient.BLL
         {
             try
             {
-                startDate = "2013-08-01";
-                endDate = "2013-08-28";
                 string str = "requestParam.equalMap.entId=" + clsSysConfig._entId;
                 str = str + "&requestParam.equalMap.startDate=" + startDate;
                 str = str + "&requestParam.equalMap.endDate=" + endDate;
