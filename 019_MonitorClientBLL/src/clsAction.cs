@@ -194,7 +194,7 @@ namespace MonitorClient.BLL
         {
             try
             {
-                string s = "http://srv.transmap.com.cn/CPOIService/clocalsearchjson?" + Parameter;
+                string s = clsSysConfig._Gis + "CPOIService/clocalsearchjson?" + Parameter;
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(s);
                 request.Timeout = 0x1869f;
                 request.MaximumResponseHeadersLength = 0x98967f;
@@ -630,7 +630,7 @@ namespace MonitorClient.BLL
             {
                 try
                 {
-                    string str = "http://srv.transmap.com.cn/RGCService/rgc?pt=" + strlongitude + " " + strlatitude + "&service=6";
+                    string str = clsSysConfig._Gis + "RGCService/rgc?pt=" + strlongitude + " " + strlatitude + "&service=6";
                     HttpWebRequest request = (HttpWebRequest)WebRequest.Create(str);
                     WebResponse response = request.GetResponse();
                     string str2 = "";
