@@ -10,7 +10,7 @@ namespace AxCMSV6OCXLib
     using System.Drawing;
 
     [AxHost.Clsid("{dab63197-3ff9-4236-924c-f8641094ddfd}"), DefaultEvent("ClickViewWnd"), DesignTimeVisible(true)]
-    public class AxCMSV6OCX : AxHost
+    public class AxCMSV6OCX : ActiveXHost.AxDeviceHost
     {
         private CMSV6OCXLib._DCMSV6OCX ocx;
 
