@@ -6,7 +6,7 @@ namespace AxIScanClientOCXLib
     using System.Windows.Forms;
 
     [DefaultEvent("CX_WndNumSelMessage"), DesignTimeVisible(true), AxHost.ClsidAttribute("{455fa7a9-756e-4767-8a0a-40ddecd23659}")]
-    public class AxIScanClientOCX : AxHost
+    public class AxIScanClientOCX : ActiveXHost.AxDeviceHost
     {
         private _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler eventMulticasterCX_WndNumSelMessage = null;
         private _DIScanClientOCXEvents_CX_DeviceStatusEventHandler eventMulticasterCX_DeviceStatus = null;
