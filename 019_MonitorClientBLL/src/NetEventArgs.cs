@@ -44,12 +44,12 @@ namespace MonitorClient.BLL
     {
         public enum MsgType
         {
-            frmLogin弹出主窗体,
-            frmLogin错误对话框,
-            frmLoading正常文本,
-            frmLogin升级提示,
-            frmSetup初始化变量,
-            FM_SHOW_PASSWORD_RESET
+            LoginSucceed,
+            Faile,
+            Mini,
+            ReturnCheckForUpdates,
+            ReturnSetup,
+            WarnPassword
         };
 
         private MsgType _msgType;

@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using MonitorClient.Model;
 using System.Web;
-using MonitorClient.SocketClass;
 using System.Net.Sockets;
 using System.Windows.Forms;
 

@@ -1,4 +1,3 @@
-using MonitorClient.Socket.Send;
 using MonitorClient.Socket;
 
 namespace MonitorClient.BLL

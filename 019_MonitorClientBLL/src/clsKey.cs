@@ -1,5 +1,6 @@
-using MonitorClient.Config;
+using System;
 using System.Management;
+using System.Net.NetworkInformation;
 using MonitorClient.Log;
 
 namespace MonitorClient.BLL
@@ -81,13 +82,27 @@ namespace MonitorClient.BLL
         public static string GetLocalMac()
         {
             string strMac = null;
-            ManagementObjectSearcher query = new ManagementObjectSearcher("SELECT * FROM Win32_NetworkAdapterConfiguration");
-            ManagementObjectCollection queryCollection = query.Get();
-            foreach (ManagementObject mo in queryCollection)
+            try
             {
-                if (mo["IPEnabled"].ToString() == "True")
+                ManagementObjectSearcher query = new ManagementObjectSearcher("SELECT * FROM Win32_NetworkAdapterConfiguration");
+                ManagementObjectCollection queryCollection = query.Get();
+                foreach (ManagementObject mo in queryCollection)
                 {
-                    strMac = mo["MacAddress"].ToString();
+                    if (mo["IPEnabled"].ToString() == "True")
+                    {
+                        strMac = mo["MacAddress"].ToString();
+                    }
+                }
+            }
+            catch (NotImplementedException)
+            {
+                // Mono 没有 WMI：取启用的网卡地址，格式同 MacAddress（XX:XX:XX:XX:XX:XX）
+                foreach (NetworkInterface ni in NetworkInterface.GetAllNetworkInterfaces())
+                {
+                    if (ni.OperationalStatus == OperationalStatus.Up && ni.NetworkInterfaceType != NetworkInterfaceType.Loopback)
+                    {
+                        strMac = BitConverter.ToString(ni.GetPhysicalAddress().GetAddressBytes()).Replace('-', ':');
+                    }
                 }
             }
             return (strMac);

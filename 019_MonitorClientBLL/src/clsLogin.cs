@@ -88,17 +88,17 @@ namespace MonitorClient.BLL
                 string strReturn = insParam.clsInitialConfiguration();
                 if (strReturn == "Success")
                 {
-                    event_Custom(EventMsg.MsgType.frmSetup初始化变量, "Success|" + strReturn);
+                    event_Custom(EventMsg.MsgType.ReturnSetup, "Success|" + strReturn);
                 }
                 else
                 {
-                    event_Custom(EventMsg.MsgType.frmSetup初始化变量, "error|错误等级：1" + strReturn);
+                    event_Custom(EventMsg.MsgType.ReturnSetup, "error|错误等级：1" + strReturn);
                 }
             }
             catch (Exception ex)
             {
                 clsLog.WriteLog(1, "error|BLL_clsLogin_clsSetupVariable：" + ex.Message, 1);
-                event_Custom(EventMsg.MsgType.frmSetup初始化变量, ex.Message);
+                event_Custom(EventMsg.MsgType.ReturnSetup, ex.Message);
             }
         }
         #endregion
@@ -138,7 +138,7 @@ namespace MonitorClient.BLL
         {
             try
             {
-                event_Custom(EventMsg.MsgType.frmLoading正常文本, "正在验证用户身份...");
+                event_Custom(EventMsg.MsgType.Mini, "正在验证用户身份...");
                 clsAction control = new clsAction();
                 string StrJsonUserInfo = control.Login();
                 //初始化JSON数据流数据
@@ -152,12 +152,12 @@ namespace MonitorClient.BLL
                     //判斷是否啟用帳號
                     if (loginJOSN.sysSpOperator.enableFlag == "0")
                     {
-                        event_Custom(EventMsg.MsgType.frmLogin错误对话框, "错误：此帐号为无效帐号!");
+                        event_Custom(EventMsg.MsgType.Faile, "错误：此帐号为无效帐号!");
                         return;
                     }
                     if (loginJOSN.sysSpOperator.opStatus == "2")
                     {
-                        event_Custom(EventMsg.MsgType.frmLogin错误对话框, "错误：此帐号已被禁用!");
+                        event_Custom(EventMsg.MsgType.Faile, "错误：此帐号已被禁用!");
                         return;
                     }
 
@@ -172,8 +172,8 @@ namespace MonitorClient.BLL
 
                     if (!CommonMethod.PasswordValidate(clsSysConfig._OpPass))
                     {
-                        event_Custom(EventMsg.MsgType.frmLogin错误对话框, "错误等级：1 \r\n\r\n 密码过于简单,请重设您的密码 ");
-                        event_Custom(EventMsg.MsgType.FM_SHOW_PASSWORD_RESET, clsSysConfig._OpPass);
+                        event_Custom(EventMsg.MsgType.Faile, "错误等级：1 \r\n\r\n 密码过于简单,请重设您的密码 ");
+                        event_Custom(EventMsg.MsgType.WarnPassword, clsSysConfig._OpPass);
                         return;
                     }
 
@@ -186,7 +186,7 @@ namespace MonitorClient.BLL
                     bool task_Trigger = CommonMethod.CheckPermission(clsSysConfig.STR_CS_MEMU_PARAMETER_TRIGGER_PHOTO);
                     if (!task_OperatingPanel && !task_monitor && !task_Locus && !task_Telemetry && !task_History && !task_Statistics && !task_Trigger)
                     {
-                        event_Custom(EventMsg.MsgType.frmLogin错误对话框, "错误等级：1 \r\n\r\n 账号无权限登录系统，请联系管理员。");
+                        event_Custom(EventMsg.MsgType.Faile, "错误等级：1 \r\n\r\n 账号无权限登录系统，请联系管理员。");
                         return;
                     }
 
@@ -209,18 +209,18 @@ namespace MonitorClient.BLL
                     DateTime dtCreate = new DateTime(1970, 1, 1);
                     loginJOSN.sysSpOperator.createTime = dtCreate.AddMilliseconds(Convert.ToDouble(loginJOSN.sysSpOperator.createTime)).ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss");
                     clsSysConfig._createTime = loginJOSN.sysSpOperator.createTime;
-                    event_Custom(EventMsg.MsgType.frmLoading正常文本, "用户身份验证通过...");
+                    event_Custom(EventMsg.MsgType.Mini, "用户身份验证通过...");
                 }
                 else
                 {
-                    event_Custom(EventMsg.MsgType.frmLogin错误对话框, "错误等级：1 \r\n\r\n" + CommonMethod.GetErrorMessage(reuslt));
+                    event_Custom(EventMsg.MsgType.Faile, "错误等级：1 \r\n\r\n" + CommonMethod.GetErrorMessage(reuslt));
                     return;
                 }
             }
             catch (Exception ex)
             {
                 clsLog.WriteLog(1, "BLL_clsLogin_clsLoginThread：" + ex.Message, 1);
-                event_Custom(EventMsg.MsgType.frmLogin错误对话框, "系统发生无法识别的异常!");
+                event_Custom(EventMsg.MsgType.Faile, "系统发生无法识别的异常!");
                 return;
             }
             ClientUpDataExe();
@@ -241,7 +241,7 @@ namespace MonitorClient.BLL
                 clsJsonUpExe jUpExe = JsonConvert.DeserializeObject<clsJsonUpExe>(StrJsonUpExe);//实例化JSON对象
                 if (jUpExe == null)
                 {
-                    event_Custom(EventMsg.MsgType.frmLogin升级提示, "error|错误等级：1");
+                    event_Custom(EventMsg.MsgType.ReturnCheckForUpdates, "error|错误等级：1");
                     return;
                 }
 
@@ -288,7 +288,7 @@ namespace MonitorClient.BLL
                     uPtText = new clsDEC().DESEnCode(uPtText);
                     iniFileWriter.Write(uPtText);
                     iniFileWriter.Close();
-                    event_Custom(EventMsg.MsgType.frmLogin升级提示, "UP|"+jUpExe.Version);
+                    event_Custom(EventMsg.MsgType.ReturnCheckForUpdates, "UP|"+jUpExe.Version);
                     return;
                 }
             }
@@ -306,21 +306,21 @@ namespace MonitorClient.BLL
         {
             try
             {
-                event_Custom(EventMsg.MsgType.frmLoading正常文本, "正在连接实时服务器...");
+                event_Custom(EventMsg.MsgType.Mini, "正在连接实时服务器...");
                 //初始化轨迹点缓存器
                 clsCarInfo.InitLineDictionary();
                 if (!loginSocket())
                 {
-                    event_Custom(EventMsg.MsgType.frmLogin错误对话框, "连接实时服务器失败!");
+                    event_Custom(EventMsg.MsgType.Faile, "连接实时服务器失败!");
                     return;
                 }
-                clsSysConfig._TcpClient.ReceivedDatagram += new NetEvent(new clsSocket().tcpClient_ReceivedDatagram);
-                clsSysConfig._TcpClient.DisConnectedServer += new NetEvent(new clsSocket().tcpClient_DisConnectedServer);
+                clsSysConfig._TcpClient.ReceivedDatagram += new Socket.NetEvent(new clsSocket().tcpClient_ReceivedDatagram);
+                clsSysConfig._TcpClient.DisConnectedServer += new Socket.NetEvent(new clsSocket().tcpClient_DisConnectedServer);
             }
             catch (Exception ex)
             {
-                clsSysConfig._TcpClient.ReceivedDatagram -= new NetEvent(new clsSocket().tcpClient_ReceivedDatagram);
-                clsSysConfig._TcpClient.DisConnectedServer -= new NetEvent(new clsSocket().tcpClient_DisConnectedServer);
+                clsSysConfig._TcpClient.ReceivedDatagram -= new Socket.NetEvent(new clsSocket().tcpClient_ReceivedDatagram);
+                clsSysConfig._TcpClient.DisConnectedServer -= new Socket.NetEvent(new clsSocket().tcpClient_DisConnectedServer);
                 clsLog.WriteLog(1, "BLL_clsLogin_clsSocketThread：" + ex.Message, 1);
                 return;
             }
@@ -339,12 +339,12 @@ namespace MonitorClient.BLL
                     {
                         i++;
                         if (i == 4) return false;
-                        event_Custom(EventMsg.MsgType.frmLoading正常文本, "连接实时服务器失败，重新连接(" + i + ")...");
+                        event_Custom(EventMsg.MsgType.Mini, "连接实时服务器失败，重新连接(" + i + ")...");
                         Thread.Sleep(2000);
                     }
                     else
                     {
-                        event_Custom(EventMsg.MsgType.frmLoading正常文本, "连接实时服务器成功!");
+                        event_Custom(EventMsg.MsgType.Mini, "连接实时服务器成功!");
                         return true;
                     }
                 }
@@ -364,7 +364,7 @@ namespace MonitorClient.BLL
         {
             try
             {
-                event_Custom(EventMsg.MsgType.frmLoading正常文本, "正在登录实时服务器...");
+                event_Custom(EventMsg.MsgType.Mini, "正在登录实时服务器...");
                 clsSendSocketByte LoginByte = new clsSendSocketByte();
                 LoginByte.msg_ver = 0;
                 byte[] byeLogin = LoginByte.getLoginByet(clsSysConfig._entId, clsSysConfig._OpLoginname);
@@ -374,8 +374,8 @@ namespace MonitorClient.BLL
             }
             catch (Exception ex)
             {
-                clsSysConfig._TcpClient.ReceivedDatagram -= new NetEvent(new clsSocket().tcpClient_ReceivedDatagram);
-                clsSysConfig._TcpClient.DisConnectedServer -= new NetEvent(new clsSocket().tcpClient_DisConnectedServer);
+                clsSysConfig._TcpClient.ReceivedDatagram -= new Socket.NetEvent(new clsSocket().tcpClient_ReceivedDatagram);
+                clsSysConfig._TcpClient.DisConnectedServer -= new Socket.NetEvent(new clsSocket().tcpClient_DisConnectedServer);
                 clsSocket.OnEventSocketLogin -= new clsSocket.EventSocketLogin(clsSocket_OnEventSocketLogin);
                 clsLog.WriteLog(1, "BLL_clsLogin_clsSocketLoginThread：" + ex.Message, 1);
                 return;
@@ -385,7 +385,7 @@ namespace MonitorClient.BLL
         {
             thisTimer.Dispose();
             clsSocket.OnEventSocketLogin -= new clsSocket.EventSocketLogin(clsSocket_OnEventSocketLogin);
-            event_Custom(EventMsg.MsgType.frmLogin错误对话框, "登录实时服务器超时!");
+            event_Custom(EventMsg.MsgType.Faile, "登录实时服务器超时!");
         }
         /// <summary>
         /// 了解SOCKET是否已經登錄
@@ -400,7 +400,7 @@ namespace MonitorClient.BLL
                 if (boolLogin)
                 {
                     clsSysConfig._LoadTreeStatus = false;
-                    event_Custom(EventMsg.MsgType.frmLoading正常文本, "初始化数据列表...");
+                    event_Custom(EventMsg.MsgType.Mini, "初始化数据列表...");
                     new clsInstallParameter().tempCarTreeDataTable_Z();
                     new clsInstallParameter().tempCarTreeDataTable();
                     new clsInstallParameter().CarTreeDataTable();
@@ -440,27 +440,27 @@ namespace MonitorClient.BLL
                     if (new clsGetTree().judgeLoadingTree())
                     {
                         new clsGetTree().LoadDataTable();
-                        event_Custom(EventMsg.MsgType.frmLoading正常文本, "正在加载系统主程序...");
-                        event_Custom(EventMsg.MsgType.frmLogin弹出主窗体, "True");
+                        event_Custom(EventMsg.MsgType.Mini, "正在加载系统主程序...");
+                        event_Custom(EventMsg.MsgType.LoginSucceed, "True");
                     }
                     else
                     {
-                        event_Custom(EventMsg.MsgType.frmLoading正常文本, "正在下载车辆树，请耐心等待...");
+                        event_Custom(EventMsg.MsgType.Mini, "正在下载车辆树，请耐心等待...");
                         if (!new clsGetTree().GetTree())
                         {
-                            event_Custom(EventMsg.MsgType.frmLogin错误对话框, "错误等级：1\r\n\r\n下载车辆树失败!");
+                            event_Custom(EventMsg.MsgType.Faile, "错误等级：1\r\n\r\n下载车辆树失败!");
                         }
                         else
                         {
-                            event_Custom(EventMsg.MsgType.frmLoading正常文本, "正在加载系统主程序...");
-                            event_Custom(EventMsg.MsgType.frmLogin弹出主窗体, "True");
+                            event_Custom(EventMsg.MsgType.Mini, "正在加载系统主程序...");
+                            event_Custom(EventMsg.MsgType.LoginSucceed, "True");
                         }
                     }
                     return;
                 }
-                clsSysConfig._TcpClient.ReceivedDatagram -= new NetEvent(new clsSocket().tcpClient_ReceivedDatagram);
-                clsSysConfig._TcpClient.DisConnectedServer -= new NetEvent(new clsSocket().tcpClient_DisConnectedServer);
-                event_Custom(EventMsg.MsgType.frmLogin错误对话框, "登录失败，用户名或密码不正确!");
+                clsSysConfig._TcpClient.ReceivedDatagram -= new Socket.NetEvent(new clsSocket().tcpClient_ReceivedDatagram);
+                clsSysConfig._TcpClient.DisConnectedServer -= new Socket.NetEvent(new clsSocket().tcpClient_DisConnectedServer);
+                event_Custom(EventMsg.MsgType.Faile, "登录失败，用户名或密码不正确!");
             }
             catch (Exception ex)
             {
@@ -480,7 +480,7 @@ namespace MonitorClient.BLL
         private void clsCarOperation_Event_MessageBox(string strMsg)
         {
             clsCarOperation.Event_MessageBox -= new clsCarOperation.EventMessageBox(clsCarOperation_Event_MessageBox);
-            event_Custom(EventMsg.MsgType.frmLogin错误对话框, strMsg);
+            event_Custom(EventMsg.MsgType.Faile, strMsg);
         }
 
         #endregion

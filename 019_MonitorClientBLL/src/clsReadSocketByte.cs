@@ -438,7 +438,7 @@ namespace MonitorClient.BLL
                     }
                     //方向
                     thisRow["cAngle"] = thisMessage.intDirection;
-                    thisRow["cDirection"] = new clsGetDirection().GetDirctionName(thisMessage.intDirection);
+                    thisRow["cDirection"] = new Action.clsGetDirection().GetDirctionName(thisMessage.intDirection);
                     //ACC状态
                     thisRow["cAccessCode"] = thisMessage.cAccessCode;
 

@@ -100,7 +100,7 @@ namespace MonitorClient.BLL
         /// <summary>
         /// Socket 接收数据
         /// </summary>
-        public void tcpClient_ReceivedDatagram(object sender, NetEventArgs e)
+        public void tcpClient_ReceivedDatagram(object sender, Socket.NetEventArgs e)
         {
             try
             {
@@ -252,7 +252,7 @@ namespace MonitorClient.BLL
         /// <summary>
         /// Socket断开后的处理
         /// </summary>
-        public void tcpClient_DisConnectedServer(object sender, NetEventArgs e)
+        public void tcpClient_DisConnectedServer(object sender, Socket.NetEventArgs e)
         {
             try
             {

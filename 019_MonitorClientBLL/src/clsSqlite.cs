@@ -19,6 +19,31 @@ namespace MonitorClient.BLL
         private static readonly string DB_PATH = "Data Source=Monitor.db";
 
         /// <summary>
+        /// 数据库文件不存在时按 Monitor.sql 建库
+        /// </summary>
+        static clsSqlite()
+        {
+            if (System.IO.File.Exists("Monitor.db"))
+            {
+                return;
+            }
+            string schema;
+            using (System.IO.Stream stream = typeof(clsSqlite).Assembly.GetManifestResourceStream("MonitorClient.BLL.Monitor.sql"))
+            using (System.IO.StreamReader reader = new System.IO.StreamReader(stream, Encoding.UTF8))
+            {
+                schema = reader.ReadToEnd();
+            }
+            using (SQLiteConnection cn = new SQLiteConnection(DB_PATH))
+            {
+                cn.Open();
+                using (SQLiteCommand cmd = new SQLiteCommand(schema, cn))
+                {
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>
         /// 批量插入
         /// </summary>
         /// <param name="clsts"></param>
