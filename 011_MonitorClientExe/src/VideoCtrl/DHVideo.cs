@@ -43,13 +43,12 @@ namespace MonitorClient.Exe.VideoCtrl
 
         public static bool Validated()
         {
-            string filePath = AppDomain.CurrentDomain.BaseDirectory +"Interop.DPSDK_OCXLib.dll";
+            string filePath = AppDomain.CurrentDomain.BaseDirectory +"DPSDK_OCXLib.dll";
             try
             {
                 var asslibrary = Assembly.LoadFrom(filePath);
                 System.Type[] types = asslibrary.GetTypes();
-                var dllInstance = asslibrary.CreateInstance("DPSDK_OCXLib.DPSDK_OCXClass");
-                return true;
+                return ActiveXHost.AxDeviceHost.HasDevice(asslibrary.GetType("DPSDK_OCXLib.DPSDK_OCXClass"));
             }
             catch
             {

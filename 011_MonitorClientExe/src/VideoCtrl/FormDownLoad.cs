@@ -16,7 +16,6 @@ using System.Windows.Forms;
 using MonitorClient.BLL;
 using MonitorClient.Model;
 using MonitorClient.ComponentUI;
-using MonitorClient.ComponentUI.Helper;
 using MonitorClient.Log;
 
 namespace MonitorClient.Exe.VideoCtrl
@@ -459,7 +458,7 @@ namespace MonitorClient.Exe.VideoCtrl
             timer.Stop();
 
             List<int> list = new List<int>() { 1, 2, 3, 4 };
-            baseVideo.GetHistoryList(DateTime.Parse("2016/11/16 15:39:50"), list);
+            baseVideo.GetHistoryList(Convert.ToDateTime(playBackEntity.StartTime), list);
 
             DownLoad();
         }

@@ -17,13 +17,12 @@ namespace MonitorClient.Exe.VideoCtrl
 
         public static bool Validated()
         {
-            string filePath = AppDomain.CurrentDomain.BaseDirectory + "Interop.IScanClientOCXLib.dll";
+            string filePath = AppDomain.CurrentDomain.BaseDirectory + "IScanClientOCXLib.dll";
             try
             {
                 var asslibrary = Assembly.LoadFrom(filePath);
                 System.Type[] types = asslibrary.GetTypes();
-                var dllInstance = asslibrary.CreateInstance("IScanClientOCXLib.IScanClientOCXClass");
-                return true;
+                return ActiveXHost.AxDeviceHost.HasDevice(asslibrary.GetType("IScanClientOCXLib.IScanClientOCXClass"));
             }
             catch
             {

@@ -76,13 +76,12 @@ namespace MonitorClient.Exe.VideoCtrl
         }
         public static bool Validated()
         {
-            string dllPath = AppDomain.CurrentDomain.BaseDirectory + @"Interop.PPVSGUARDLib.dll";
+            string dllPath = AppDomain.CurrentDomain.BaseDirectory + @"PPVSGUARDLib.dll";
             try
             {
                 System.Reflection.Assembly assembly = System.Reflection.Assembly.LoadFrom(dllPath);
                 assembly.GetTypes();
-                object obj = assembly.CreateInstance(@"PPVSGUARDLib.PpvsguardClass");
-                return true;
+                return ActiveXHost.AxDeviceHost.HasDevice(assembly.GetType(@"PPVSGUARDLib.PpvsguardClass"));
             }
             catch
             {

@@ -13,14 +13,13 @@ namespace MonitorClient.Exe.VideoCtrl
     {
         public static bool Validated()
         {
-            string path = AppDomain.CurrentDomain.BaseDirectory + "Interop.NetVideoLib.dll";
+            string path = AppDomain.CurrentDomain.BaseDirectory + "NetVideoLib.dll";
 
             try
             {
                 System.Reflection.Assembly dll = System.Reflection.Assembly.LoadFrom(path);
                 Type[] Types = dll.GetTypes();
-                dll.CreateInstance("NetVideoLib.NetVideoClass");
-                return true;
+                return ActiveXHost.AxDeviceHost.HasDevice(dll.GetType("NetVideoLib.NetVideoClass"));
             }
             catch
             {

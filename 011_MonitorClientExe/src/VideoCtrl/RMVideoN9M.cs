@@ -29,19 +29,18 @@ namespace MonitorClient.Exe.VideoCtrl
         
         /// <summary>
         /// Checks that the video interop assembly beside the executable loads, that its types can
-        /// be enumerated and that its video class can be instantiated. Any exception during these
+        /// be enumerated and that a control answers to its video class. Any exception during these
         /// steps yields false instead of propagating.
         /// </summary>
         public static bool Validated()
         {
-            string dataInterfaceDllPath = AppDomain.CurrentDomain.BaseDirectory + "Interop.NetVideoLib.dll";
+            string dataInterfaceDllPath = AppDomain.CurrentDomain.BaseDirectory + "NetVideoLib.dll";
 
             try
             {
                 Assembly dataInterfaceDll = Assembly.LoadFrom(dataInterfaceDllPath);
                 Type[] insides = dataInterfaceDll.GetTypes();
-                dataInterfaceDll.CreateInstance("NetVideoLib.NetVideoClass");
-                return true;
+                return ActiveXHost.AxDeviceHost.HasDevice(dataInterfaceDll.GetType("NetVideoLib.NetVideoClass"));
             }
             catch
             {

@@ -114,14 +114,12 @@ namespace MonitorClient.Exe.VideoCtrl
 
         public static bool Validated()
         {
-            string dllpath = AppDomain.CurrentDomain.BaseDirectory + "Interop.CMSV6OCXLib.dll";
+            string dllpath = AppDomain.CurrentDomain.BaseDirectory + "CMSV6OCXLib.dll";
             try
             {
                 Assembly assembly = Assembly.LoadFrom(dllpath);
                 Type[] aa = assembly.GetTypes();
-
-                assembly.CreateInstance("CMSV6OCXLib.CMSV6OCXClass");
-                return true;
+                return ActiveXHost.AxDeviceHost.HasDevice(assembly.GetType("CMSV6OCXLib.CMSV6OCXClass"));
             }
             catch
             {

@@ -4,7 +4,6 @@ using System.Reflection;
 
 using MonitorClient.Exe.VideoCtrl;
 using AxViewControlLib;
-using MonitorClient.Exe.CommonUI;
 
 namespace MonitorClient.Exe.VideoCtrl
 {
@@ -29,12 +28,13 @@ namespace MonitorClient.Exe.VideoCtrl
         /// <returns></returns>
         public static bool Validated()
         {
-            String sDll = AppDomain.CurrentDomain.BaseDirectory + "Interop.ViewControlLib.dll";
+            String sDll = AppDomain.CurrentDomain.BaseDirectory + "ViewControlLib.dll";
             try
             {
                 Assembly ass = Assembly.LoadFrom(sDll);
                 Type[] ty = ass.GetTypes();
-                object obj = ass.CreateInstance("ViewControlLib.ViewControlClass");
+                if (!ActiveXHost.AxDeviceHost.HasDevice(ass.GetType("ViewControlLib.ViewControlClass")))
+                    return false;
             }
             catch
             {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Reflection;
 
 using System.Windows.Forms;
-using MonitorClient.Exe.CommonUI;
 using AxDxrOcxLib;
 
 namespace MonitorClient.Exe.VideoCtrl
@@ -30,12 +29,13 @@ namespace MonitorClient.Exe.VideoCtrl
         /// <returns></returns>
         public static bool Validated()
         {
-            String sDll = AppDomain.CurrentDomain.BaseDirectory + "Interop.DxrOcxLib.dll";
+            String sDll = AppDomain.CurrentDomain.BaseDirectory + "DxrOcxLib.dll";
             try
             {
                 Assembly ass = Assembly.LoadFrom(sDll);
                 Type[] ty = ass.GetTypes();
-                object obj = ass.CreateInstance("DxrOcxLib.DxrOcxClass");
+                if (!ActiveXHost.AxDeviceHost.HasDevice(ass.GetType("DxrOcxLib.DxrOcxClass")))
+                    return false;
             }
             catch
             {
