@@ -1,6 +1,6 @@
 // Stand-in for the Ppvsguard video control (HK recorders, 010 AxPpvsguard: 011 HKVideo): one pane
 // showing the channel streamed from the device connected by ConnectDeviceByACS, with the control's
-// own right-click menu (close, close all, sound, snapshot, record, save path) raising the PopMenu*
+// own right-click menu (close, close all, sound, snapshot) raising the PopMenu*
 // events; a click raises SelectWindow, a double click MaxWindow. PlaybackSearchFile answers
 // <SearchRemoteRecordFile><File><FileName/><StartTime/><StopTime/><FileSize/><FileType/></File>...
 // for a channel (from 1) and "yyyy-MM-dd HH:mm:ss" times. PlaybackControl: 2 pause, 3 resume,
@@ -49,9 +49,6 @@ namespace VideoDevices
                 menu.Items.Add("关闭全部预览", null, (sender, args) => Events.PopMenuCloseAllRealPlay());
                 menu.Items.Add("打开声音", null, (sender, args) => Events.PopMenuOpenSound());
                 menu.Items.Add("抓图", null, (sender, args) => Events.PopMenuSnapShot());
-                menu.Items.Add("开始录像", null, (sender, args) => Events.PopMenuStartRecord());
-                menu.Items.Add("停止录像", null, (sender, args) => Events.PopMenuStopRecord());
-                menu.Items.Add("保存路径", null, (sender, args) => Events.PopMenuSavePath());
             }
             menu.Show(Cursor.Position);
         }
