@@ -360,7 +360,7 @@ namespace MonitorClient.Exe
                             newRow["AlarmEndUtc"] = CommonMethod.ConvertIntDatetime(info.EndUtc).ToString("yyyy-MM-dd HH:mm:ss");
                             long datetime = 0;
                             datetime = info.EndUtc - info.BeginUtc;
-                            newRow["Duration"] = datetime / 1000;
+                            newRow["Duration"] = datetime;
 
                             double lon1 = 0;
                             double lat1 = 0;
@@ -693,7 +693,7 @@ namespace MonitorClient.Exe
                     sheet.Cells[i, 8].Value = CommonMethod.ConvertIntDatetime(info.EndUtc).ToString("yyyy-MM-dd HH:mm:ss");
                     long datetime = 0;
                     datetime = info.EndUtc - info.BeginUtc;
-                    sheet.Cells[i, 9].Value = datetime / 1000;
+                    sheet.Cells[i, 9].Value = datetime;
 
                     double lon1 = 0;
                     double lat1 = 0;

@@ -367,7 +367,7 @@ namespace Platform
         static IEnumerable<JObject> Media(ReportVehicle v, long start, long end)
         {
             long period = (long)Reports["photos"]["period"], shift = v.Index * 331 % period;
-            JArray eventTypes = (JArray)Reports["photos"]["eventTypes"];
+            JArray eventTypes = (JArray)Reports["photos"]["eventTypes"], eventTypes3G = (JArray)Reports["photos"]["eventTypes3G"];
             for (long k = Math.Max(0, (start - shift + period - 1) / period); k * period + shift <= end; k++)
             {
                 long utc = k * period + shift;
@@ -379,7 +379,7 @@ namespace Platform
                     var media = new JObject
                     {
                         ["MediaId"] = id, ["Vid"] = v.Vid, ["VehicleNo"] = v.VehicleNo, ["TeamId"] = v.TeamId, ["TeamName"] = v.TeamName,
-                        ["MtypeCode"] = "0", ["MformatCode"] = "0", ["EventType"] = eventTypes[(int)(k % eventTypes.Count)], ["UTC"] = utc,
+                        ["MtypeCode"] = "0", ["MformatCode"] = "0", ["EventType"] = k % 3 == 2 ? eventTypes3G[(int)(k / 3 % eventTypes3G.Count)] : eventTypes[(int)(k % eventTypes.Count)], ["UTC"] = utc,
                         ["MediaUri"] = "multimedia/" + id + ".jpg", ["LensNo"] = lens.ToString(), ["DevType"] = k % 3 == 2 ? "1" : "0",
                         ["Lat"] = (long)(lat * 600000), ["Lon"] = (long)(lon * 600000), ["Maplat"] = (long)(lat * 600000), ["Maplon"] = (long)(lon * 600000),
                         ["Direction"] = (long)head, ["GPSSpeed"] = (long)(Speed(v, utc) * 10), ["IsOverload"] = 0, ["OverloadNum"] = 0, ["Memo"] = ""
