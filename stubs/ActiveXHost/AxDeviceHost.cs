@@ -81,6 +81,16 @@ namespace ActiveXHost
             AttachDevice();
         }
 
+        // The adapters also call BeginInit/EndInit on the wrapper itself (AxHost's own, not virtual).
+        public new void BeginInit()
+        {
+        }
+
+        public new void EndInit()
+        {
+            AttachDevice();
+        }
+
         private void AttachDevice()
         {
             if (device != null)
