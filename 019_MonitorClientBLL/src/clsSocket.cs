@@ -23,6 +23,17 @@ namespace MonitorClient.BLL
         System.Threading.Timer thisTimer;
         clsReadSocketByte ClsReadSocketByte = new clsReadSocketByte();
 
+        /// <summary>
+        /// 实时数据只在线程池空闲线程不少于 1000 时处理（见 handleByte）。线程池上限至少取 .NET Framework
+        /// 64 位的默认值 32767，默认上限较小的运行时（Mono：每核 100）也不会丢弃全部实时数据。
+        /// </summary>
+        static clsSocket()
+        {
+            int workerThreads, completionPortThreads;
+            ThreadPool.GetMaxThreads(out workerThreads, out completionPortThreads);
+            ThreadPool.SetMaxThreads(Math.Max(workerThreads, 32767), completionPortThreads);
+        }
+
         #region socket登录成功事件
         /// <summary>
         /// socket登录成功事件

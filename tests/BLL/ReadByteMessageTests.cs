@@ -9,7 +9,7 @@ namespace Tests.BLL
     public class ReadByteMessageTests
     {
         // Builds a type-4 body field by field, big-endian, as the platform stand-in sends it.
-        private static byte[] PositionMessage()
+        internal static byte[] PositionMessage()
         {
             var b = new List<byte> { 0, 0x00, 0x04, 0, 96, 0, 0, 0, 1 };
             Action<long, int> num = (v, n) => { for (int i = n - 1; i >= 0; i--) b.Add((byte)(v >> (8 * i))); };
