@@ -38,13 +38,12 @@ namespace Tests.BLL
                 clsSysConfig._LoadTreeStatus = false;
             }
             Assert.Equal("京A0002", shown[0]);
-            DataRow row = clsSqlite.SelectMoncar(" where cI='T-2'").Tables[0].Rows[0];
+            DataRow row = (DataRow)shown[6];
             Assert.Equal("1", row["cOV"]);
             Assert.Equal("62.3", row["cSpeed"]);
             Assert.Equal("正东", row["cDirection"]);
             Assert.Equal("116.397", row["cLongitude"]);
             Assert.Equal("在线,已定位,启动", row["carStatus"]);
-            clsSqlite.delById("T-2");
         }
     }
 }
