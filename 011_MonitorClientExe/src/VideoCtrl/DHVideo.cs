@@ -5,6 +5,7 @@ using MonitorClient.Exe.VideoCtrl;
 using AxDPSDK_OCXLib;
 using System.Xml;
 using System.Reflection;
+using MonitorClient.Log;
 
 namespace MonitorClient.Exe.VideoCtrl
 {

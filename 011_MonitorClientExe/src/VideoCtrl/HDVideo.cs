@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.IO;
 using System.Reflection;
+using MonitorClient.Log;
 
 namespace MonitorClient.Exe.VideoCtrl
 {
