@@ -25,6 +25,7 @@ namespace Platform
         public static int TcpPort = 8091;
 
         static partial void RegisterTruck();
+        static partial void RegisterTruckJobs();
         static partial void RegisterUpdate();
         static partial void RegisterMonitor();
         static partial void RegisterVideo();
@@ -53,6 +54,7 @@ namespace Platform
         {
             Actions.Clear();
             RegisterTruck();
+            RegisterTruckJobs();
             RegisterUpdate();
             RegisterMonitor();
             RegisterVideo();
