@@ -83,7 +83,7 @@ namespace MonitorClient.Exe
             this.label2 = new Label();
             this.label3 = new Label();
             this.linkLabel2 = new LinkLabel();
-            this.pic_Logo.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_Logo)).BeginInit();
             base.SuspendLayout();
             this.pnlContainer.Anchor = AnchorStyles.Top | AnchorStyles.Left;
             this.pnlContainer.Location = new Point(0, 0x1f);
@@ -162,7 +162,7 @@ namespace MonitorClient.Exe
             base.Controls.SetChildIndex(this.label2, 0);
             base.Controls.SetChildIndex(this.label3, 0);
             base.Controls.SetChildIndex(this.linkLabel2, 0);
-            this.pic_Logo.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_Logo)).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();
         }

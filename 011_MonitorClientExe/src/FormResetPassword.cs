@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Threading;
 using MonitorClient.Model;
 using MonitorClient.BLL;
-using MonitorClient.Skin.Images;
 using MonitorClient.ComponentUI;
 using System.Web;
 using MonitorClient.Log;

@@ -106,13 +106,13 @@ namespace MonitorClient.Exe
             // 
             // imgBtnRefresh
             // 
-            this.imgBtnRefresh.BackgroundImage = global::MonitorClient.Exe.Properties.Resources.refresh;
+            this.imgBtnRefresh.BackgroundImage = global::MonitorClient.Skin.Properties.Resources.refresh;
             this.imgBtnRefresh.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.imgBtnRefresh.ButtonStatus = MonitorClient.ComponentUI.ImageButton.Status.Normal;
             this.imgBtnRefresh.DialogResult = System.Windows.Forms.DialogResult.None;
             this.imgBtnRefresh.ImageDown = null;
             this.imgBtnRefresh.ImageHover = null;
-            this.imgBtnRefresh.ImageNormal = global::MonitorClient.Exe.Properties.Resources.refresh;
+            this.imgBtnRefresh.ImageNormal = global::MonitorClient.Skin.Properties.Resources.refresh;
             this.imgBtnRefresh.IngoreLeave = false;
             this.imgBtnRefresh.Location = new System.Drawing.Point(184, 3);
             this.imgBtnRefresh.Name = "imgBtnRefresh";
@@ -122,13 +122,13 @@ namespace MonitorClient.Exe
             // 
             // imgBtnClear
             // 
-            this.imgBtnClear.BackgroundImage = global::MonitorClient.Exe.Properties.Resources.clear;
+            this.imgBtnClear.BackgroundImage = global::MonitorClient.Skin.Properties.Resources.clear;
             this.imgBtnClear.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.imgBtnClear.ButtonStatus = MonitorClient.ComponentUI.ImageButton.Status.Normal;
             this.imgBtnClear.DialogResult = System.Windows.Forms.DialogResult.None;
             this.imgBtnClear.ImageDown = null;
             this.imgBtnClear.ImageHover = null;
-            this.imgBtnClear.ImageNormal = global::MonitorClient.Exe.Properties.Resources.clear;
+            this.imgBtnClear.ImageNormal = global::MonitorClient.Skin.Properties.Resources.clear;
             this.imgBtnClear.IngoreLeave = false;
             this.imgBtnClear.Location = new System.Drawing.Point(214, 3);
             this.imgBtnClear.Name = "imgBtnClear";
@@ -138,13 +138,13 @@ namespace MonitorClient.Exe
             // 
             // imgBtnSearch
             // 
-            this.imgBtnSearch.BackgroundImage = global::MonitorClient.Exe.Properties.Resources.search;
+            this.imgBtnSearch.BackgroundImage = global::MonitorClient.Skin.Properties.Resources.search;
             this.imgBtnSearch.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.imgBtnSearch.ButtonStatus = MonitorClient.ComponentUI.ImageButton.Status.Normal;
             this.imgBtnSearch.DialogResult = System.Windows.Forms.DialogResult.None;
             this.imgBtnSearch.ImageDown = null;
             this.imgBtnSearch.ImageHover = null;
-            this.imgBtnSearch.ImageNormal = global::MonitorClient.Exe.Properties.Resources.search;
+            this.imgBtnSearch.ImageNormal = global::MonitorClient.Skin.Properties.Resources.search;
             this.imgBtnSearch.IngoreLeave = false;
             this.imgBtnSearch.Location = new System.Drawing.Point(154, 3);
             this.imgBtnSearch.Name = "imgBtnSearch";

@@ -222,7 +222,7 @@ namespace MonitorClient.Exe
 
             clsCarOperation.Event_ReturnMsgInDataTable += new clsCarOperation.EventReturnMsgInDataTable(clsCarOperation_Event_ReturnMsgInDataTable);
 
-            treeLoad((object)true);
+            treeLoad(true);
 
             cb_Msg.DataSource = (new clsMsgByParam()).getMsgByParam();
             cb_Msg.DisplayMember = "Text";
@@ -339,32 +339,6 @@ namespace MonitorClient.Exe
                 }
             }
             catch { }
-        }
-
-        /// <summary>
-        /// 转义筛选条件中的特殊字符
-        /// </summary>
-        /// <param name="value"></param>
-        /// <returns></returns>
-        private static string EscapeLikeValue(string value)
-        {
-            StringBuilder sb = new StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                if (c == '[' || c == ']' || c == '%' || c == '*')
-                {
-                    sb.Append('[').Append(c).Append(']');
-                }
-                else if (c == '\'')
-                {
-                    sb.Append("''");
-                }
-                else
-                {
-                    sb.Append(c);
-                }
-            }
-            return sb.ToString();
         }
 
         private void text_Search_KeyDown(object sender, KeyEventArgs e)

@@ -15,7 +15,6 @@ using GMap.NET.WindowsForms;
 using GMap.NET;
 using System.Reflection;
 using AxIScanClientOCXLib;
-using GemBox.Spreadsheet;
 
 namespace MonitorClient.Exe
 {
@@ -689,6 +688,5 @@ namespace MonitorClient.Exe
             return value == null ? null : value.Replace("'", "''");
         }
 
-        private delegate void InvokeNull();
     }
 }

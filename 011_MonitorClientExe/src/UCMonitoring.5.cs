@@ -604,7 +604,7 @@ namespace MonitorClient.Exe
                 row["overloadNum"] = "0";
                 row["commaddr"] = commaddr;
                 clsSysConfig._mediaDataTable.Rows.Add(row);
-                this.On_Event_UpPhotograph(list);
+                On_Event_UpPhotograph(list);
                 if (clsSysConfig._mediaDataTable.Rows.Count > clsSysConfig._mediaCount)
                 {
                     clsSysConfig._mediaDataTable.Rows.RemoveAt(0);

@@ -4,10 +4,9 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
-using MapInfo.Model;
 using System.Collections.Generic;
 using System.Data;
-using MonitorClient.DAL;
+using MonitorClient.Log;
 using MonitorClient.Model;
 using MonitorClient.BLL;
 using MonitorClient.ComponentUI;
@@ -741,6 +740,36 @@ namespace MonitorClient.Exe
             {
                 clsLog.WriteLog((int)LOG_LEVEL.IMPORTANT, "Exe_ctlMonitoring_panel_Named_Click：" + ex.Message, (int)LOG_TYPE.CLIENT_LOG);
             }
+        }
+
+        /// <summary>
+        /// 所选车辆的终端号，以逗号分隔
+        /// </summary>
+        private string getSelectedVehicleCommaddr()
+        {
+            List<string> commaddrs = new List<string>();
+            foreach (DataRow row in clsSqlite.SelectMoncar("").Tables[0].Rows)
+            {
+                commaddrs.Add(row["cCommaddr"].ToString());
+            }
+            return string.Join(",", commaddrs.ToArray());
+        }
+
+        /// <summary>
+        /// 按终端号取监控车辆的信息（无终端号的车辆不在其中）
+        /// </summary>
+        private DataTable getCarInfoByCommaddr(string commaddrs)
+        {
+            DataTable dt = null;
+            foreach (string commaddr in commaddrs.Split(','))
+            {
+                DataTable rows = clsSqlite.GetDataBycCommaddr(commaddr).Tables[0];
+                if (dt == null)
+                    dt = rows.Clone();
+                if (commaddr.Length > 0)
+                    dt.Merge(rows);
+            }
+            return dt;
         }
         #endregion
 

@@ -257,7 +257,7 @@ namespace MonitorClient.Exe
                 DataTable dtCarAggregate = list.Clone();
                 foreach (DataRow row in list.Rows)
                 {
-                    if (TempDistance.GetDistance(Convert.ToDouble(zp["cLatitude"]), Convert.ToDouble(zp["cLongitude"]), Convert.ToDouble(row["cLatitude"]), Convert.ToDouble(row["cLongitude"])) * 1000 < d)
+                    if (GetDistance(Convert.ToDouble(zp["cLatitude"]), Convert.ToDouble(zp["cLongitude"]), Convert.ToDouble(row["cLatitude"]), Convert.ToDouble(row["cLongitude"])) * 1000 < d)
                     {
                         dtCarAggregate.Rows.Add(row.ItemArray);
                     }
@@ -511,19 +511,6 @@ namespace MonitorClient.Exe
         private void gMapMain_Load(object sender, EventArgs e)
         {
 
-        }
-
-        /// <summary>
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -142,7 +142,6 @@ namespace MonitorClient.Exe
         private DataTable dtTemp = new DataTable();
         private List<clsTreeVehicleNodeEntity> LstNodeTag_clsts = new List<clsTreeVehicleNodeEntity>();
 
-        private IContainer components;
         private Panel panel_TreeMain;
         private Panel pnlMonMain;
         private TreeViewEx treeView_Main;

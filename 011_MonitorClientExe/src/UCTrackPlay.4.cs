@@ -10,16 +10,13 @@ using GMap.NET;
 using MonitorClient.ComponentUI;
 using System.Data.SqlClient;
 using MonitorClient.Log;
-using MonitorClient.Model.MapProtocol;
 using System.ComponentModel;
 using MonitorClient.Model;
 using System.Net.Sockets;
-using MonitorClient.Exe.ModbusMaster;
 using System.Drawing.Imaging;
 using MonitorClient.Socket;
 using GMap.NET.MapProviders;
 using MonitorClient.Model.Json;
-using MonitorClient.Model.Json.Datum;
 using MonitorClient.Skin;
 
 namespace MonitorClient.Exe

@@ -6,14 +6,14 @@ namespace MonitorClient.ComponentUI
     /// <summary>
     /// Picture that acts as a button: it shows ImageNormal at rest, ImageHover under the mouse and
     /// ImageDown while pressed, over its BackgroundImage. ButtonStatus holds a look from outside:
-    /// Presed keeps it pressed (ImageDown), Mask keeps the hover look; the other statuses rest on
+    /// Presed and Selected (the chosen tab of a button row) keep it pressed (ImageDown), Mask keeps the hover look; the other statuses rest on
     /// ImageNormal. Where the image for a look is missing, a light wash over the background
     /// marks it. IngoreLeave leaves the look to the owner when the mouse leaves. A click sets
     /// the form's DialogResult when this DialogResult is not None.
     /// </summary>
     public class ImageButton : PictureBox
     {
-        public enum Status { Normal, Presed, Leave, Enable, ImageNormal, Mask }
+        public enum Status { Normal, Presed, Leave, Enable, ImageNormal, Mask, Selected }
 
         private Status buttonStatus = Status.Normal;
         private Image imageNormal;
@@ -89,7 +89,7 @@ namespace MonitorClient.ComponentUI
         protected override void OnPaint(PaintEventArgs pe)
         {
             base.OnPaint(pe);
-            bool pressed = buttonStatus == Status.Presed || down;
+            bool pressed = buttonStatus == Status.Presed || buttonStatus == Status.Selected || down;
             bool hot = buttonStatus == Status.Mask || hover;
             Image image = pressed ? imageDown : hot ? imageHover : null;
             if (image == null)

@@ -72,7 +72,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
                 return -1;
             }
 
@@ -94,7 +94,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
                 return -1;
             }
             
@@ -109,7 +109,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
             }
         }
 
@@ -132,7 +132,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
                 return -1;
             }
         }
@@ -146,7 +146,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
                 return -1;
             }
         }
@@ -159,7 +159,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
             }
         }
 

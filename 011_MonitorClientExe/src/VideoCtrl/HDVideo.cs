@@ -53,7 +53,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
             }
         }
 
@@ -95,7 +95,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
                 return -1;
             }
         }
@@ -112,7 +112,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
                 return -1;
             }
         }
@@ -125,7 +125,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
             }
 
         }
@@ -140,7 +140,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
             }
         }
 
@@ -153,7 +153,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
                 return -1;
             }
         }
@@ -167,7 +167,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
                 return -1;
             }
         }
@@ -181,7 +181,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
                 return -1;
             }
         }
@@ -194,7 +194,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
             }
         }
 
@@ -420,7 +420,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
             }
         }
 
@@ -432,7 +432,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
             }
         }
 
@@ -447,7 +447,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
-                log.WriteLog(LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                log.WriteLog(MonitorClient.Log.LogLevel.Error, ex.Message + Environment.NewLine + ex.StackTrace, 1);
             }
         }
 

@@ -91,14 +91,14 @@ namespace MonitorClient.Exe.VideoCtrl
                 this.imgBtnVideo.ImageHover = Resources.channel_video_shortcut_on;
                 this.imgBtnVideo.ImageNormal = Resources.channel_video_shortcut_leave;
                 this.imgBtnVideo.ButtonStatus = ImageButton.Status.Normal;
-                ((UserControl)this.imgBtnVideo).BorderStyle = BorderStyle.None;
+                this.imgBtnVideo.BorderStyle = BorderStyle.None;
                 ((Control)this.imgBtnVideo).Visible = false;
                 //capture
                 this.imgBtnCamara.ImageDown = Resources.channel_camara_shortcut_on;
                 this.imgBtnCamara.ImageHover = Resources.channel_camara_shortcut_on;
                 this.imgBtnCamara.ImageNormal = Resources.channel_camara_shortcut_leave;
                 this.imgBtnCamara.ButtonStatus = ImageButton.Status.Normal;
-                ((UserControl)this.imgBtnCamara).BorderStyle = BorderStyle.None;
+                this.imgBtnCamara.BorderStyle = BorderStyle.None;
                 ((Control)this.imgBtnCamara).Visible = false;
 
                 //close
@@ -106,7 +106,7 @@ namespace MonitorClient.Exe.VideoCtrl
                 this.imgBtnClose.ImageHover = Resources.channel_close_on;
                 this.imgBtnClose.ImageNormal = Resources.channel_close_leave;
                 this.imgBtnClose.ButtonStatus = ImageButton.Status.Normal;
-                ((UserControl)this.imgBtnClose).BorderStyle = BorderStyle.None;
+                this.imgBtnClose.BorderStyle = BorderStyle.None;
                 ((Control)this.imgBtnClose).Visible = false;
             }
             catch { }

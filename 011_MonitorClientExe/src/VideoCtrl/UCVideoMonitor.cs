@@ -315,7 +315,7 @@ namespace MonitorClient.Exe.VideoCtrl
         void ucVideoItem_Click(object sender, EventArgs e)
         {
             UCVideoItem videoItem = sender as UCVideoItem;
-            if (videoItem.VideoStatus == UCVideoItem.Status.Default) return;
+            if (videoItem.VideoStatus == UCVideoItem.Status.Close) return;
             if (videoItem.VideoStatus == UCVideoItem.Status.Open)
             {
                 videoItem.VideoStatus = UCVideoItem.Status.Selected;
@@ -383,7 +383,7 @@ namespace MonitorClient.Exe.VideoCtrl
                             int videoIndex = -1;
                             foreach (KeyValuePair<int, UCVideoItem> item in dicVideo)
                             {
-                                if (item.Value.VideoStatus == UCVideoItem.Status.Default)
+                                if (item.Value.VideoStatus == UCVideoItem.Status.Close)
                                 {
                                     videoIndex = item.Key;
                                     break;
@@ -444,7 +444,7 @@ namespace MonitorClient.Exe.VideoCtrl
         {
             foreach (KeyValuePair<int, UCVideoItem> item in dicVideo)
             {
-                if ((item.Value.VideoStatus != UCVideoItem.Status.Default) && item.Value.VID.Trim().Equals(vehicleEntity.vid.Trim()))
+                if ((item.Value.VideoStatus != UCVideoItem.Status.Close) && item.Value.VID.Trim().Equals(vehicleEntity.vid.Trim()))
                 {
                     foreach (int channel in channelList)
                     {
@@ -542,7 +542,7 @@ namespace MonitorClient.Exe.VideoCtrl
         {
             foreach (KeyValuePair<int, UCVideoItem> item in dicVideo)
             {
-                if (item.Value.VideoStatus != UCVideoItem.Status.Default)
+                if (item.Value.VideoStatus != UCVideoItem.Status.Close)
                 {
                     item.Value.CloseVideo();
                     channelTotal--;

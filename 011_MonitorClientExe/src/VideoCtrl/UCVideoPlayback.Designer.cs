@@ -76,7 +76,7 @@ namespace MonitorClient.Exe.VideoCtrl
             this.Play = new System.Windows.Forms.DataGridViewLinkColumn();
             this.DownLoad = new System.Windows.Forms.DataGridViewLinkColumn();
             this.ColIndex = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ucPageTurning = new UCPageTurning();
+            this.ucPageTurning = new MonitorClient.ComponentUI.UCPageTurning();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerEx)).BeginInit();
             this.splitContainerEx.Panel1.SuspendLayout();
             this.splitContainerEx.Panel2.SuspendLayout();
@@ -166,13 +166,13 @@ namespace MonitorClient.Exe.VideoCtrl
             // 
             // imgBtnRefresh
             // 
-            this.imgBtnRefresh.BackgroundImage = global::MonitorClient.Exe.Properties.Resources.refresh;
+            this.imgBtnRefresh.BackgroundImage = global::MonitorClient.Skin.Properties.Resources.refresh;
             this.imgBtnRefresh.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.imgBtnRefresh.ButtonStatus = MonitorClient.ComponentUI.ImageButton.Status.Normal;
             this.imgBtnRefresh.DialogResult = System.Windows.Forms.DialogResult.None;
             this.imgBtnRefresh.ImageDown = null;
             this.imgBtnRefresh.ImageHover = null;
-            this.imgBtnRefresh.ImageNormal = global::MonitorClient.Exe.Properties.Resources.refresh;
+            this.imgBtnRefresh.ImageNormal = global::MonitorClient.Skin.Properties.Resources.refresh;
             this.imgBtnRefresh.IngoreLeave = false;
             this.imgBtnRefresh.Location = new System.Drawing.Point(184, 3);
             this.imgBtnRefresh.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
@@ -183,13 +183,13 @@ namespace MonitorClient.Exe.VideoCtrl
             // 
             // imgBtnClear
             // 
-            this.imgBtnClear.BackgroundImage = global::MonitorClient.Exe.Properties.Resources.clear;
+            this.imgBtnClear.BackgroundImage = global::MonitorClient.Skin.Properties.Resources.clear;
             this.imgBtnClear.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.imgBtnClear.ButtonStatus = MonitorClient.ComponentUI.ImageButton.Status.Normal;
             this.imgBtnClear.DialogResult = System.Windows.Forms.DialogResult.None;
             this.imgBtnClear.ImageDown = null;
             this.imgBtnClear.ImageHover = null;
-            this.imgBtnClear.ImageNormal = global::MonitorClient.Exe.Properties.Resources.clear;
+            this.imgBtnClear.ImageNormal = global::MonitorClient.Skin.Properties.Resources.clear;
             this.imgBtnClear.IngoreLeave = false;
             this.imgBtnClear.Location = new System.Drawing.Point(214, 3);
             this.imgBtnClear.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
@@ -200,13 +200,13 @@ namespace MonitorClient.Exe.VideoCtrl
             // 
             // imgBtnSearch
             // 
-            this.imgBtnSearch.BackgroundImage = global::MonitorClient.Exe.Properties.Resources.search;
+            this.imgBtnSearch.BackgroundImage = global::MonitorClient.Skin.Properties.Resources.search;
             this.imgBtnSearch.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.imgBtnSearch.ButtonStatus = MonitorClient.ComponentUI.ImageButton.Status.Normal;
             this.imgBtnSearch.DialogResult = System.Windows.Forms.DialogResult.None;
             this.imgBtnSearch.ImageDown = null;
             this.imgBtnSearch.ImageHover = null;
-            this.imgBtnSearch.ImageNormal = global::MonitorClient.Exe.Properties.Resources.search;
+            this.imgBtnSearch.ImageNormal = global::MonitorClient.Skin.Properties.Resources.search;
             this.imgBtnSearch.IngoreLeave = false;
             this.imgBtnSearch.Location = new System.Drawing.Point(154, 3);
             this.imgBtnSearch.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
@@ -856,7 +856,7 @@ namespace MonitorClient.Exe.VideoCtrl
         private System.Windows.Forms.CheckBox chkChannel4;
         private MonitorClient.ComponentUI.ButtonEx btnSearch;
         private System.Windows.Forms.DataGridView gdvVideo;
-        private UCPageTurning ucPageTurning;
+        private MonitorClient.ComponentUI.UCPageTurning ucPageTurning;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
         private MonitorClient.ComponentUI.TreeViewEx tvTreeBus;

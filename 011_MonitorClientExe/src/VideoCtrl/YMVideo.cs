@@ -1,4 +1,5 @@
 using System;
+using MonitorClient.Log;
 using System.Windows.Forms;
 using System.Reflection;
 
