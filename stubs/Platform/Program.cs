@@ -30,6 +30,7 @@ namespace Platform
         static partial void RegisterMonitor();
         static partial void RegisterVideo();
         static partial void RegisterReports();
+        static partial void RegisterLive();
         static partial void StartTcp();
 
         public static int Main(string[] args)
@@ -59,6 +60,7 @@ namespace Platform
             RegisterMonitor();
             RegisterVideo();
             RegisterReports();
+            RegisterLive();
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + HttpPort + "/");
             listener.Start();
