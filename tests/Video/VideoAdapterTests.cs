@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using MonitorClient.Exe.VideoCtrl;
+using Xunit;
+
+namespace Tests.Video
+{
+    /// <summary>
+    /// Each device kind's adapter (011 VideoCtrl) as UCVideo and UCVideoPlayback use it: hosted in a
+    /// window, initialised with a DVR's number and server, then searching a day's history (parsed from
+    /// the form the device answers in) or, for the kinds without history, showing live video.
+    /// </summary>
+    public class VideoAdapterTests
+    {
+        private static readonly DateTime Yesterday = DateTime.Today.AddDays(-1);
+
+        private static Form Host(BaseVideo video, string deviceID)
+        {
+            Form form = new Form();
+            video.ParentAddMe(form);
+            form.Show();
+            video.InitVideo(deviceID, "127.0.0.1");
+            return form;
+        }
+
+        private static void Pump(Func<bool> done, int seconds = 10)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done() && watch.Elapsed.TotalSeconds < seconds)
+                Application.DoEvents();
+        }
+
+        private static void AssertDayOnChannels(List<PlayBackEntity> list, params int[] channels)
+        {
+            Assert.NotEmpty(list);
+            Assert.All(list, entity =>
+            {
+                Assert.Contains(entity.Channel, channels);
+                Assert.Equal(Yesterday, Convert.ToDateTime(entity.StartTime).Date);
+                Assert.True(entity.TotalTime > TimeSpan.Zero && entity.FileSize > 0);
+            });
+            Assert.Equal(channels.OrderBy(c => c), list.Select(e => e.Channel).Distinct().OrderBy(c => c));
+        }
+
+        [Theory]
+        [InlineData(typeof(RMVideo))]
+        [InlineData(typeof(RMVideoN9M))]
+        [InlineData(typeof(HKVideo))]
+        [InlineData(typeof(HDVideo))]
+        [InlineData(typeof(DHVideo))]
+        public void History_ListsTheDaysRecordingsOfTheChosenChannels(Type kind)
+        {
+            BaseVideo video = (BaseVideo)Activator.CreateInstance(kind);
+            using (Host(video, "DVR" + kind.Name))
+                AssertDayOnChannels(video.GetHistoryList(Yesterday, new List<int> { 1, 3 }), 1, 3);
+        }
+
+        [Fact]
+        public void YJWHistory_ArrivesThroughTheSearchEvents()
+        {
+            YJWVideo video = new YJWVideo();
+            List<PlayBackEntity> found = null;
+            YJWVideo.GetHistoryListHandler handler = list => found = list;
+            YJWVideo.HistoryListEvent += handler;
+            try
+            {
+                using (Host(video, "YJW1001"))
+                {
+                    Assert.Null(video.GetHistoryList(Yesterday, new List<int> { 1 }));
+                    Pump(() => found != null);
+                    Assert.NotNull(found);
+                    Assert.Contains(found, e => e.Channel == 0 && Convert.ToDateTime(e.StartTime).Date == Yesterday && e.TotalTime > TimeSpan.Zero);
+                }
+            }
+            finally
+            {
+                YJWVideo.HistoryListEvent -= handler;
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(YMVideo))]
+        [InlineData(typeof(YWVideo))]
+        public void LiveView_OpensAChannelAndSnapsIt(Type kind)
+        {
+            BaseVideo video = (BaseVideo)Activator.CreateInstance(kind);
+            string file = Path.Combine(Path.GetTempPath(), kind.Name + "-snap.bmp");
+            File.Delete(file);
+            using (Host(video, "DVR" + kind.Name))
+            {
+                Assert.Equal(0, video.OpenVideo(1));
+                Pump(() => false, 1);
+                Assert.Equal(0, video.CaptureImage(file));
+                Assert.True(File.Exists(file));
+            }
+        }
+
+        [Fact]
+        public void Download_ReportsProgressUpTo100AndWritesTheFile()
+        {
+            HKVideo video = new HKVideo();
+            string file = Path.Combine(Path.GetTempPath(), "hk-download.mp4");
+            File.Delete(file);
+            List<int> percents = new List<int>();
+            video.OnDownLoadEvent += (sender, e) => percents.Add(e.Percent);
+            using (Host(video, "HK1002"))
+            {
+                PlayBackEntity entity = video.GetHistoryList(Yesterday, new List<int> { 2 })[0];
+                Assert.True(video.Download(entity, file));
+                Pump(() => percents.Contains(100));
+            }
+            Assert.Equal(percents.OrderBy(p => p), percents);
+            Assert.Equal(100, percents.Last());
+            Assert.True(new FileInfo(file).Length > 0);
+        }
+    }
+}
