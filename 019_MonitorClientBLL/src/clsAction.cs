@@ -576,6 +576,7 @@ namespace MonitorClient.BLL
                 request.ProtocolVersion = HttpVersion.Version10;
                 request.Method = "POST";
                 request.CookieContainer = clsSysConfig._actionCookie;
+                request.ContentLength = 0;
                 WebResponse response = request.GetResponse();
                 Stream responseStream = response.GetResponseStream();
                 Image img = Image.FromStream(responseStream);
