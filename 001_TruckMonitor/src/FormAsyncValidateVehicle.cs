@@ -45,7 +45,7 @@ namespace TruckMonitor
             this.pnlContainer.Controls.Add(btnCancel);
             this.CanResize = false;
             this.ClientSize = new Size(400, 170 + this.TitleHeight);
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "车辆审核";
         }
 

@@ -25,7 +25,8 @@ namespace TruckMonitor
 
         public FormVehicleDBDetail()
         {
-            this.lvDetail.SetBounds(0, 0, 540, 430);
+            this.ClientSize = new Size(540, 480 + this.TitleHeight);
+            this.lvDetail.SetBounds(0, 0, 538, 430);
             this.lvDetail.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.lvDetail.View = View.Details;
             this.lvDetail.Columns.Add("项目", 140);
@@ -34,8 +35,7 @@ namespace TruckMonitor
             Button btnReport = new Button { Text = "报告", Bounds = new Rectangle(440, 440, 90, 30), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
             btnReport.Click += new EventHandler(this.btnReport_Click);
             this.pnlContainer.Controls.Add(btnReport);
-            this.ClientSize = new Size(540, 480 + this.TitleHeight);
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "车辆详细信息";
         }
 

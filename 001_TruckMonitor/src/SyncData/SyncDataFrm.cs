@@ -59,7 +59,10 @@ namespace TruckMonitor.SyncData
                 }
                 AsynchronousComitProcesser.Inc.ProcessStep -= ReportInfo;
                 SynchronousProcess.Inc.ProcessStep -= ReportInfo;
-                this.BeginInvoke(new MethodInvoker(this.Close));
+                if (!this.IsDisposed)
+                {
+                    this.BeginInvoke(new MethodInvoker(this.Close));
+                }
             });
         }
 
