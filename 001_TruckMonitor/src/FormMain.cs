@@ -19,6 +19,7 @@ using AxXTXAppCOMLib;
 using MonitorClient.ComponentUI;
 using TruckMonitor.Business;
 using TruckMonitor.Data;
+using ConstControl = TruckMonitor.Data.ConstControl;
 using TruckMonitor.Entity;
 using TruckMonitor.Log;
 using TruckMonitor.Properties;
@@ -345,9 +346,16 @@ namespace TruckMonitor
                         arrUserName.Add(UserName);
                     }
                     // Closes any top-level window carrying this exact title.
-                    IntPtr hWnd = FindWindow(null, "UKEY 提示");
-                    if (hWnd != IntPtr.Zero)
-                        DestroyWindow(hWnd);
+                    try
+                    {
+                        IntPtr hWnd = FindWindow(null, "UKEY 提示");
+                        if (hWnd != IntPtr.Zero)
+                            DestroyWindow(hWnd);
+                    }
+                    catch (TypeLoadException)
+                    {
+                        // no user32 (Mono): the key driver shows no such window there
+                    }
 
                     // Login is forced only when the current CertID is absent from the key.
                     // Re-inserting a key that holds the same certificate keeps the session.

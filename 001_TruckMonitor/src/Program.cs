@@ -10,7 +10,6 @@ using System;
 using System.Windows.Forms;
 using TruckMonitor.Log;
 using System.Threading;
-using TruckMonitor.WitchSocket;
 using System.Timers;
 using System.Net;
 using TruckMonitor.Business.AsynComit;
@@ -19,11 +18,9 @@ using System.Data.SQLite;
 using System.Net.Sockets;
 using TruckMonitor.Business.SynData;
 using TruckMonitor.SyncData;
-using TruckMonitor.Entity.CommonEntity;
 using System.Diagnostics;
 using System.Security.Principal;
 using System.IO;
-using Update;
 
 namespace TruckMonitor
 {
@@ -61,7 +58,7 @@ namespace TruckMonitor
                 StreamReader streamReaderSysConfigLine = new StreamReader(Business.ConstControl.SystemConfigPath);
                 string strSysConfigLine = streamReaderSysConfigLine.ReadLine();
                 streamReaderSysConfigLine.Close();
-                EnDeControl enDecontrol = new EnDeControl();
+                MonitorClient.BLL.clsDEC enDecontrol = new MonitorClient.BLL.clsDEC();
                 // The line is decoded twice: first whole, then each '|' piece on its own. Piece 0
                 // becomes STR_ACTION_URL and every later piece is appended to STR_UKEY_URLS, so a
                 // line with three pieces gives one action URL and two ukey URLs.

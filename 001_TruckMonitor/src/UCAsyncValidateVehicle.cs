@@ -19,6 +19,7 @@ using System.Threading.Tasks;
 
 using TruckMonitor.Business;
 using TruckMonitor.Data;
+using ConstControl = TruckMonitor.Data.ConstControl;
 using TruckMonitor.Entity;
 using TruckMonitor.Log;
 

@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using TruckMonitor.Data;
+using ConstControl = TruckMonitor.Data.ConstControl;
 using TruckMonitor.Entity;
 using TruckMonitor.Business;
 using MonitorClient.ComponentUI;

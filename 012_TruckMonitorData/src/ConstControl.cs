@@ -11,7 +11,11 @@ namespace TruckMonitor.Data
     public class ConstControl
     {
         public static CookieContainer ActionCookie = new CookieContainer();
-        public static SQLiteConnectionStringBuilder SQLITE_CONNECTION_STRING;
+        /// <summary>
+        /// Set on first use, so that classes initialised before Program's static constructor (Mono runs
+        /// their static initialisers when Main is compiled) find the database too.
+        /// </summary>
+        public static SQLiteConnectionStringBuilder SQLITE_CONNECTION_STRING = CommonMethod.GenerateSQLiteConnectionString();
         public static SQLiteConnection SQLITE_CONNECTION;
         /// <summary>
         /// 平台Action地址
