@@ -3,9 +3,9 @@
 // (mcc!sendCommand for message, picture, callname and emphasis; mcc!sendCommandRemoveAlarm) and the messages sent
 // today (mcc!findVehicleCommandByParam), and the map service named by SystemConfig's _Gis: POI search
 // (CPOIService/clocalsearchjson) and the nearest address (RGCService/rgc).
-// The vehicles are the monitor data's (data/monitor.json); drivers, lines, preset messages and POIs come from
-// data/live.json. A command reaches a terminal that is online (IsOnline), which answers over TCP as a terminal
-// would (MonitorTcpLive.cs): a photo for a picture, a position for a roll call, positions while tracked.
+// The vehicles are the monitor data's (data/monitor.json); drivers, lines (by the vehicle's lineName), preset messages
+// and POIs come from data/live.json. A command reaches a terminal that is online (IsOnline), which answers over TCP
+// as a terminal would (MonitorTcpLive.cs): a photo for a picture, a position for a roll call, positions while tracked.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -61,12 +61,12 @@ namespace Platform
             {
                 JObject v = LiveVehicle(form["requestParam.equalMap.vid"]);
                 JArray drivers = (JArray)Live["drivers"];
-                if (v == null || (int)v["index"] >= drivers.Count)
+                if (v == null)
                 {
                     ReplyJson(context, new { flag = "0", rows = new object[0] });
                     return;
                 }
-                JObject driver = (JObject)drivers[(int)v["index"]].DeepClone();
+                JObject driver = (JObject)drivers[(int)v["index"] % drivers.Count].DeepClone();
                 driver["VehicleNo"] = v["vehicleNo"];
                 ReplyJson(context, new { flag = "1", rows = new[] { driver } });
             };
@@ -123,11 +123,11 @@ namespace Platform
             if (!Actions.ContainsKey("line!findVehicleLineByParam.action"))
                 Actions["line!findVehicleLineByParam.action"] = (context, form) =>
                 {
-                    JArray lines = (JArray)Live["lines"];
-                    var rows = LiveVehicles().Where(v => (string)v["entId"] == form["requestParam.equalMap.entId"] && (int)v["index"] < lines.Count)
+                    var rows = LiveVehicles().Where(v => (string)v["entId"] == form["requestParam.equalMap.entId"] && !string.IsNullOrEmpty((string)v["lineName"]))
                         .Select(v =>
                         {
-                            JObject line = (JObject)lines[(int)v["index"]].DeepClone();
+                            JObject line = (JObject)(Live["lines"].FirstOrDefault(l => (string)l["lineName"] == (string)v["lineName"])
+                                ?? new JObject { ["lineName"] = v["lineName"] }).DeepClone();
                             line["vid"] = v["vid"];
                             line["vehicleNo"] = v["vehicleNo"];
                             line["plateColor"] = v["plateColor"];

@@ -120,6 +120,12 @@ namespace Platform
             }
         }
 
+        /// <summary>Degrees in the tree's unit, 1/600000 degree (clsSqlite divides maplon/maplat by 600000).</summary>
+        static string Sixth(JToken degrees)
+        {
+            return ((long)((double)degrees * 600000)).ToString();
+        }
+
         /// <summary>
         /// The enterprise (entType 1) over its teams (2) over their vehicles (3: entId is the vid, entName the plate),
         /// keeping the vehicles that match isOnline, isDvr and the likeMap plate, terminal and name; empty teams are left out.
@@ -144,7 +150,7 @@ namespace Platform
                         ["vehicleParentId"] = team["entId"], ["isdeteam"] = "0", ["serviceunitNum"] = "0",
                         ["plateColor"] = v["plateColor"], ["oemCode"] = v["oemCode"], ["commaddr"] = v["commaddr"],
                         ["g3commaddr"] = v["g3commaddr"], ["dvrID"] = v["dvrID"], ["lineName"] = v["lineName"],
-                        ["lat"] = v["lat"].ToString(), ["lon"] = v["lon"].ToString(), ["maplat"] = v["lat"].ToString(), ["maplon"] = v["lon"].ToString(),
+                        ["lat"] = Sixth(v["lat"]), ["lon"] = Sixth(v["lon"]), ["maplat"] = Sixth(v["lat"]), ["maplon"] = Sixth(v["lon"]),
                         ["elevation"] = "0", ["direction"] = "0", ["gpsSpeed"] = "0", ["mileage"] = "0", ["oilMeasure"] = "0",
                         ["oilInstant"] = "0", ["oilTotal"] = "0", ["engineRotateSpeed"] = "0", ["basestatus"] = "0",
                         ["utc"] = DateTimeOffset.UtcNow.ToUnixTimeSeconds().ToString(), ["isVehicleOnLine"] = v["isOnLine"],
