@@ -38,7 +38,7 @@ namespace MonitorClient.ComponentUI
         public FormEx()
         {
             FormBorderStyle = FormBorderStyle.None;
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
             ToolTip = new ToolTip();
             pnlContainer = new Panel();
             pnlContainer.Name = "pnlContainer";
