@@ -92,6 +92,8 @@ namespace MonitorClient.Exe
             // 
             // dtimepkEnd
             // 
+            this.dtimepkEnd.CustomFormat = "yyyy-MM-dd";
+            this.dtimepkEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtimepkEnd.Location = new System.Drawing.Point(304, 8);
             this.dtimepkEnd.Name = "dtimepkEnd";
             this.dtimepkEnd.Size = new System.Drawing.Size(132, 21);
@@ -99,6 +101,8 @@ namespace MonitorClient.Exe
             // 
             // dtimepkStart
             // 
+            this.dtimepkStart.CustomFormat = "yyyy-MM-dd";
+            this.dtimepkStart.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtimepkStart.Location = new System.Drawing.Point(76, 8);
             this.dtimepkStart.Name = "dtimepkStart";
             this.dtimepkStart.Size = new System.Drawing.Size(132, 21);
