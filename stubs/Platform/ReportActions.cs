@@ -225,6 +225,25 @@ namespace Platform
                 ReplyJson(context, new { Flag = "1", Total = 1, Rows = new[] { sum } });
             };
 
+            // The operator's password: the old one must match; the new one's SHA-1 (all the client sends)
+            // is written to the monitor data as passwordSha1, which login checks before the password.
+            Actions["spoperator!modifyPass.action"] = (context, form) =>
+            {
+                lock (PhotoSettings)
+                {
+                    JObject monitor = JObject.Parse(ReadData("monitor.json"));
+                    JToken user = monitor["users"].FirstOrDefault(u => (string)u["opId"] == form["requestParam.equalMap.opId"]);
+                    if (user == null || ((string)user["passwordSha1"] ?? Sha1Hex((string)user["password"])) != form["requestParam.equalMap.pass"])
+                    {
+                        ReplyJson(context, new { Flag = "0", DisplayMessage = "原密码错误！" });
+                        return;
+                    }
+                    user["passwordSha1"] = form["requestParam.equalMap.newpass"];
+                    File.WriteAllText(Path.Combine(DataDirectory, "monitor.json"), monitor.ToString());
+                }
+                ReplyJson(context, new { Flag = "1", DisplayMessage = "操作成功！" });
+            };
+
             Actions["alarm!findOperateAlarmByParamPage.action"] = (context, form) =>
             {
                 ReportVehicle v = FindVehicle(form["requestParam.equalMap.vid"]);
