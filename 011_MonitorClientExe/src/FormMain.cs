@@ -201,7 +201,7 @@ namespace MonitorClient.Exe
             try
             {
                 string[] data = new string[] { cN, alarmType, startTime, endTime, alarmSpeed, alarmLocation, idarrayStr, vid };
-                Invoke(new InvokeObj(InvokeShowAlarm), data);
+                Invoke(new InvokeObj(InvokeShowAlarm), new object[] { data });
             }
             catch (Exception ex)
             {
@@ -428,7 +428,7 @@ namespace MonitorClient.Exe
         {
             try
             {
-                this.ucStatusBar.MonCarCount = clsSysConfig._SystemDataSet.Tables["MonCarTable"].Rows.Count;
+                this.ucStatusBar.MonCarCount = clsSqlite.getCount();
             }
             catch (Exception ex)
             {
