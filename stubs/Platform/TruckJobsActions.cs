@@ -5,7 +5,7 @@
 // (monitorAction!findVehicleAddress), and the audit commit (vehicleAction!validateVehicle).
 // Vehicles and places come from data/truck-vehicles.json; "ts" is a vehicle's time stamp (seconds), an online
 // vehicle reports every minute (its last report time is its online-rate time stamp), an audit raises the
-// vehicle's AuditVersion and its ts. Audits are refused for an unknown vehicle, a key without the audit
+// vehicle's AuditVersion and gives it the newest ts. Audits are refused for an unknown vehicle, a key without the audit
 // right and an AuditVersion other than the vehicle's (changed since the client synchronised).
 using System;
 using System.Collections.Generic;
@@ -81,7 +81,7 @@ namespace Platform
                         v["AuditVersion"] = (long)v["AuditVersion"] + 1;
                         v["AuditBy"] = user["id"];
                         v["AuditTime"] = now;
-                        v["ts"] = Math.Max(now, (long)v["ts"] + 1);
+                        v["ts"] = Math.Max(now, TruckVehicles["vehicles"].Max(x => (long)x["ts"]) + 1);
                         Console.WriteLine("audit " + v["VehicleNo"] + " " + v["RoadTransport"] + " version " + v["AuditVersion"] + " by " + user["opName"]);
                         ReplyJson(context, VehicleRow(v).ToString());
                     }
