@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using Newtonsoft.Json;
 using TruckMonitor.Data;
 using TruckMonitor.Entity;
+using TruckMonitor.Log;
 
 namespace TruckMonitor.Business.SynData
 {
@@ -32,7 +33,18 @@ namespace TruckMonitor.Business.SynData
             {
                 return result;
             }
-            ValidatedVehicleListEntity<ValidatedVehicleEntity> list = JsonConvert.DeserializeObject<ValidatedVehicleListEntity<ValidatedVehicleEntity>>(strResult);
+            ValidatedVehicleListEntity<ValidatedVehicleEntity> list;
+            try
+            {
+                list = JsonConvert.DeserializeObject<ValidatedVehicleListEntity<ValidatedVehicleEntity>>(strResult);
+            }
+            catch (JsonException ex)
+            {
+                // 平台返回的不是数据（如错误页），按网络错误处理
+                LogHelper.AddErrorLog(ex.Message, strResult);
+                NetStatusNotice.NetConnected = false;
+                return result;
+            }
             totalpages = (list.Total + pagerows - 1) / pagerows;
             foreach (ValidatedVehicleEntity v in list.Rows)
             {
