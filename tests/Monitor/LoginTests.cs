@@ -26,9 +26,7 @@ namespace Tests.Monitor
             {
                 if (!started)
                 {
-                    Server.HttpPort = FreePort();
-                    Server.TcpPort = FreePort();
-                    Server.Start();
+                    PlatformStandIn.Start();
                     started = true;
                 }
             }

@@ -38,12 +38,8 @@ namespace Tests.TruckJobs
         {
             if (port == 0)
             {
-                int httpPort = Server.HttpPort, tcpPort = Server.TcpPort;
-                Server.HttpPort = port = FreePort();
-                Server.TcpPort = FreePort();
-                Server.Start();
-                Server.HttpPort = httpPort;
-                Server.TcpPort = tcpPort;
+                PlatformStandIn.Start();
+                port = Server.HttpPort;
             }
             foreach (string table in new[] { "DBVehicleValidate", "DBUserCache", "UpdateLastTs", "DBValidateCache", "DBVehiclePosition" })
                 SQLiteHelper.ExecuteNonQuery(SQLiteHelper.CreateCommand(ConstControl.SQLITE_CONNECTION_STRING.ToString(), "DELETE FROM " + table));

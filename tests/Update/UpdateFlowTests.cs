@@ -18,17 +18,7 @@ namespace Tests.Update
         /// <summary>The platform stand-in on free ports (once for the Truck and Update tests).</summary>
         internal static string StartPlatform()
         {
-            lock (once)
-            {
-                if (baseUrl == null)
-                {
-                    Server.HttpPort = FreePort();
-                    Server.TcpPort = FreePort();
-                    Server.Start();
-                    baseUrl = "http://127.0.0.1:" + Server.HttpPort + "/";
-                }
-                return baseUrl;
-            }
+            return PlatformStandIn.Start();
         }
 
         static int FreePort()
