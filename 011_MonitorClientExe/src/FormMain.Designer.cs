@@ -251,8 +251,7 @@ namespace MonitorClient.Exe
             // ucStatusBar
             // 
             this.ucStatusBar.AlarmCount = 0;
-            this.ucStatusBar.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
-                                    | System.Windows.Forms.AnchorStyles.Right)));
+            this.ucStatusBar.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.ucStatusBar.BackColor = System.Drawing.Color.FromArgb(9, 116, 201);
             this.ucStatusBar.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ucStatusBar.InstantWarning = "";

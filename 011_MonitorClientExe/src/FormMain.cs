@@ -129,6 +129,7 @@ namespace MonitorClient.Exe
 
 
                 this.MaximizedBounds = Screen.GetWorkingArea(this);
+                this.Bounds = this.MaximizedBounds;//无窗口管理器时最大化不生效，按工作区设置大小
                 WindowState = FormWindowState.Maximized;
 
                 Invoke(new InvokeForm(InvokeCloseLoading), frmLoading);
@@ -713,6 +714,7 @@ namespace MonitorClient.Exe
 
         private void panel_btnDown_Click(object sender, EventArgs e)
         {
+            pnlMenu.Left = panel_btnDown.Right - pnlMenu.Width;//隐藏的菜单不随窗体大小移动，显示在按钮下方
             pnlMenu.Visible = true;
             pnlMenu.Select();
         }
