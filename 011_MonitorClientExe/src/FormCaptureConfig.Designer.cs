@@ -67,6 +67,7 @@ namespace MonitorClient.Exe
             this.pnlContainer.Controls.Add(this.btnOK);
             this.pnlContainer.Controls.Add(this.tabCaptureConfig);
             this.pnlContainer.Location = new System.Drawing.Point(1, 29);
+            this.pnlContainer.Size = new System.Drawing.Size(682, 372);
             // 
             // tabCaptureConfig
             // 

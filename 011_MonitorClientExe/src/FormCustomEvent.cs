@@ -65,6 +65,7 @@ namespace MonitorClient.Exe
             this.pnlContainer.Controls.Add(this.btnCancel);
             this.pnlContainer.Controls.Add(this.btnOK);
             this.pnlContainer.Controls.Add(this.chkListEvent);
+            this.pnlContainer.Size = new Size(258, 350);
             this.chkListEvent.CheckOnClick = true;
             this.chkListEvent.Location = new Point(14, 12);
             this.chkListEvent.Name = "chkListEvent";

@@ -4,7 +4,7 @@
 // dvr!findPhotoSettingsByParamPage, dvr!queryObject), the violation statistics (report!..., 
 // alarm!findOperateAlarmByParamPage) and the password change (spoperator!modifyPass).
 // The vehicles are the monitor data's; every record is computed from the vehicle and the time asked for:
-// each vehicle drives round a circle about its position, its speed swinging between 10 and 90 km/h,
+// up to the present, each vehicle drives round a circle about its position, its speed swinging between 10 and 90 km/h,
 // raises an alarm every alarms.period seconds and takes photos every photos.period seconds
 // (data/reports.json). Photo settings and photo edits are kept in memory.
 using System;
@@ -42,7 +42,7 @@ namespace Platform
             Actions["track!findTrack.action"] = (context, form) =>
             {
                 ReportVehicle v = FindVehicle(form["requestParam.equalMap.vid"]);
-                long start = Utc(form["requestParam.equalMap.startUtc"]), end = Utc(form["requestParam.equalMap.endUtc"]);
+                long start = Utc(form["requestParam.equalMap.startUtc"]), end = Math.Min(Utc(form["requestParam.equalMap.endUtc"]), DateTimeOffset.UtcNow.ToUnixTimeSeconds());
                 int step = (int)Reports["track"]["interval"], every = (int)Reports["track"]["alarmEvery"];
                 var rows = new List<object>();
                 for (long t = (start + step - 1) / step * step; v != null && t <= end; t += step)
@@ -364,6 +364,7 @@ namespace Platform
         /// <summary>Alarm k of a vehicle starts at k * period + a shift per vehicle and lasts 30 s to 10 min.</summary>
         static IEnumerable<JObject> AlarmEvents(ReportVehicle v, long start, long end)
         {
+            end = Math.Min(end, DateTimeOffset.UtcNow.ToUnixTimeSeconds());
             long period = (long)Reports["alarms"]["period"], shift = v.Index * 737 % period;
             for (long k = Math.Max(0, (start - shift + period - 1) / period); k * period + shift <= end; k++)
             {
@@ -385,6 +386,7 @@ namespace Platform
         /// <summary>Each capture (every photos.period seconds, shifted per vehicle) has one photo a lens, on the terminal or, every third one, the 3G recorder.</summary>
         static IEnumerable<JObject> Media(ReportVehicle v, long start, long end)
         {
+            end = Math.Min(end, DateTimeOffset.UtcNow.ToUnixTimeSeconds());
             long period = (long)Reports["photos"]["period"], shift = v.Index * 331 % period;
             JArray eventTypes = (JArray)Reports["photos"]["eventTypes"], eventTypes3G = (JArray)Reports["photos"]["eventTypes3G"];
             for (long k = Math.Max(0, (start - shift + period - 1) / period); k * period + shift <= end; k++)
@@ -401,7 +403,7 @@ namespace Platform
                         ["MtypeCode"] = "0", ["MformatCode"] = "0", ["EventType"] = k % 3 == 2 ? eventTypes3G[(int)(k / 3 % eventTypes3G.Count)] : eventTypes[(int)(k % eventTypes.Count)], ["UTC"] = utc,
                         ["MediaUri"] = "multimedia/" + id + ".jpg", ["LensNo"] = lens.ToString(), ["DevType"] = k % 3 == 2 ? "1" : "0",
                         ["Lat"] = (long)(lat * 600000), ["Lon"] = (long)(lon * 600000), ["Maplat"] = (long)(lat * 600000), ["Maplon"] = (long)(lon * 600000),
-                        ["Direction"] = (long)head, ["GPSSpeed"] = (long)(Speed(v, utc) * 10), ["IsOverload"] = 0, ["OverloadNum"] = 0, ["Memo"] = ""
+                        ["Direction"] = (long)head, ["GPSSpeed"] = (long)(Speed(v, utc) * 10), ["IsOverload"] = 0, ["OverloadNum"] = 0, ["Memo"] = "", ["ReadFlag"] = "0"
                     };
                     lock (PhotoSettings)
                     {
