@@ -210,7 +210,7 @@ namespace MonitorClient.Exe
         /// </summary>
         private void AddMarkThread()
         {
-            AddMark();
+            new Thread(AddMark) { IsBackground = true }.Start();
         }
 
         /// <summary>

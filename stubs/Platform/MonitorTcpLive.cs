@@ -9,8 +9,8 @@
 // - type 10 (photo uploaded) a moment after a picture command (HTTP commandType=picture or TCP 0x0B), its file under
 //   /multimedia/ (drawn by ReportActions.cs);
 // - a roll call (commandType=callname or TCP 0x06) is answered at once with a position, tracking
-//   (commandType=emphasis: upload seconds, time minutes; TCP 0x07: interval seconds, valid minutes) with a position
-//   every interval until it ends.
+//   (commandType=emphasis: upload seconds, time the number of reports; TCP 0x07: interval seconds, valid minutes)
+//   with a position every interval until it ends.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -76,7 +76,8 @@ namespace Platform
             if (type == 0x07 && payload.Length >= 18)
             {
                 form["mccCommand.upload"] = (payload[12] << 8 | payload[13]).ToString();
-                form["mccCommand.time"] = (payload[14] << 24 | payload[15] << 16 | payload[16] << 8 | payload[17]).ToString();
+                long minutes = payload[14] << 24 | payload[15] << 16 | payload[16] << 8 | payload[17];
+                form["mccCommand.time"] = (minutes * 60 / Math.Max(1, Utc(form["mccCommand.upload"]))).ToString();
             }
             TerminalAnswer(v, type == 0x06 ? "callname" : type == 0x07 ? "emphasis" : type == 0x0B ? "picture" : "", form,
                 type == 0x0B && payload.Length > 12 ? payload[12].ToString() : "1");
@@ -92,9 +93,9 @@ namespace Platform
                     Broadcast(commaddr, PositionMessage(v, Now(), 0, "", 0));
                     break;
                 case "emphasis":
-                    long interval = Math.Max(1, Utc(form["mccCommand.upload"])), minutes = Math.Max(1, Utc(form["mccCommand.time"]));
+                    long interval = Math.Max(1, Utc(form["mccCommand.upload"])), times = Math.Max(1, Utc(form["mccCommand.time"]));
                     lock (Tracking)
-                        Tracking[commaddr] = new[] { interval, Now() + minutes * 60 };
+                        Tracking[commaddr] = new[] { interval, Now() + interval * times };
                     Broadcast(commaddr, PositionMessage(v, Now(), 0, "", 0));
                     break;
                 case "picture":
