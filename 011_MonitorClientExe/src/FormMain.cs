@@ -597,7 +597,7 @@ namespace MonitorClient.Exe
                     clsSysConfig.BOOL_SYSTEM_QUIT = true;
                     log.WriteLogByHttp("关闭客户端", clsSysConfig.STR_LOG_TYPE_ID_USERLOGOUT, string.Empty, GetType().FullName, CommonMethod.GetCurrentMethodName(), clsSysConfig.STR_LOG_OPERATE_OK);
                     clsSysConfig._TcpClient.Close();
-                    WSACleanup();
+                    try { WSACleanup(); } catch (DllNotFoundException) { } // Winsock's DLL: none under Mono
                     if (ucMonitor != null)
                     {
                         ucMonitor.VideoDispose();

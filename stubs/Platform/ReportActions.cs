@@ -156,7 +156,7 @@ namespace Platform
                     var setting = new JObject
                     {
                         ["vid"] = form[p + "vid"], ["doorFlag"] = form[p + "doorFlag"] ?? "0", ["alarmFlag"] = form[p + "alarmFlag"] ?? "0",
-                        ["autoFlag"] = form[p + "autoFlag"] ?? "0", ["createName"] = form[p + "createBy"] ?? "", ["detailList"] = new JArray()
+                        ["autoFlag"] = form[p + "autoFlag"] ?? "0", ["createName"] = (string)JObject.Parse(ReadData("monitor.json"))["users"].FirstOrDefault(u => (string)u["opId"] == form[p + "createBy"])?["opLoginname"] ?? "", ["detailList"] = new JArray()
                     };
                     for (int j = 0; j < 32; j++)
                     {
