@@ -242,6 +242,14 @@ namespace Platform
             return i % 2 == 0 || (t + i * 97) % (long)push["onlinePeriod"] >= (long)push["offlineLength"];
         }
 
+        /// <summary>Running as the client counts it: online at 5 km/h or more.</summary>
+        static bool IsRunning(string vid)
+        {
+            long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            JObject v = LiveVehicle(vid);
+            return v != null && IsOnline(v, now) && Speed(FindVehicle(vid), now) >= 5;
+        }
+
         static double Metres(double lon1, double lat1, double lon2, double lat2)
         {
             double dx = (lon2 - lon1) * Math.Cos((lat1 + lat2) / 2 * Math.PI / 180), dy = lat2 - lat1;

@@ -128,7 +128,8 @@ namespace Platform
 
         /// <summary>
         /// The enterprise (entType 1) over its teams (2) over their vehicles (3: entId is the vid, entName the plate),
-        /// keeping the vehicles that match isOnline, isDvr and the likeMap plate, terminal and name; empty teams are left out.
+        /// keeping the vehicles that match isOnline, isDvr, isRun (LiveActions.cs), isPositioning (all are located) and the
+        /// likeMap plate, terminal and name; empty teams are left out.
         /// </summary>
         static List<JObject> Tree(JObject monitor, NameValueCollection form)
         {
@@ -141,6 +142,8 @@ namespace Platform
                 var vehicles = monitor["vehicles"].Where(v => (string)v["teamId"] == (string)team["entId"])
                     .Where(v => string.IsNullOrEmpty(equal("isOnline")) || (string)v["isOnLine"] == equal("isOnline"))
                     .Where(v => equal("isDvr") != "1" || !string.IsNullOrEmpty((string)v["dvrID"]))
+                    .Where(v => equal("isRun") != "true" || IsRunning((string)v["vid"]))
+                    .Where(v => equal("isPositioning") != "0")
                     .Where(v => string.IsNullOrEmpty(like("vehicleNo")) || ((string)v["vehicleNo"]).Contains(like("vehicleNo")))
                     .Where(v => string.IsNullOrEmpty(like("commaddr")) || ((string)v["commaddr"]).Contains(like("commaddr")))
                     .Where(v => string.IsNullOrEmpty(like("entName")) || ((string)team["entName"]).Contains(like("entName")) || ((string)v["vehicleNo"]).Contains(like("entName")))
