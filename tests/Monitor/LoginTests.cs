@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -27,6 +28,11 @@ namespace Tests.Monitor
                 if (!started)
                 {
                     PlatformStandIn.Start();
+                    // the Data folder as Program.Main creates it, without a tree an earlier run cached there
+                    string data = AppDomain.CurrentDomain.BaseDirectory + "Data";
+                    if (Directory.Exists(data))
+                        Directory.Delete(data, true);
+                    Directory.CreateDirectory(data);
                     started = true;
                 }
             }
@@ -95,6 +101,11 @@ namespace Tests.Monitor
             events = Login("admin", "admin123", true);
             Assert.Equal(EventMsg.MsgType.LoginSucceed, events.Last().TypeOfMsg);
             Assert.True(CommonMethod.CheckPermission(clsSysConfig.STR_CS_MEMU_MONITOR_TIME));
+            Assert.Equal(9, clsSysConfig._SystemDataSet.Tables["CarListTable"].Select("entType = '3'").Length);
+
+            events = Login("admin", "admin123", true); // within the hour: the tree comes from the cache
+            Assert.Equal(EventMsg.MsgType.LoginSucceed, events.Last().TypeOfMsg);
+            Assert.DoesNotContain(events, e => e.MsgContent.Contains("下载车辆树"));
             Assert.Equal(9, clsSysConfig._SystemDataSet.Tables["CarListTable"].Select("entType = '3'").Length);
         }
     }
