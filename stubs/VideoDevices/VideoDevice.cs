@@ -160,7 +160,8 @@ namespace VideoDevices
                     using (Graphics g = Graphics.FromImage(picture))
                         Draw(g, new Rectangle(Point.Empty, picture.Size));
                     string ext = Path.GetExtension(file).ToLowerInvariant();
-                    picture.Save(file, ext == ".bmp" ? ImageFormat.Bmp : ext == ".png" ? ImageFormat.Png : ImageFormat.Jpeg);
+                    using (Stream stream = File.Create(file))
+                        picture.Save(stream, ext == ".bmp" ? ImageFormat.Bmp : ext == ".png" ? ImageFormat.Png : ImageFormat.Jpeg);
                 }
                 return true;
             }
