@@ -620,8 +620,8 @@ namespace MonitorClient.Exe.VideoCtrl
                         child.ImageIndex = imgChannelIndex;
                         child.SelectedImageIndex = imgChannelIndex;
                         child.StateImageIndex = imgChannelIndex;
-                        child.Checked = parent.Checked;
                         parent.Nodes.Add(child);
+                        child.Checked = parent.Checked;
                     }
 
                 }

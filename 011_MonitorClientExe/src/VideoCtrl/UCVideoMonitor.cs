@@ -106,6 +106,7 @@ namespace MonitorClient.Exe.VideoCtrl
                     else
                     {
                         objTemp.Dock = DockStyle.None;
+                        objTemp.Bounds = Rectangle.Empty; // Mono keeps an undocked control at its docked size until its bounds change
                         ChangeChannel(0);
                     }
                 }

@@ -83,6 +83,7 @@ namespace MonitorClient.Exe.VideoCtrl
                     else
                     {
                         currentItem.Dock = DockStyle.None;
+                        currentItem.Bounds = Rectangle.Empty; // Mono keeps an undocked control at its docked size until its bounds change
                         ChangeChannel(0);
                     }
                 }
