@@ -259,6 +259,7 @@ namespace MonitorClient.Exe.VideoCtrl
                 if (ret == 0)
                 {
                     bPlayBack = true;
+                    intPlayBackPercent = 0;
                     timerPlayBack = new Timer();
                     timerPlayBack.Interval = 1000;
                     timerPlayBack.Tick += new EventHandler(timerPlayBack_Tick);
@@ -299,6 +300,7 @@ namespace MonitorClient.Exe.VideoCtrl
             int ret = axNetVideo.CX_StopVideoPlay(0);
             if (ret == 0)
             {
+                timerPlayBack.Stop();
                 bPlayBack = false;
                 return true;
             }

@@ -412,6 +412,7 @@ namespace MonitorClient.Exe.VideoCtrl
             if (ret == 0)
             {
                 bPlayBack = true;
+                intPlayBackPercent = 0;
                 // The total length is read once, to serve as the divisor for the one-second timer
                 // that polls the play position.
                 intTotalTime = axNetVideo.PlayGetTotalTime();

@@ -271,6 +271,9 @@ namespace MonitorClient.Exe.VideoCtrl
                             ucVideoItem.UCVideo.ShowRightMenu = false;
                             if (this.videoType != VideoType.YiJiaWen)
                             {
+                                tableLayoutPanel1.Visible = true;
+                                tableLayoutPanel2.Visible = true;
+                                trackBarPlay.Visible = true;
                                 result = ucVideoItem.GetHistory(dtimepkStart.Value, oChannel);
                                 this.InitBackView(result,0);
                             }

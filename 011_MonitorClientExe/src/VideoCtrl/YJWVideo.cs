@@ -264,6 +264,7 @@ namespace MonitorClient.Exe.VideoCtrl
             cmcv60cx.ServerIP = this.ServerIP;
             //设置服务器的端口
             cmcv60cx.ServerPort = 6605;
+            listBackEntity = new List<PlayBackEntity>();
             cmcv60cx.StartRecSearch(this.DeviceID, -1, -1, Convert.ToDateTime(startTime), Convert.ToDateTime(endTime), 1, 2);//查询所有录像
             return null;
         }
