@@ -1215,8 +1215,7 @@ namespace MonitorClient.Exe
             // 
             // panel_carList
             // 
-            this.panel_carList.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel_carList.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel_carList.Controls.Add(this.panel_carListContent);
             this.panel_carList.Controls.Add(this.panel_carList_Top);
             this.panel_carList.Location = new System.Drawing.Point(1, 398);
