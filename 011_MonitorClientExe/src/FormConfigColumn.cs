@@ -90,6 +90,7 @@ namespace MonitorClient.Exe
             this.pnlContainer.Controls.Add(this.btnCancel);
             this.pnlContainer.Controls.Add(this.btnOK);
             this.pnlContainer.Controls.Add(this.chkListColumn);
+            this.pnlContainer.Size = new Size(258, 350);
             this.chkListColumn.CheckOnClick = true;
             this.chkListColumn.Location = new Point(14, 12);
             this.chkListColumn.Name = "chkListColumn";

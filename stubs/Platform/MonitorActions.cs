@@ -120,6 +120,9 @@ namespace Platform
             }
         }
 
+        /// <summary>The plate colours by their code (1 to 4) as the tree sends them and the client names them.</summary>
+        static readonly string[] PlateColors = { "蓝色", "黄色", "黑色", "白色" };
+
         /// <summary>Degrees in the tree's unit, 1/600000 degree (clsSqlite divides maplon/maplat by 600000).</summary>
         static string Sixth(JToken degrees)
         {
@@ -127,7 +130,8 @@ namespace Platform
         }
 
         /// <summary>
-        /// The enterprise (entType 1) over its teams (2) over their vehicles (3: entId is the vid, entName the plate),
+        /// The enterprise (entType 1) over its teams (2) over their vehicles (3: entId is the vid, entName the plate, vehicleParentId
+        /// the enterprise, plateColor its code),
         /// keeping the vehicles that match isOnline, isDvr, isRun (LiveActions.cs), isPositioning (all are located) and the
         /// likeMap plate, terminal and name; empty teams are left out.
         /// </summary>
@@ -150,8 +154,8 @@ namespace Platform
                     .Select(v => new JObject
                     {
                         ["entId"] = v["vid"], ["entName"] = v["vehicleNo"], ["entType"] = "3", ["parentId"] = team["entId"],
-                        ["vehicleParentId"] = team["entId"], ["isdeteam"] = "0", ["serviceunitNum"] = "0",
-                        ["plateColor"] = v["plateColor"], ["oemCode"] = v["oemCode"], ["commaddr"] = v["commaddr"],
+                        ["vehicleParentId"] = v["entId"], ["isdeteam"] = "0", ["serviceunitNum"] = "0",
+                        ["plateColor"] = (Array.IndexOf(PlateColors, (string)v["plateColor"]) + 1).ToString(), ["oemCode"] = v["oemCode"], ["commaddr"] = v["commaddr"],
                         ["g3commaddr"] = v["g3commaddr"], ["dvrID"] = v["dvrID"], ["lineName"] = v["lineName"],
                         ["lat"] = Sixth(v["lat"]), ["lon"] = Sixth(v["lon"]), ["maplat"] = Sixth(v["lat"]), ["maplon"] = Sixth(v["lon"]),
                         ["elevation"] = "0", ["direction"] = "0", ["gpsSpeed"] = "0", ["mileage"] = "0", ["oilMeasure"] = "0",
