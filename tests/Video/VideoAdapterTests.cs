@@ -74,12 +74,32 @@ namespace Tests.Video
                     Pump(() => found != null);
                     Assert.NotNull(found);
                     Assert.Contains(found, e => e.Channel == 0 && Convert.ToDateTime(e.StartTime).Date == Yesterday && e.TotalTime > TimeSpan.Zero);
+                    int count = found.Count;
+                    found = null;
+                    video.GetHistoryList(Yesterday, new List<int> { 1 });
+                    Pump(() => found != null);
+                    Assert.Equal(count, found.Count);
                 }
             }
             finally
             {
                 YJWVideo.HistoryListEvent -= handler;
             }
+        }
+
+        [Fact]
+        public void StoppedPlayback_DoesNotRunOnToTheNextFile()
+        {
+            HDVideo video = new HDVideo();
+            List<int> percents = new List<int>();
+            video.OnPlayBackEvent += (sender, e) => percents.Add(e.Percent);
+            using (Host(video, "HD1001"))
+            {
+                Assert.True(video.PlayBack(video.GetHistoryList(Yesterday, new List<int> { 1 })[0]));
+                Assert.True(video.StopPlayBack());
+                Pump(() => percents.Contains(100), 3);
+            }
+            Assert.DoesNotContain(100, percents);
         }
 
         [Theory]
