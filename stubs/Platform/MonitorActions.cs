@@ -76,7 +76,7 @@ namespace Platform
             Actions["version!findVersion.action"] = (context, form) =>
             {
                 JToken version = JObject.Parse(ReadData("monitor.json"))["version"];
-                string address = "http://" + context.Request.Url.Authority + "/" + (string)version["file"];
+                string address = "http://127.0.0.1:" + HttpPort + "/" + (string)version["file"];
                 ReplyJson(context, new { Version = (string)version["Version"], Address = address, size = 0 });
             };
 

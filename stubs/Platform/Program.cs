@@ -1,5 +1,5 @@
 // Stand-in for the fleet platform (not the real server, which commands vehicle terminals):
-// one small program on 127.0.0.1 that answers both programs' HTTP actions, the USB-key check URLs,
+// one small program on 127.0.0.1 that answers both programs' HTTP (and HTTPS, Tls.cs) actions, the USB-key check URLs,
 // the update server, photos and POI/geocode, and MonitorClient's TCP server.
 // Its data is seeded from the small files in data/, and each answer is computed from the request.
 // Each area registers its actions in its own file (Truck*.cs, Update*.cs, Monitor*.cs).
@@ -31,6 +31,7 @@ namespace Platform
         static partial void RegisterVideo();
         static partial void RegisterReports();
         static partial void RegisterLive();
+        static partial void RegisterLog();
         static partial void StartTcp();
 
         public static int Main(string[] args)
@@ -45,7 +46,7 @@ namespace Platform
                 }
             }
             Start();
-            Console.WriteLine("platform stand-in: http://127.0.0.1:" + HttpPort + "/ tcp 127.0.0.1:" + TcpPort);
+            Console.WriteLine("platform stand-in: http(s)://127.0.0.1:" + HttpPort + "/ tcp 127.0.0.1:" + TcpPort);
             Thread.Sleep(Timeout.Infinite);
             return 0;
         }
@@ -61,8 +62,9 @@ namespace Platform
             RegisterVideo();
             RegisterReports();
             RegisterLive();
+            RegisterLog();
             var listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + HttpPort + "/");
+            StartTls(listener);
             listener.Start();
             new Thread(() => Serve(listener)) { IsBackground = true }.Start();
             StartTcp();
