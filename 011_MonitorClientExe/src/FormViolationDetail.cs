@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using MonitorClient.BLL;
 using MonitorClient.ComponentUI;
 using MonitorClient.Model;
+using MonitorClient.Model.Json;
 
 using MonitorClient.Log;
 using GMap.NET.WindowsForms;
@@ -45,6 +46,7 @@ namespace MonitorClient.Exe
         private BackgroundWorker bgWorker;//查询
         private DataTable dt;
         private int intRows;
+        private ThVehicleAlarmEvent alarmEntity;
 
         /// <summary>
         /// Vehicle identifier the alarm query filters on; set it before the form is shown.
@@ -116,6 +118,9 @@ namespace MonitorClient.Exe
             this.ucPageTurning.ShowRowsNumber = true;
             this.ucPageTurning.Size = new System.Drawing.Size(776, 31);
             this.ucPageTurning.TabIndex = 25;
+            this.ucPageTurning.OnRowsNumberChange += new System.EventHandler(this.ucPageTurning_OnRowsNumberChange);
+            this.ucPageTurning.OnPageChange += new System.EventHandler(this.ucPageTurning_OnPageChange);
+            this.ucPageTurning.OnRefresh += new System.EventHandler(this.ucPageTurning_OnRefresh);
             // 
             // dgAlarmHistory
             // 
@@ -225,8 +230,15 @@ namespace MonitorClient.Exe
         public FormViolationDetail()
         {
             InitializeComponent();
-
-
+            intRows = ucPageTurning.RowsNumber;
+            dt = new DataTable("OperateAlarm");
+            dt.Columns.Add(new DataColumn("车牌号"));
+            dt.Columns.Add(new DataColumn("告警类型"));
+            dt.Columns.Add(new DataColumn("告警级别"));
+            dt.Columns.Add(new DataColumn("速度(km/h)"));
+            dt.Columns.Add(new DataColumn("开始时间"));
+            dt.Columns.Add(new DataColumn("结束时间"));
+            dt.Columns.Add(new DataColumn("持续时长(秒)"));
         }
 
 
@@ -237,7 +249,22 @@ namespace MonitorClient.Exe
         {
             // Runs on the worker thread and hands the worker itself to the query, so nothing here
             // may touch controls directly.
-            osReportCtrl.FindOperateAlarmByParamPage(VID, this.AlarmID.ToString(), StartTime, EndTime, intCurrentPage, intRows, bgWorker);
+            alarmEntity = osReportCtrl.FindOperateAlarmByParamPage(VID, this.AlarmID.ToString(), StartTime, EndTime, intCurrentPage, intRows, bgWorker);
+            if (alarmEntity != null && alarmEntity.Rows != null)
+            {
+                foreach (ThVehicleAlarmEventContext info in alarmEntity.Rows)
+                {
+                    DataRow dr = dt.NewRow();
+                    dr["车牌号"] = info.VehicleNo;
+                    dr["告警类型"] = info.AlarmName;
+                    dr["告警级别"] = info.LevelName;
+                    dr["速度(km/h)"] = (info.KeypointGpsSpeed / 10.0).ToString("F1");
+                    dr["开始时间"] = CommonMethod.ConvertIntDatetime(info.BeginUtc).ToString("yyyy-MM-dd HH:mm:ss");
+                    dr["结束时间"] = CommonMethod.ConvertIntDatetime(info.EndUtc).ToString("yyyy-MM-dd HH:mm:ss");
+                    dr["持续时长(秒)"] = info.EndUtc - info.BeginUtc;
+                    dt.Rows.Add(dr);
+                }
+            }
         }
 
         /// <summary>
@@ -246,7 +273,34 @@ namespace MonitorClient.Exe
         /// <param name="e"></param>
         private void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            dgAlarmHistory.DataSource = dt.DefaultView;
+            dgAlarmHistory.AutoResizeColumns();
+            ucPageTurning.OnPageChange -= new System.EventHandler(this.ucPageTurning_OnPageChange);
+            int count = alarmEntity == null ? 0 : Convert.ToInt32(Math.Ceiling((double)alarmEntity.Total / (double)intRows));
+            ucPageTurning.PageCount = count;
+            ucPageTurning.Enabled = count > 0;
+            ucPageTurning.CurrentPage = count > 0 ? intCurrentPage : 0;
+            ucPageTurning.OnPageChange += new System.EventHandler(this.ucPageTurning_OnPageChange);
             frm.Close();
+        }
+
+        private void ucPageTurning_OnPageChange(object sender, EventArgs e)
+        {
+            intCurrentPage = ucPageTurning.CurrentPage;
+            intRows = ucPageTurning.RowsNumber;
+            GetData();
+        }
+
+        private void ucPageTurning_OnRefresh(object sender, EventArgs e)
+        {
+            GetData();
+        }
+
+        private void ucPageTurning_OnRowsNumberChange(object sender, EventArgs e)
+        {
+            intCurrentPage = 1;
+            intRows = ucPageTurning.RowsNumber;
+            GetData();
         }
 
 
@@ -266,6 +320,8 @@ namespace MonitorClient.Exe
         {
             // The worker is started before the modal dialog opens, because ShowDialog blocks this
             // method until the dialog closes. The dialog is handed the same worker.
+            dgAlarmHistory.DataSource = null;
+            dt.Clear();
             bgWorker.RunWorkerAsync();
             log.WriteLogByHttp("选择车辆查询告警信息", MonitorClient.Model.clsSysConfig.STR_LOG_TYPE_ID_SYSOPERATE, string.Empty, this.GetType().FullName, BLL.CommonMethod.GetCurrentMethodName(), MonitorClient.Model.clsSysConfig.STR_LOG_OPERATE_OK);
             frm = new FormExecuteLoading();

@@ -76,28 +76,31 @@ namespace MonitorClient.BLL
         /// <summary>
         /// 查询按车辆和报警类型分组的统计信息
         /// </summary>
-        public void FindOperateAlarmByParamPage(string vid, string alarmID, string startDate, string endDate, int page, int rows, BackgroundWorker BGWorker)
+        public MonitorClient.Model.Json.ThVehicleAlarmEvent FindOperateAlarmByParamPage(string vid, string alarmID, string startDate, string endDate, int page, int rows, BackgroundWorker BGWorker)
         {
             try
             {
-                MonitorClient.Model.Json.OperateStatReport result = new MonitorClient.Model.Json.OperateStatReport();
+                MonitorClient.Model.Json.ThVehicleAlarmEvent result = new MonitorClient.Model.Json.ThVehicleAlarmEvent();
 
-                string json = action.FindOperateAlarmByParamPage(vid, alarmID, startDate, endDate);
-
-                if (BGWorker.CancellationPending == true)
-                {
-                    return;
-                }
-
-                result = JsonConvert.DeserializeObject<MonitorClient.Model.Json.OperateStatReport>(json);
+                string json = action.FindOperateAlarmByParamPage(vid, alarmID, startDate, endDate, page, rows);
 
                 if (BGWorker.CancellationPending == true)
                 {
-                    return;
+                    return null;
                 }
+
+                result = JsonConvert.DeserializeObject<MonitorClient.Model.Json.ThVehicleAlarmEvent>(json);
+
+                if (BGWorker.CancellationPending == true)
+                {
+                    return null;
+                }
+
+                return result;
             }
             catch
             {
+                return null;
             }
         }
     }

@@ -356,7 +356,7 @@ namespace MonitorClient.BLL
             }
         }
 
-        public string FindOperateAlarmByParamPage(string vid, string alarmCode, string startDate, string endDate)
+        public string FindOperateAlarmByParamPage(string vid, string alarmCode, string startDate, string endDate, int page, int rows)
         {
             try
             {
@@ -364,6 +364,8 @@ namespace MonitorClient.BLL
                 str = str + "&requestParam.equalMap.alarmCode=" + alarmCode;
                 str = str + "&requestParam.equalMap.startDate=" + startDate;
                 str = str + "&requestParam.equalMap.endDate=" + endDate;
+                str = str + "&requestParam.page=" + page;
+                str = str + "&requestParam.rows=" + rows;
                 string str2 = this.POST(str, "alarm/alarm!findOperateAlarmByParamPage.action");
                 return str2;
             }

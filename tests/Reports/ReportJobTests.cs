@@ -104,5 +104,22 @@ namespace Tests.Reports
             Assert.Equal(0, photo.CaptureSetting(1, new List<clsTreeVehicleNodeEntity> { vehicle }, new CaptureConfigArgs()));
             Assert.Equal("0", photo.FindCaptureSetting(1, 10, null, null, new List<string> { Vid }, "", "", worker).Rows.Single().autoId);
         }
+
+        [Fact]
+        public void ViolationDetail_PagesTheAlarmsTheStatisticsCounted()
+        {
+            var ctrl = new OperateStatReportCtrl();
+            var worker = new BackgroundWorker();
+            string start = DateTime.Now.AddDays(-2).ToString("yyyy-MM-dd"), end = DateTime.Now.ToString("yyyy-MM-dd");
+            OperateStatReportContext stat = ctrl.FindOperateReportByParamPage(new List<string> { Vid }, start, end, 1, 10, worker).Rows.Single();
+            ThVehicleAlarmEvent first = ctrl.FindOperateAlarmByParamPage(Vid, "1", start, end, 1, 2, worker);
+            ThVehicleAlarmEvent all = ctrl.FindOperateAlarmByParamPage(Vid, "1", start, end, 1, 100, worker);
+
+            Assert.True(stat.OverspeedAlarmSum > 2);
+            Assert.Equal(stat.OverspeedAlarmSum, first.Total);
+            Assert.Equal(2, first.Rows.Count);
+            Assert.Equal(stat.OverspeedAlarmSum, all.Rows.Count);
+            Assert.All(all.Rows, a => Assert.Equal("超速告警", a.AlarmName));
+        }
     }
 }
