@@ -200,6 +200,8 @@ namespace MonitorClient.Exe
                 String strCon = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strPath + ";Extended Properties=\"Excel 8.0;HDR=Yes;IMEX=1\"";//IMEX=1  读取特定列  
                 DataSet DS = new DataSet();
                 //创建Excel连接对象    
+                // Mono has no OLE DB: its OleDbConnection constructor throws, and the half-built object's finalizer then ends the process at the next GC.
+                if (Type.GetType("Mono.Runtime") != null) throw new NotSupportedException("OleDb");
                 System.Data.OleDb.OleDbConnection Conn = new System.Data.OleDb.OleDbConnection(strCon);
                 Conn.Open();
                 //得到工作表     常用的是如： sheet1 ，sheet2...如果是英文的就是Sheet1所以这边注意下大小写    
