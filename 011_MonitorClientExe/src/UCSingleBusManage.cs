@@ -10,7 +10,16 @@ namespace MonitorClient.Exe
 {
     public class UCSingleBusManage : UserControl
     {
-        private static readonly int INT_WIDTH = 380;
+        private int INT_WIDTH = 380;
+
+        /// <summary>INT_WIDTH scales with the font as the controls it holds do (Mono's default font is wider than the designed one).</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            if ((specified & BoundsSpecified.Width) != 0)
+                INT_WIDTH = (int)Math.Round(INT_WIDTH * factor.Width);
+        }
+
         public string VehicleNo
         {
             get
@@ -114,7 +123,7 @@ namespace MonitorClient.Exe
                 imgBtnTrack.ImageHover = Resources.Car_Info_Oen_Track_Enter;
                 imgBtnTrack.ButtonStatus = ImageButton.Status.Normal;
 
-                this.Width = UCSingleBusManage.INT_WIDTH;
+                this.Width = INT_WIDTH;
             }
             catch { }
         }
@@ -146,7 +155,7 @@ namespace MonitorClient.Exe
                     //隐藏
                     this.Height = this.Parent.Height;
 
-                    this.Width = UCSingleBusManage.INT_WIDTH;
+                    this.Width = INT_WIDTH;
                     imgBtnHidden.ImageNormal = Resources.Car_hidden_False_Default;
                     imgBtnHidden.ImageDown = Resources.Car_hidden_False_Down;
                     imgBtnHidden.ImageHover = Resources.Car_hidden_False_Enter;
@@ -286,7 +295,7 @@ namespace MonitorClient.Exe
                 var mControl = this.Parent;
                 int left = mControl.Width;
                 this.Height = this.Parent.Height;
-                this.Width = UCSingleBusManage.INT_WIDTH;
+                this.Width = INT_WIDTH;
                 imgBtnHidden.ImageNormal = Resources.Car_hidden_False_Default;
                 imgBtnHidden.ImageDown = Resources.Car_hidden_False_Down;
                 imgBtnHidden.ImageHover = Resources.Car_hidden_False_Enter;
