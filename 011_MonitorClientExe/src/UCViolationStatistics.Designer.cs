@@ -355,6 +355,7 @@ namespace MonitorClient.Exe
             // 
             // ColVID
             // 
+            this.ColVID.DataPropertyName = "VID";
             this.ColVID.HeaderText = "VID";
             this.ColVID.Name = "ColVID";
             this.ColVID.ReadOnly = true;
