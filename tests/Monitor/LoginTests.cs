@@ -46,15 +46,6 @@ namespace Tests.Monitor
             clsSysConfig._Hash_MonCarTableFor = new Hashtable();
         }
 
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         /// <summary>Draws a security code as the login form does, logs in, and collects what the login reports.</summary>
         static List<EventMsg> Login(string user, string password, bool rightCode)
         {

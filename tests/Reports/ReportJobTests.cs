@@ -16,28 +16,13 @@ namespace Tests.Reports
     /// <summary>MonitorClient's record jobs through its own BLL classes, against the platform stand-in started in-process.</summary>
     public class ReportJobTests
     {
-        static readonly Lazy<bool> started = new Lazy<bool>(() =>
-        {
-            PlatformStandIn.Start();
-            return true;
-        });
         const string Vid = "VID3";
 
         public ReportJobTests()
         {
-            Assert.True(started.Value);
-            clsSysConfig._actionUrl = "http://127.0.0.1:" + Platform.Server.HttpPort + "/";
+            clsSysConfig._actionUrl = PlatformStandIn.Start();
             clsSysConfig._entId = "1";
             clsSysConfig.OpId = "1";
-        }
-
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         static long Utc(DateTime time)

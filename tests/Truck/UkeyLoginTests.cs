@@ -13,7 +13,7 @@ namespace Tests.Truck
         /// <summary>Logs in on FormLogin as a user does: PIN typed, 登录 clicked. Returns the message shown.</summary>
         static string Login(string pin, out DialogResult result)
         {
-            string url = Tests.Update.UpdateFlowTests.StartPlatform();
+            string url = PlatformStandIn.Start();
             ConstControl.STR_ACTION_URL = url;
             ConstControl.STR_UKEY_URLS.Clear();
             ConstControl.STR_UKEY_URLS.Add(url + "userAction!ukeyValidate.action");

@@ -23,15 +23,6 @@ namespace Tests.TruckJobs
     {
         static int port;
 
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int free = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return free;
-        }
-
         /// <summary>The stand-in (started once; other areas' ports left as they were), an empty local database
         /// and 张三's key login, as Program and FormLogin leave them.</summary>
         static void Login()

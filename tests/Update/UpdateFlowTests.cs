@@ -12,24 +12,6 @@ namespace Tests.Update
 {
     public class UpdateFlowTests
     {
-        static readonly object once = new object();
-        static string baseUrl;
-
-        /// <summary>The platform stand-in on free ports (once for the Truck and Update tests).</summary>
-        internal static string StartPlatform()
-        {
-            return PlatformStandIn.Start();
-        }
-
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         /// <summary>Runs APlan as DownAndUpdateFrm does (Ini, CheckNew, PreperOption) in a folder holding version.ini.</summary>
         static VersionInfo Run(string uri, string localVersion, List<string> reports, string dir)
         {
@@ -66,7 +48,7 @@ namespace Tests.Update
         [Fact]
         public void Flow_OffersDownloadsUnzipsAndRecordsNewer_ThenIsCurrent_AndReportsServerDown()
         {
-            string uri = StartPlatform() + "update/version.ini";
+            string uri = PlatformStandIn.Start() + "update/version.ini";
             string dir = Path.Combine(Path.GetTempPath(), "upd-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
 
