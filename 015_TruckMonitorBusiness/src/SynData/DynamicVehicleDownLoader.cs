@@ -1,63 +1,23 @@
-using System;
-using System.Collections.Concurrent;
-using Newtonsoft.Json;
-using TruckMonitor.Data;
 using TruckMonitor.Entity;
-using TruckMonitor.Log;
 
 namespace TruckMonitor.Business.SynData
 {
     /// <summary>
     /// 从平台分页下载时间戳之后有变化的车辆在线率与在线状态
     /// </summary>
-    public class DynamicVehicleDownLoader : IDownLoader<VehicleDynamicEntity>
+    public class DynamicVehicleDownLoader : VehiclePageDownLoader<VehicleDynamicEntity>
     {
-        ValidateAction action = new ValidateAction();
-
-        public ConcurrentDictionary<string, VehicleDynamicEntity> DownLoad(bool isdelete, ref string lastTs)
+        protected override string Find(string lastTs, int page, int pagerows)
         {
-            if (isdelete)
-            {
-                throw new NotSupportedException("平台不提供删除车辆的下载");
-            }
-            long? totalpages = 1;
-            return DownLoad(ref lastTs, 1, int.MaxValue, ref totalpages);
+            return action.FindVehicleDynamic(lastTs, page, pagerows);
         }
 
-        public ConcurrentDictionary<string, VehicleDynamicEntity> DownLoad(ref string lastTs, int page, int pagerows, ref long? totalpages)
+        protected override string Key(VehicleDynamicEntity vehicle)
         {
-            ConcurrentDictionary<string, VehicleDynamicEntity> result = new ConcurrentDictionary<string, VehicleDynamicEntity>();
-            string strResult = action.FindVehicleDynamic(lastTs, page, pagerows);
-            NetStatusNotice.NetConnected = !strResult.Equals(CommonMethod.STR_WEB_ERROR_FLAG);
-            if (!NetStatusNotice.NetConnected)
-            {
-                return result;
-            }
-            ValidatedVehicleListEntity<VehicleDynamicEntity> list;
-            try
-            {
-                list = JsonConvert.DeserializeObject<ValidatedVehicleListEntity<VehicleDynamicEntity>>(strResult);
-            }
-            catch (JsonException ex)
-            {
-                // 平台返回的不是数据（如错误页），按网络错误处理
-                LogHelper.AddErrorLog(ex.Message, strResult);
-                NetStatusNotice.NetConnected = false;
-                return result;
-            }
-            totalpages = (list.Total + pagerows - 1) / pagerows;
-            foreach (VehicleDynamicEntity v in list.Rows)
-            {
-                result[v.VID.ToString()] = v;
-            }
-            if (list.Rows.Count > 0)
-            {
-                lastTs = list.UpdateTime.ToString();
-            }
-            return result;
+            return vehicle.VID.ToString();
         }
 
-        public object Clone()
+        public override object Clone()
         {
             return new DynamicVehicleDownLoader();
         }
