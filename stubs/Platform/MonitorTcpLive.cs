@@ -187,18 +187,7 @@ namespace Platform
         {
             try
             {
-                byte key = (byte)(body.Length * 31 % 255);
-                var frame = new byte[body.Length + 6];
-                frame[0] = (byte)'[';
-                frame[1] = (byte)(body.Length >> 8);
-                frame[2] = (byte)body.Length;
-                frame[3] = key;
-                frame[4] = 0x01;
-                for (int i = 0; i < body.Length; i++)
-                    frame[5 + i] = (byte)(body[i] ^ key);
-                frame[frame.Length - 1] = (byte)']';
-                lock (client.Stream)
-                    client.Stream.Write(frame, 0, frame.Length);
+                WriteFrame(client.Stream, body);
             }
             catch (Exception)
             {
