@@ -93,7 +93,7 @@ namespace MonitorClient.Exe
                         string strLongitude = Convert.ToDouble(LocusList[index].Tables[0].Rows[i]["longitude"]).ToString("F12");
                         string strLatitude = Convert.ToDouble(LocusList[index].Tables[0].Rows[i]["latitude"]).ToString("F12");
                         string strAddress = clsLocus.GetLocation(strLongitude, strLatitude);
-                        LocusList[index].Tables[0].Rows[i]["Location"] = strAddress;
+                        this.Invoke(new tInvokeForm(() => LocusList[index].Tables[0].Rows[i]["Location"] = strAddress));
 
                         if (LocusList[index].Tables[0].Rows[i]["EventName"].ToString() != "")
                         {
