@@ -220,6 +220,7 @@ namespace MonitorClient.Exe
                 }
                 GetCheckNodes(triStateTreeView.Nodes[0]);
 
+                intCurrentPage = 1;
                 GetData();
 
             }
