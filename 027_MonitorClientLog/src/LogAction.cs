@@ -95,12 +95,13 @@ namespace MonitorClient.Log
                 // The 500 ms timeout covers obtaining the request stream. A slow server makes the
                 // call throw, and the record is silently dropped through the catch.
                 req.Timeout = 500;
-                // The response is never requested, so the server's status and body are not
-                // checked. Success here only means the body was written.
+                // The response is taken and closed unread, so the connection is handed back; the
+                // server's status and body are not checked.
                 using (System.IO.Stream stream = req.GetRequestStream())
                 {
                     stream.Write(data, 0, data.Length);
                 }
+                req.GetResponse().Close();
                 return null;
             }
             catch (Exception)
@@ -158,13 +159,14 @@ namespace MonitorClient.Log
                 req.ContentLength = data.Length;
                 req.ContentType = "application/x-www-form-urlencoded";
                 req.Host = req.Address.Authority;
-                // Same short timeout and fire-and-forget write as LogWrite; failures surface only
+                // Same short timeout and unread, closed response as LogWrite; failures surface only
                 // as the empty-string return.
                 req.Timeout = 500;
                 using (System.IO.Stream stream = req.GetRequestStream())
                 {
                     stream.Write(data, 0, data.Length);
                 }
+                req.GetResponse().Close();
                 return null;
             }
             catch (Exception)

@@ -1,7 +1,7 @@
 // The platform's log service in the stand-in (SystemConfig's log URL, which 027 LogAction posts to over https):
 // an operation record (addOperateLogHttp.do: operator, enterprise, function, process, type, class, method,
 // description) and a menu record (addMenuLogHttp.do: operator, enterprise, function, process), each written to the
-// stand-in's console as it comes. LogAction reads no reply.
+// stand-in's console as it comes. LogAction closes the reply unread.
 using System;
 using System.Collections.Specialized;
 using System.Net;
