@@ -110,6 +110,7 @@ namespace MonitorClient.Exe
             // 
             // lblLastTime
             // 
+            this.lblLastTime.AutoSize = true;
             this.lblLastTime.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(20)))), ((int)(((byte)(54)))), ((int)(((byte)(82)))));
             this.lblLastTime.Location = new System.Drawing.Point(19, 44);
             this.lblLastTime.Name = "lblLastTime";
@@ -119,6 +120,7 @@ namespace MonitorClient.Exe
             // 
             // lblNumber
             // 
+            this.lblNumber.AutoSize = true;
             this.lblNumber.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(20)))), ((int)(((byte)(54)))), ((int)(((byte)(82)))));
             this.lblNumber.Location = new System.Drawing.Point(17, 10);
             this.lblNumber.Name = "lblNumber";

@@ -53,6 +53,18 @@ namespace MonitorClient.Exe
             set { ucFeatureSearchList = value; }
         }
 
+        /// <summary>The size limits of the panel and of pnlMain scale with the font as its controls do (Mono leaves them as designed).</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            Size maximum = MaximumSize;
+            base.ScaleControl(factor, specified);
+            if (MaximumSize != maximum)
+                return;
+            pnlMain.MaximumSize = MaximumSize = Size.Round(new SizeF(maximum.Width * factor.Width, maximum.Height * factor.Height));
+            pnlMain.MinimumSize = MinimumSize = Size.Round(new SizeF(MinimumSize.Width * factor.Width, MinimumSize.Height * factor.Height));
+            Size = MaximumSize;
+        }
+
         #region Event
         private void UCFeatureSearch_Load(object sender, EventArgs e)
         {

@@ -100,6 +100,7 @@ namespace MonitorClient.Exe
             // 
             // lblInstantWarning
             // 
+            this.lblInstantWarning.AutoSize = true;
             this.lblInstantWarning.BackColor = System.Drawing.Color.Transparent;
             this.lblInstantWarning.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblInstantWarning.ForeColor = System.Drawing.Color.White;
