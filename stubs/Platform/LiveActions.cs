@@ -113,7 +113,7 @@ namespace Platform
                             Tid = (i + 1).ToString(), Tmac = "T" + (20120001 + i), AuthCode = "AC" + (3001 + i), OemCode = v["oemCode"],
                             TerHardver = "HW2.1", TerSoftver = "SW3.0." + i, HardwareVersion = "HW2.1", FirmwareVersion = "FW1.0." + i,
                             CommunicateId = v["commaddr"], Commaddr = v["commaddr"], RealCommaddr = v["commaddr"], G3commaddr = v["g3commaddr"],
-                            OemName = "终端厂商" + (char)('A' + i % 3), TprotocolName = "JT/T 808", TmodelName = "GPS-" + (800 + i * 10),
+                            OemName = "终端厂商" + (char)('A' + i % 3), TprotocolName = "JT/T 808", TmodelCode = "GPS-" + (800 + i * 10),
                             TerState = IsOnline(v, DateTimeOffset.UtcNow.ToUnixTimeSeconds()) ? "1" : "0", EnableFlag = "1", RegStatus = "1",
                             TerMdate = "2012-03-01", IccidElectron = "898600" + v["commaddr"], EntId = v["entId"]
                         }
