@@ -92,7 +92,7 @@ namespace MonitorClient.Log
                 // Copies the authority, including any non-default port, from the final URI into
                 // the Host header.
                 req.Host = req.Address.Authority;
-                // The 500 ms timeout covers obtaining the request stream. A slow server makes the
+                // The 500 ms timeout covers obtaining the request stream and the response. A slow server makes the
                 // call throw, and the record is silently dropped through the catch.
                 req.Timeout = 500;
                 // The response is taken and closed unread, so the connection is handed back; the
