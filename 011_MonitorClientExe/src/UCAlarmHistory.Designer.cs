@@ -299,6 +299,7 @@ namespace MonitorClient.Exe
             // 
             // lblAlarmSecondUnit
             // 
+            this.lblAlarmSecondUnit.AutoSize = true;
             this.lblAlarmSecondUnit.Location = new System.Drawing.Point(164, 48);
             this.lblAlarmSecondUnit.Name = "lblAlarmSecondUnit";
             this.lblAlarmSecondUnit.Size = new System.Drawing.Size(15, 12);

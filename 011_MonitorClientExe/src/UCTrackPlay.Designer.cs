@@ -698,7 +698,7 @@ namespace MonitorClient.Exe
             // 
             this.label_Location.BackColor = System.Drawing.Color.Transparent;
             this.label_Location.AutoEllipsis = true;
-            this.label_Location.Size = new System.Drawing.Size(240, 12);
+            this.label_Location.Size = new System.Drawing.Size(240, 16);
             this.label_Location.Location = new System.Drawing.Point(270, 26);
             this.label_Location.Name = "label_Location";
             this.label_Location.TabIndex = 0;
@@ -864,7 +864,7 @@ namespace MonitorClient.Exe
             this.label2.Cursor = System.Windows.Forms.Cursors.Hand;
             this.label2.Location = new System.Drawing.Point(12, 7);
             this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(94, 12);
+            this.label2.Size = new System.Drawing.Size(94, 16);
             this.label2.TabIndex = 2;
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label2.Click += new System.EventHandler(this.pictureBox1_Click);
@@ -886,7 +886,7 @@ namespace MonitorClient.Exe
             this.label4.Cursor = System.Windows.Forms.Cursors.Hand;
             this.label4.Location = new System.Drawing.Point(126, 7);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(94, 12);
+            this.label4.Size = new System.Drawing.Size(94, 16);
             this.label4.TabIndex = 2;
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label4.Click += new System.EventHandler(this.pictureBox2_Click);
@@ -908,7 +908,7 @@ namespace MonitorClient.Exe
             this.label6.Cursor = System.Windows.Forms.Cursors.Hand;
             this.label6.Location = new System.Drawing.Point(240, 7);
             this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(94, 12);
+            this.label6.Size = new System.Drawing.Size(94, 16);
             this.label6.TabIndex = 2;
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label6.Click += new System.EventHandler(this.pictureBox3_Click);
@@ -930,7 +930,7 @@ namespace MonitorClient.Exe
             this.label8.Cursor = System.Windows.Forms.Cursors.Hand;
             this.label8.Location = new System.Drawing.Point(354, 7);
             this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(94, 12);
+            this.label8.Size = new System.Drawing.Size(94, 16);
             this.label8.TabIndex = 2;
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label8.Click += new System.EventHandler(this.pictureBox4_Click);
