@@ -31,8 +31,9 @@ namespace TruckMonitor
     {
         /// <summary>
         /// One validation control serves both modes. Whichever menu handler runs first creates it;
-        /// later calls only set IsNewVehicle and bring it to front. ShowLoginFrm,
-        /// TSMI_SyncData_Click and inc_LoginChange use it directly, so they expect it to exist.
+        /// later calls only set IsNewVehicle and bring it to front. It stays null when both feature
+        /// flags are "0" (IniView then hides pnlMain), so ShowLoginFrm, TSMI_SyncData_Click and
+        /// inc_LoginChange check it for null first.
         /// </summary>
         private UCAsyncValidateVehicle ucVehicleValidiate;
         private string strMsg = string.Empty;
@@ -281,7 +282,7 @@ namespace TruckMonitor
 
         private void menuItemNew_Click(object sender, EventArgs e)
         {
-            this.ResumeLayout();
+            this.SuspendLayout();
             try
             {
                 if (ucVehicleValidiate == null)
@@ -430,7 +431,10 @@ namespace TruckMonitor
             // ShowDialog blocks until the sync window closes, and only then is the list re-queried
             // with ReSearch.
             formSynData.ShowDialog();
-            ucVehicleValidiate.ReSearch();
+            if (ucVehicleValidiate != null)
+            {
+                ucVehicleValidiate.ReSearch();
+            }
         }
 
         private void TSMI_logOut_Click(object sender, EventArgs e)
@@ -455,7 +459,10 @@ namespace TruckMonitor
             Hide();
             // Clears the validation control so the previous user's data is not shown again after
             // re-login.
-            ucVehicleValidiate.Clear();
+            if (ucVehicleValidiate != null)
+            {
+                ucVehicleValidiate.Clear();
+            }
             if (flsLogin.ShowDialog() == DialogResult.OK)
             {
                 Show();
@@ -528,10 +535,17 @@ namespace TruckMonitor
             this.Invoke(new MethodInvoker(() =>
             {
                 lblUserName.Text = ConstControl.OpName;
-                this.ucVehicleValidiate.SuspendLayout();
-                this.ucVehicleValidiate.ShowAuditFun(ConstControl.AuditFun);
+                UCAsyncValidateVehicle uc = this.ucVehicleValidiate;
+                if (uc != null)
+                {
+                    uc.SuspendLayout();
+                    uc.ShowAuditFun(ConstControl.AuditFun);
+                }
                 IniView();
-                this.ucVehicleValidiate.ResumeLayout(true);
+                if (uc != null)
+                {
+                    uc.ResumeLayout(true);
+                }
             }));
         }
 
