@@ -72,9 +72,11 @@ namespace TruckMonitor
             }
             else
             {
-                // Only a message. The constructor returns normally and Main still runs with
-                // STR_ACTION_URL not assigned here.
+                // Shows a message, closes the connection and ends the process, so Main does not
+                // run with STR_ACTION_URL not assigned here.
                 MessageBox.Show("缺少配置文件，无法正常启动程序。");
+                ConstControl.SQLITE_CONNECTION.Close();
+                Environment.Exit(1);
             }
         }
         /// <summary>
