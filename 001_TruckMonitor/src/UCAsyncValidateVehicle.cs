@@ -361,6 +361,7 @@ namespace TruckMonitor
             catch (Exception ex)
             {
                 LogHelper.AddErrorLog(ex.StackTrace, ex.Message);
+                this.Cursor = Cursors.Default;
             }
         }
 
@@ -398,6 +399,7 @@ namespace TruckMonitor
                             {
                                 Search(1);
                             }
+                            f.Dispose();
                         }
                         else if (dgvVehicleInTransit.Columns[e.ColumnIndex].Name.Equals(VehicleRead.Name) && !(dgv[e.ColumnIndex, e.RowIndex].Value is DBNull))
                         {
@@ -409,6 +411,7 @@ namespace TruckMonitor
                             {
                                 Search(1);
                             }
+                            f.Dispose();
                         }
                     }
                     else if (sender.Equals(this.dgvNewVehicle))
@@ -433,6 +436,7 @@ namespace TruckMonitor
                             {
                                 Search(1);
                             }
+                            f.Dispose();
                         }
                         else if (dgv.Columns[e.ColumnIndex].Name.Equals(NVRead.Name) && !(dgv[e.ColumnIndex, e.RowIndex].Value is DBNull))
                         {
@@ -444,6 +448,7 @@ namespace TruckMonitor
                             {
                                 Search(1);
                             }
+                            f.Dispose();
                         }
                     }
                 }
