@@ -90,7 +90,7 @@ namespace TruckMonitor
             }
             catch (Exception e)
             {
-
+                LogHelper.AddErrorLog(e.Message, e.StackTrace);
             }
         }
 
