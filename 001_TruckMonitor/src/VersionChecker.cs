@@ -19,6 +19,7 @@ namespace TruckMonitor
             var updater = new DownAndUpdateFrm();           
             updater.ProcessControler = new UpdateComponent.UpdateFlow.APlan(ConfigHelper.GetValue("URI"));
             updater.ShowDialog();
+            updater.Dispose();
         }
     }
 }
