@@ -942,11 +942,27 @@ namespace DxrOcxLib
         }
 
         /// <summary>
-        /// Only suppresses finalization; it does not touch the connection point or the helper list,
-        /// so subscriptions end only through the remove_ methods.
+        /// Unadvises every remaining helper, releases the connection point, resets both fields to
+        /// null and suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        foreach (_DDxrOcxEvents_SinkHelper tmpHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
+                        }
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
 
