@@ -330,6 +330,7 @@ namespace MonitorClient.Exe.CaptureImageCtrl
             }
             catch
             {
+                MessageBoxEx.Show("照片查询失败！", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
         /// <summary>
@@ -375,6 +376,7 @@ namespace MonitorClient.Exe.CaptureImageCtrl
             }
             catch
             {
+                MessageBoxEx.Show("照片查询失败！", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -420,6 +422,10 @@ namespace MonitorClient.Exe.CaptureImageCtrl
                         uCCaptureView.CurrentPage = page;
                     }
                 }
+            }
+            else
+            {
+                throw new InvalidOperationException("FindVehicleMedia3G");
             }
         }
         /// <summary>
