@@ -168,7 +168,12 @@ namespace MonitorClient.Exe.CaptureImageCtrl
                     int x = btnSelectAll.Left;
                     int y = 0;
                     //因为此方法只调用一次，而且是只显示一页，所以先清掉临时的容器信息
+                    foreach (UCCaptureImageItem oldItem in dicUCImage)
+                    {
+                        oldItem.Dispose();
+                    }
                     dicUCImage.Clear();
+                    selectCount = 0;
                     pnlExContainer.Controls.Clear();
                     for (int i = 0; i < 4; i++)
                     {
@@ -469,11 +474,17 @@ namespace MonitorClient.Exe.CaptureImageCtrl
         {
             ThVehicleMedia picModel = (ThVehicleMedia)args;
             int j = 0;
-            dicLoadImage.Clear();
+            lock (dicLoadImage)
+            {
+                dicLoadImage.Clear();
+            }
             foreach (VehiclemeidaContext vc in picModel.Rows)
             {
                 this.dicUCImage[j].IndexID = j;
-                dicLoadImage.Add(dicUCImage[j], vc.MediaUri);
+                lock (dicLoadImage)
+                {
+                    dicLoadImage.Add(dicUCImage[j], vc.MediaUri);
+                }
                 Invoke(new LoadImageDelegate(InvokeLoadImage), new object[] { dicUCImage[j], vc });
                 j++;
 
@@ -505,9 +516,12 @@ namespace MonitorClient.Exe.CaptureImageCtrl
         {
             try
             {
-                foreach (KeyValuePair<UCCaptureImageItem, string> kvp in dicLoadImage)
+                lock (dicLoadImage)
                 {
-                    kvp.Key.PictureLoad(clsSysConfig._MultimediaUrl + kvp.Value, false);
+                    foreach (KeyValuePair<UCCaptureImageItem, string> kvp in dicLoadImage)
+                    {
+                        kvp.Key.PictureLoad(clsSysConfig._MultimediaUrl + kvp.Value, false);
+                    }
                 }
             }
             catch { }
@@ -608,6 +622,10 @@ namespace MonitorClient.Exe.CaptureImageCtrl
                                 thrInit.Start(act);
                                 log.WriteLogByHttp("图片总览-删除选中照片", clsSysConfig.STR_LOG_TYPE_ID_SYSOPERATE, String.Empty, this.GetType().FullName, CommonMethod.GetCurrentMethodName(), clsSysConfig.STR_LOG_OPERATE_OK);
                             }
+                            else
+                            {
+                                MessageBoxEx.Show("删除失败！", String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            }
                         }
                     }
                 }
@@ -619,7 +637,7 @@ namespace MonitorClient.Exe.CaptureImageCtrl
             }
             catch (Exception)
             {
-                
+                MessageBoxEx.Show("删除失败！", String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -737,6 +755,10 @@ namespace MonitorClient.Exe.CaptureImageCtrl
                 {
                     pageCount = 0;
                 }
+            }
+            else
+            {
+                Invoke(new PageControlInvoke(delegate { MessageBoxEx.Show("照片查询失败！", String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation); }));
             }
             if (obj != null)
             {
