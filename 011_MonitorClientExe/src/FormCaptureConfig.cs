@@ -28,6 +28,11 @@ namespace MonitorClient.Exe
         /// </summary>
         private clsPhoto clsPhotoBll = new clsPhoto();
 
+        /// <summary>
+        /// 检错提示
+        /// </summary>
+        private ToolTip validTooltip = new ToolTip();
+
         #endregion
 
         /// <summary>
@@ -406,7 +411,7 @@ namespace MonitorClient.Exe
                     {
                         this.tabCaptureConfig.SelectedIndex = 1;
                         validStr = "开始时间大于结束时间";
-                        ToolTip timeTooltip = new ToolTip();
+                        ToolTip timeTooltip = validTooltip;
                         timeTooltip.Show(validStr, dtimepkEnd, 2000);
                         dtimepkEnd.Focus();
                         return;
@@ -418,7 +423,7 @@ namespace MonitorClient.Exe
                     {
                         this.tabCaptureConfig.SelectedIndex = 1;
                         validStr = "时间间隔间隔范围在5-60分钟";
-                        ToolTip spanneTimetooltip = new ToolTip();
+                        ToolTip spanneTimetooltip = validTooltip;
                         spanneTimetooltip.Show(validStr, txtMinutes, 2000);
                         txtMinutes.Focus();
                         return;
