@@ -138,9 +138,9 @@ namespace MonitorClient.Exe
                     this.Close(); Process.Start(Assembly.GetExecutingAssembly().Location);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBoxEx.Show(ex.Message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
