@@ -187,6 +187,14 @@ namespace MonitorClient.Exe
             }
         }
         private delegate void InvokeForm(object obj);
+        private void ClearRoutes(GMapOverlay overlay)
+        {
+            foreach (GMapRoute route in overlay.Routes)
+            {
+                route.Stroke.Dispose();
+            }
+            overlay.Routes.Clear();
+        }
         #endregion
         #region 刷新
         private void clsReadSocketByte_Event_EventReceiveCar(object obj)
@@ -231,7 +239,7 @@ namespace MonitorClient.Exe
                         map_CyclingTrack_01.Position = new GMap.NET.PointLatLng(Convert.ToDouble(thisObj[2].ToString()), Convert.ToDouble(thisObj[1].ToString()));
 
                         PointLatLngList_01.Add(Marker_CyclingTrack_01.Position);
-                        Ranging_CyclingTrack_01.Routes.Clear();
+                        ClearRoutes(Ranging_CyclingTrack_01);
                         GMapRoute Route_01 = new GMapRoute(PointLatLngList_01, "车辆轨迹线01");
                         Route_01.Stroke = new Pen(Color.Blue);
                         Route_01.Stroke.Width = 4;
@@ -289,7 +297,7 @@ namespace MonitorClient.Exe
                         map_CyclingTrack_02.Position = new GMap.NET.PointLatLng(Convert.ToDouble(thisObj[2].ToString()), Convert.ToDouble(thisObj[1].ToString()));
 
                         PointLatLngList_02.Add(Marker_CyclingTrack_02.Position);
-                        Ranging_CyclingTrack_02.Routes.Clear();
+                        ClearRoutes(Ranging_CyclingTrack_02);
                         GMapRoute Route_02 = new GMapRoute(PointLatLngList_02, "车辆轨迹线02");
                         Route_02.Stroke = new Pen(Color.Blue);
                         Route_02.Stroke.Width = 4;
@@ -347,7 +355,7 @@ namespace MonitorClient.Exe
                         map_CyclingTrack_03.Position = new GMap.NET.PointLatLng(Convert.ToDouble(thisObj[2].ToString()), Convert.ToDouble(thisObj[1].ToString()));
 
                         PointLatLngList_03.Add(Marker_CyclingTrack_03.Position);
-                        Ranging_CyclingTrack_03.Routes.Clear();
+                        ClearRoutes(Ranging_CyclingTrack_03);
                         GMapRoute Route_03 = new GMapRoute(PointLatLngList_03, "车辆轨迹线03");
                         Route_03.Stroke = new Pen(Color.Blue);
                         Route_03.Stroke.Width = 4;
@@ -405,7 +413,7 @@ namespace MonitorClient.Exe
                         map_CyclingTrack_04.Position = new GMap.NET.PointLatLng(Convert.ToDouble(thisObj[2].ToString()), Convert.ToDouble(thisObj[1].ToString()));
 
                         PointLatLngList_04.Add(Marker_CyclingTrack_04.Position);
-                        Ranging_CyclingTrack_04.Routes.Clear();
+                        ClearRoutes(Ranging_CyclingTrack_04);
                         GMapRoute Route_04 = new GMapRoute(PointLatLngList_04, "车辆轨迹线04");
                         Route_04.Stroke = new Pen(Color.Blue);
                         Route_04.Stroke.Width = 4;
