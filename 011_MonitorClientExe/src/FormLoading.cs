@@ -135,10 +135,21 @@ namespace MonitorClient.Exe
 
         private void AddDot()
         {
-            while (true)
+            while (!this.IsDisposed)
             {
-                //调用Invoke通过委托代理执行参数方法；
-                this.Invoke(new AppTextDelegate(AppText));
+                try
+                {
+                    //调用Invoke通过委托代理执行参数方法；
+                    this.Invoke(new AppTextDelegate(AppText));
+                }
+                catch (ObjectDisposedException)
+                {
+                    break;
+                }
+                catch (InvalidOperationException)
+                {
+                    break;
+                }
                 Thread.Sleep(500);
             }
         }
@@ -285,6 +296,10 @@ namespace MonitorClient.Exe
                     Environment.Exit(0);
                     Application.Exit();
                     this.Close();
+                }
+                else
+                {
+                    e.Cancel = true;
                 }
             }
             catch (Exception ex)
