@@ -261,7 +261,7 @@ namespace MonitorClient.Exe
                     int num3;
                     double num4;
                     double.TryParse(this.locusDs.Tables[0].Rows[i][5].ToString(), out speed);
-                    if (speed <= this.thisSpeed)
+                    if (speed < this.thisSpeed)
                     {
                         continue;
                     }
@@ -280,7 +280,7 @@ namespace MonitorClient.Exe
                             continue;
                         }
                         TimeSpan span = time2.Subtract(lastTime);
-                        if (this.thisTime >= span.TotalSeconds)
+                        if (this.thisTime > span.TotalSeconds)
                         {
                             continue;
                         }
