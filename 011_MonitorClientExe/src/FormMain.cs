@@ -126,8 +126,14 @@ namespace MonitorClient.Exe
 
                 clsSysConfig.STR_LOG_FUNPROCESSID = CommonMethod.TotalMilliseconds().ToString();
                 log.WriteMenuLogByHttp(clsSysConfig.STR_LOG_FUNID, clsSysConfig.STR_LOG_FUNPROCESSID);
+            }
+            catch (Exception ex)
+            {
+                log.AddErrorLog("MonitorClient.Exe.frmMain.frmMain_Load", ex.Message);
+            }
 
-
+            try
+            {
                 this.MaximizedBounds = Screen.GetWorkingArea(this);
                 this.Bounds = this.MaximizedBounds;//无窗口管理器时最大化不生效，按工作区设置大小
                 WindowState = FormWindowState.Maximized;
@@ -218,6 +224,7 @@ namespace MonitorClient.Exe
                 ShowAlertControl("告警提示", DateTime.Now.ToString("HH:mm:ss") + "," + data[0] + data[1], true);
                 if (clsSysConfig._OffTheAssemblyLineMedia_Sound && !boolAlarmPlaying)
                 {
+                    boolAlarmPlaying = true;
                     new Thread(PlayAlarm) { IsBackground = true }.Start();
                 }
             }
@@ -226,7 +233,7 @@ namespace MonitorClient.Exe
                 log.AddErrorLog("MonitorClient.Exe.frmMain.InvokeShowAlarm", ex.Message);
             }
         }
-        private bool boolAlarmPlaying = false;
+        private volatile bool boolAlarmPlaying = false;
         SoundPlayer soundPlayerAlarm = new SoundPlayer();
         private void PlayAlarm()
         {
@@ -546,7 +553,7 @@ namespace MonitorClient.Exe
             try
             {
                 DialogResult dr = MonitorClient.ComponentUI.MessageBoxEx.Show(strMsg, string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Error);
-                if (dr == DialogResult.OK)
+                if (dr == DialogResult.Yes)
                 {
                     if (ucMonitor != null)
                     {
@@ -889,7 +896,7 @@ namespace MonitorClient.Exe
         private void panel_MainSocketsStatus_DoubleClick(object sender, EventArgs e)
         {
             clsSysConfig._TcpClient.Close();
-            while (!clsSysConfig._TcpClient.Connect(clsSysConfig._SocketIP, clsSysConfig._SocketPort)) //重连
+            if (clsSysConfig._TcpClient.Connect(clsSysConfig._SocketIP, clsSysConfig._SocketPort)) //重连
             {
                 new clsCarOperation().SendSubscribe(); //发告警订阅
             }
