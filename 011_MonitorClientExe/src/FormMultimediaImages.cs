@@ -192,11 +192,12 @@ namespace MonitorClient.Exe
         private void btn_Save_Click(object sender, EventArgs e)
         {
             string strResult = clsSysConfig.STR_LOG_OPERATE_OK;
+            int overloadNum = 0;
             try
             {
                 if ((!this.chkOverLoad.Checked && string.IsNullOrEmpty(this.txtDescription.Text)
                     && !this.chkPhone.Checked && !this.chkSmoking.Checked && !this.chkUnLockLifeBelt.Checked)
-                    || (this.chkOverLoad.Checked && string.IsNullOrEmpty(this.txtNumber.Text)))
+                    || (this.chkOverLoad.Checked && (string.IsNullOrEmpty(this.txtNumber.Text) || !int.TryParse(this.txtNumber.Text, out overloadNum))))
                 {
                     MessageBoxEx.Show("请添加备注或驾驶员违规行为！", string.Empty, MessageBoxButtons.OK,MessageBoxIcon.Warning);
                     return;
@@ -224,7 +225,7 @@ namespace MonitorClient.Exe
                     this.MediaContext.Memo = this.txtDescription.Text;
                     if (this.chkOverLoad.Checked)
                     {
-                        this.MediaContext.OverloadNum = int.Parse(this.txtNumber.Text);
+                        this.MediaContext.OverloadNum = overloadNum;
                     }
                     this.MediaContext.DriverConduct = conductString;
                     MessageBoxEx.Show("保存完成！", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.None);                    
