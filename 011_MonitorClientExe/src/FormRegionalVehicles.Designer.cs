@@ -278,21 +278,25 @@ namespace MonitorClient.Exe
         private delegate void ThisInvoke();
         private void BindByThread()
         {
-            this.Invoke(new ThisInvoke(Bind));
+            Bind();
         }
 
         private void Bind()
         {
             try
             {
-                cb_Msg.DataSource = new BLL.clsMsgByParam().getMsgByParam();
-                cb_Msg.DisplayMember = "Text";
-                cb_Msg.ValueMember = "Value";
-                cb_Msg.SelectedIndex = 0;
+                this.Invoke(new ThisInvoke(delegate
+                {
+                    cb_Msg.DataSource = new BLL.clsMsgByParam().getMsgByParam();
+                    cb_Msg.DisplayMember = "Text";
+                    cb_Msg.ValueMember = "Value";
+                    cb_Msg.SelectedIndex = 0;
+                }));
 
                 dt.Clear();
 
                 DataRow[] dr = dtmon.Select();
+                DataTable orignal = dtOrignal.Clone();
                 int no = 1;
                 
                 foreach (DataRow dtRow in dr)
@@ -307,7 +311,7 @@ namespace MonitorClient.Exe
                         no++;
 
                         dt.Rows.Add(drow);
-                        dtOrignal.Rows.Add(dtRow.ItemArray);
+                        orignal.Rows.Add(dtRow.ItemArray);
 
                     }
                     catch (Exception ex)
@@ -315,7 +319,7 @@ namespace MonitorClient.Exe
                         clsLog.AddErrorLog("MonitorClient.Exe.ctlMonCar.AddGridViewRows",ex.Message);  
                     }
                 }
-                dgVehicleList.DataSource = dt;
+                this.Invoke(new ThisInvoke(delegate { dtOrignal = orignal; dgVehicleList.DataSource = dt; }));
             }
             catch (Exception ex)
             {
