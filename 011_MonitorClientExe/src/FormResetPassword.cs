@@ -53,7 +53,7 @@ namespace MonitorClient.Exe
                 this.txtNewPwd.Focus();
                 return;
             }
-            if (this.txtNewPwd.Caption.Length < 7)
+            if (this.txtNewPwd.Caption.Trim().Length < 7)
             {
                 picNew.Visible = false;
                 this.lblValidateNewPwd.Text = "密码不能小于7位！";
@@ -129,7 +129,7 @@ namespace MonitorClient.Exe
                 this.txtNewPwd.Focus();
                 return;
             }
-            if (this.txtNewPwd.Caption.Length < 7)
+            if (this.txtNewPwd.Caption.Trim().Length < 7)
             {
                 this.lblValidateNewPwd.Text = "密码不能小于7位！";
                 this.txtNewPwd.Focus();
