@@ -158,6 +158,14 @@ namespace MonitorClient.Exe
             catch (Exception err)
             {
                 log.AddErrorLog("MonitorClient.Exe.frmLoadings.LoadingTree", err.Message);
+                try
+                {
+                    this.Invoke(new delegateLoadingComplete(cLoadingComplete));
+                }
+                catch (Exception closeErr)
+                {
+                    log.AddErrorLog("MonitorClient.Exe.frmLoadings.LoadingTree", closeErr.Message);
+                }
             }
         }
 
