@@ -70,6 +70,7 @@ namespace MonitorClient.Exe
             catch (Exception e)
             {
                 log.AddSystemLog(STR_LOG_ERROR_SYSTEM_CONFIG, e.Message);
+                return;
             }
 
             clsInstallParameter install = new clsInstallParameter();
