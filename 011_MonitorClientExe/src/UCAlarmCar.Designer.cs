@@ -524,7 +524,7 @@ namespace MonitorClient.Exe
             this.cEndTime.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.cEndTime.DataPropertyName = "cEndTime";
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle8.NullValue = "yyyy-MM-dd HH:mm:ss";
+            dataGridViewCellStyle8.Format = "yyyy-MM-dd HH:mm:ss";
             this.cEndTime.DefaultCellStyle = dataGridViewCellStyle8;
             this.cEndTime.FillWeight = 104.4162F;
             this.cEndTime.HeaderText = "结束时间";
