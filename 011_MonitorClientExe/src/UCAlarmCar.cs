@@ -64,7 +64,7 @@ namespace MonitorClient.Exe
                     int h = e.CellBounds.Height;
                     using (Pen p = new Pen(Color.FromArgb(0xA3, 0xC0, 0xE8)))
                     {
-                        Image image= MonitorClient.Skin.Properties.Resources._GV_Title;
+                        using (Image image= MonitorClient.Skin.Properties.Resources._GV_Title)
                         using (TextureBrush triangleBrush = new System.Drawing.TextureBrush(image))
                         {
                             e.Graphics.FillRectangle(triangleBrush, new Rectangle(x, y, w, h));
@@ -267,8 +267,10 @@ namespace MonitorClient.Exe
                 string note = objs[1].ToString();
                 new clsCarOperation().saveSetMsgTable(strID, "解除告警", note, "告警", date);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                log.AddErrorLog("MonitorClient.Exe.ctfAlarm.sendDisarmTheAlarm", ex.Message);
+            }
         }
 
         void DelAlarmRows(List<string> list_AlarmID)
@@ -461,7 +463,7 @@ namespace MonitorClient.Exe
             SendMsgArgs SendMsgArgs = new SendMsgArgs();
             SendMsgArgs.AdvertisingAttValue = objs[0].ToString();
             SendMsgArgs.EmergencyAttValue = objs[1].ToString();
-            SendMsgArgs.RemoveAlarm = checkBox5.Checked;
+            SendMsgArgs.RemoveAlarm = objs[2].ToString() == "1";
             SendMsgArgs.Message = objs[3].ToString();
             SendMsgArgs.ScreenAttValue = objs[4].ToString();
             SendMsgArgs.TTSAttValue = objs[5].ToString();
@@ -565,6 +567,8 @@ namespace MonitorClient.Exe
             SendMsgArgs dvrCapturteMsg = new SendMsgArgs();
             SendMsgArgs g3CaputreMsg = new SendMsgArgs();
             DataRow tempRow;
+            this.Invoke((MethodInvoker)delegate
+            {
             foreach (DataGridViewRow rows in GV_AlarmCar.Rows)
             {
                 if (rows.Cells[0].Value != null && (Boolean)rows.Cells[0].Value == true)
@@ -578,6 +582,7 @@ namespace MonitorClient.Exe
                     }
                 }
             }
+            });
 
 
             if (tempTable.Rows.Count > 0)
@@ -637,8 +642,11 @@ namespace MonitorClient.Exe
             List<string> list_AlarmID = alarmIDList as List<string>;
             if (chkCaptureRemoveAlarm.Checked)
             {
-                DelAlarmRows(list_AlarmID);
-                this.Invoke(new EventRefreshAlarmCount(RefreshSelectedVehiclesCount));
+                this.Invoke((MethodInvoker)delegate
+                {
+                    DelAlarmRows(list_AlarmID);
+                    RefreshSelectedVehiclesCount();
+                });
             }
         }
 
