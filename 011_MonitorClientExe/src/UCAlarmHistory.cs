@@ -115,8 +115,8 @@ namespace MonitorClient.Exe
                 if (triStateTreeView.Nodes.Count > 0)
                 {
                     this.triStateTreeView.Nodes[0].Expand();
+                    CommonCtrl.CheckAllChildNodes(triStateTreeView.Nodes[0], false);
                 }
-                CommonCtrl.CheckAllChildNodes(triStateTreeView.Nodes[0], false);
                 this.ucAutoComplete.DataSource = clsSysConfig._SystemDataSet.Tables["CarListTable"].Copy();
             }
             catch (Exception err)
@@ -224,7 +224,11 @@ namespace MonitorClient.Exe
                 GetData();
 
             }
-            catch (Exception) { }
+            catch (Exception err)
+            {
+                log.WriteLog(LogType.System, "UCAlarmHistory_btnSerach_Click：" + err.Message);
+                MessageBoxEx.Show(err.Message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion
 
@@ -253,6 +257,9 @@ namespace MonitorClient.Exe
                     {
                         e.Graphics.DrawRectangle(pen, new Rectangle(cellLeft - 1, cellTop + 1, cellWidth, cellHeight - 2));
                     }
+                    pen.Dispose();
+                    b.Dispose();
+                    img.Dispose();
 
                     e.PaintContent(e.CellBounds);
                     e.Handled = true;
@@ -383,9 +390,10 @@ namespace MonitorClient.Exe
                     strError = "选择数据过多，请减少勾选车辆或缩短时间跨度。";
                 }
             }
-            catch (Exception)
+            catch (Exception err)
             {
-                e.Cancel = true;
+                dt.Clear();
+                strError = err.Message;
             }
         }
 
@@ -477,8 +485,8 @@ namespace MonitorClient.Exe
                         if (dt.Rows.Count > 0)
                         {
                             dt.Clear();
-                            this.dgAlarmHistory.DataSource = dt;
                         }
+                        this.dgAlarmHistory.DataSource = null;
                         clsSysConfig.BOOL_RECEVIE_SOCKET_DATA = false;
                         bgWorker.RunWorkerAsync();
 
@@ -625,7 +633,10 @@ namespace MonitorClient.Exe
 
                 excelFile.SaveXls(strExportFileName);
             }
-            catch { }
+            catch
+            {
+                e.Cancel = true;
+            }
         }
 
         private void bgWorkerExport_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
