@@ -68,7 +68,18 @@ namespace MonitorClient.Exe
                     this.clsLog.WriteLogByHttp("对所选车辆批量拍照", clsSysConfig.STR_LOG_TYPE_ID_SYSOPERATE, string.Empty, this.GetType().FullName,
                           CommonMethod.GetCurrentMethodName(), clsSysConfig.STR_LOG_OPERATE_OK);
 
-                    Thread t = new Thread(SendCaputreCommand) { IsBackground = true };
+                    Thread t = new Thread(() =>
+                    {
+                        try
+                        {
+                            SendCaputreCommand();
+                        }
+                        catch (Exception ex)
+                        {
+                            //日志
+                            this.clsLog.WriteLog((int)LogType.ErrorLog, "Exe_UCCapture_SendCaputreCommand：" + ex.Message, (int)LogLevel.Normal);
+                        }
+                    }) { IsBackground = true };
                     t.Start();
 
                     toolTip_Message.Show("拍照指令已下发!", label_phMessage, 2000);
