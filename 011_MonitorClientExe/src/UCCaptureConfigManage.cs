@@ -294,8 +294,8 @@ namespace MonitorClient.Exe
             if (triStateTreeView.Nodes.Count > 0)
             {
                 triStateTreeView.Nodes[0].Expand();
+                CommonCtrl.CheckAllChildNodes(triStateTreeView.Nodes[0], false);
             }
-            CommonCtrl.CheckAllChildNodes(triStateTreeView.Nodes[0], false);
         }
 
         private void ucPageTurning_OnRowsNumberChange(object sender, EventArgs e)
@@ -337,8 +337,9 @@ namespace MonitorClient.Exe
             {
                 if (e.RowIndex != -1)
                 {
-                    string vid = dt.Rows[e.RowIndex]["vid"].ToString();
-                    string autoID = dt.Rows[e.RowIndex]["autoID"].ToString();
+                    DataRowView rowView = (DataRowView)gdvCaptureConfig.Rows[e.RowIndex].DataBoundItem;
+                    string vid = rowView["vid"].ToString();
+                    string autoID = rowView["autoID"].ToString();
 
                     clsTreeVehicleNodeEntity selectVehicle = null;
                     if (dicVehicles.ContainsKey(vid))
@@ -373,7 +374,7 @@ namespace MonitorClient.Exe
                                 FormCaptureConfig frmConfig = new FormCaptureConfig(autoID);
                                 frmConfig.Show3G = false;
                                 frmConfig.ReadOnly = true;
-                                if (!string.IsNullOrEmpty(selectVehicle.G3commaddr) && vt == VideoCtrl.VideoType.RuiMing)
+                                if (selectVehicle != null && !string.IsNullOrEmpty(selectVehicle.G3commaddr) && vt == VideoCtrl.VideoType.RuiMing)
                                 {
                                     frmConfig.Show3G = true;
                                 }
@@ -381,7 +382,10 @@ namespace MonitorClient.Exe
                                 {
                                     frmConfig.Show3G = false;
                                 }
-                                frmConfig.VehicleNodeEntity.Add(selectVehicle);
+                                if (selectVehicle != null)
+                                {
+                                    frmConfig.VehicleNodeEntity.Add(selectVehicle);
+                                }
                                 frmConfig.ShowDialog();
                                 break;
                             //设置
@@ -524,10 +528,17 @@ namespace MonitorClient.Exe
                         timeConfig.AutoCapture = 0;
                         config.TimeList.Add(timeConfig);
 
-                        clsPhotoBll.CaptureSetting(1, selectedVehicleList, config);
+                        int code = clsPhotoBll.CaptureSetting(1, selectedVehicleList, config);
+                        string returnResult = clsSysConfig.STR_LOG_OPERATE_OK;
+                        if (code != 0)
+                        {
+                            string errInfo = string.Format("批量清除设置失败！原因：{0}", CommonMethod.GetCommandErrorMsg(code));
+                            MessageBoxEx.Show(errInfo, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            returnResult = clsSysConfig.STR_LOG_OPERATE_FAIL;
+                        }
                         intCurrentPage = 1;
                         GetData();
-                        log.WriteLogByHttp("批量清除触发拍照参数", clsSysConfig.STR_LOG_TYPE_ID_SYSOPERATE, string.Empty, this.GetType().FullName, CommonMethod.GetCurrentMethodName(), clsSysConfig.STR_LOG_OPERATE_OK);
+                        log.WriteLogByHttp("批量清除触发拍照参数", clsSysConfig.STR_LOG_TYPE_ID_SYSOPERATE, string.Empty, this.GetType().FullName, CommonMethod.GetCurrentMethodName(), returnResult);
                     }
                 }
                 else
@@ -716,9 +727,10 @@ namespace MonitorClient.Exe
                     MessageBoxEx.Show(errInfo, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                log.WriteLog(1, "Exe_UCCaptureConfigManage_ReSetConfig：" + ex.Message, 1);
+                MessageBoxEx.Show("系统异常！", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -771,22 +783,28 @@ namespace MonitorClient.Exe
 
         private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            dicSelectVehicles.Clear();
-            dicVehicles.Clear();
-            dt.Clear();
+            this.Invoke((MethodInvoker)delegate
+            {
+                dicSelectVehicles.Clear();
+                dicVehicles.Clear();
+                dt.Clear();
+            });
             if (bgWorker.CancellationPending)
             {
                 e.Cancel = true;
                 return;
             }
 
-            foreach (clsTreeVehicleNodeEntity vehicle in vehicleEntityList)
+            this.Invoke((MethodInvoker)delegate
             {
-                if (!dicVehicles.ContainsKey(vehicle.vid))
+                foreach (clsTreeVehicleNodeEntity vehicle in vehicleEntityList)
                 {
-                    dicVehicles.Add(vehicle.vid, vehicle);
+                    if (!dicVehicles.ContainsKey(vehicle.vid))
+                    {
+                        dicVehicles.Add(vehicle.vid, vehicle);
+                    }
                 }
-            }
+            });
 
             tbPhotoSettings = clsPhotoBll.FindCaptureSetting(intCurrentPage, intRows, EntIDList, TeamList, VehicleList, sendStatus, dvrType, bgWorker);
             if (bgWorker.CancellationPending)
@@ -796,9 +814,10 @@ namespace MonitorClient.Exe
             }
             if (tbPhotoSettings != null && tbPhotoSettings.Flag != null && tbPhotoSettings.Flag.Equals(clsSysConfig.STR_FLAG_SUCCESS))
             {
+                DataTable dtResult = dt.Clone();
                 foreach (TbPhotoSettingsContext context in tbPhotoSettings.Rows)
                 {
-                    DataRow dr = dt.NewRow();
+                    DataRow dr = dtResult.NewRow();
                     dr["vehicleNo"] = context.vehicleNo;
                     dr["corpName"] = context.entName;
                     dr["teamName"] = context.teamName;
@@ -875,8 +894,9 @@ namespace MonitorClient.Exe
                     dr["set"] = "设置";
                     dr["vid"] = context.vid;
                     dr["autoID"] = context.autoId;
-                    dt.Rows.Add(dr);
+                    dtResult.Rows.Add(dr);
                 }
+                this.Invoke((MethodInvoker)delegate { dt.Merge(dtResult); });
             }
         }
 
@@ -924,6 +944,11 @@ namespace MonitorClient.Exe
                     ucPageTurning.PageInfo = string.Empty;
                 }
                 frm.Close();
+                if (e.Error != null)
+                {
+                    log.WriteLog(1, "Exe_UCCaptureConfigManage_bgWorker_RunWorkerCompleted：" + e.Error.Message, 1);
+                    MessageBoxEx.Show("系统异常！", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             catch (Exception) { }
         }
