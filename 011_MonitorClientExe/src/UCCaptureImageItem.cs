@@ -25,7 +25,7 @@ namespace MonitorClient.Exe
             pbCaptureImage.ErrorImage = Resources._messageBoxIco03;
             pbCaptureImage.MouseDown += new MouseEventHandler(pbCaptureImage_MouseDown);
 
-            timerSpan.Interval = 200;
+            timerSpan.Interval = SystemInformation.DoubleClickTime;
             timerSpan.Enabled = false;
         }
 
@@ -75,8 +75,15 @@ namespace MonitorClient.Exe
                     lblDescription.Text = string.Empty;
                     return;
                 }
-                pbCaptureImage.WaitOnLoad = true;
-                pbCaptureImage.Load(url);
+                pbCaptureImage.WaitOnLoad = !IsLoadAsync;
+                if (IsLoadAsync)
+                {
+                    pbCaptureImage.LoadAsync(url);
+                }
+                else
+                {
+                    pbCaptureImage.Load(url);
+                }
             }
             catch (Exception)
             {
@@ -229,6 +236,7 @@ namespace MonitorClient.Exe
                     MediaContext = this.MediaContext
                 };
                 child.ShowDialog();
+                child.Dispose();
             }
             catch
             {
