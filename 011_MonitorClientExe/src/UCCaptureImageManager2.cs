@@ -178,6 +178,7 @@ namespace MonitorClient.Exe
                     FormVehicleLoading fvl = new FormVehicleLoading();
                     fvl.isRefresh = true;
                     fvl.ShowDialog();
+                    fvl.Dispose();
                     this.SelectBus.Clear();
                     this.vehicleList.Clear();
                     this.tvTreeBus.Nodes.Clear();
@@ -188,8 +189,9 @@ namespace MonitorClient.Exe
                     }
                 }
             }
-            catch
+            catch (Exception eMsg)
             {
+                log.WriteLog(1, "Exe_imgBtnRefresh_Click：" + eMsg.Message, 1);
             }
         }
 
@@ -215,10 +217,14 @@ namespace MonitorClient.Exe
                 if (!listBusVID.Contains(vehicleNo))
                 {
                     CheckAllChildNodes(tvTreeBus.Nodes[0], false);
+                    tvTreeBus.SelectedNode = null;
                     CheckChildNode(tvTreeBus.Nodes[0], vehicleNo);
+                    if (tvTreeBus.SelectedNode != null)
+                    {
+                        tvTreeBus.SelectedNode.Checked = true;
+                    }
                 }
 
-                tvTreeBus.SelectedNode.Checked = true;
                 this.ucImageOverview.Init();
                 this.ucImageInspection.Init();
                 this.ucImageOverview.Search();
