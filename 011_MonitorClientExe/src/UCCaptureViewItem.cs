@@ -179,6 +179,7 @@ namespace MonitorClient.Exe
                     _channel = int.Parse(_str);
                     dicUCCaptureImage[_channel].PictureLoad(string.Empty, false);
                     dicUCCaptureImage[_channel].Enabled = false;
+                    dicUCCaptureImage[_channel].Checked = false;
                     DescriptionClear();
                 }
             }
@@ -208,8 +209,10 @@ namespace MonitorClient.Exe
 
         private void picVideo_Click(object sender, EventArgs e)
         {
-            FormVideoView videoView = new FormVideoView(VID, VechileNum);
-            videoView.ShowDialog();
+            using (FormVideoView videoView = new FormVideoView(VID, VechileNum))
+            {
+                videoView.ShowDialog();
+            }
         }
         /// <summary>
         /// 向左按钮
