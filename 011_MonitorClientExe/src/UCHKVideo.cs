@@ -184,8 +184,9 @@ namespace MonitorClient.Exe
             {
                 StartCloseCurrentVideo();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
      
             }
         }
@@ -201,6 +202,12 @@ namespace MonitorClient.Exe
             {
                 foreach (KeyValuePair<int, UCHKVideo> keyValue in RelationVideo)
                 {
+                    //停止其他视频录像
+                    if (keyValue.Value.IsRecording)
+                    {
+                        keyValue.Value.StopRecord();
+                        keyValue.Value.IsRecording = false;
+                    }
                     //关闭其他视频
                     keyValue.Value.CloseVideo();
                     //更改其它视频菜单
@@ -251,8 +258,9 @@ namespace MonitorClient.Exe
             {
                 CaptureImage();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
 
             }
         }
@@ -322,8 +330,10 @@ namespace MonitorClient.Exe
         /// <param name="e">参数传递</param>
         private void tsmnSetSavePath_Click(object sender, EventArgs e)
         {
-            FormSetSavePath formSetSavePath = new FormSetSavePath();
-            formSetSavePath.ShowDialog();
+            using (FormSetSavePath formSetSavePath = new FormSetSavePath())
+            {
+                formSetSavePath.ShowDialog();
+            }
         }
         #endregion
 
