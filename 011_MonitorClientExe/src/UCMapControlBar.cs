@@ -164,6 +164,7 @@ namespace MonitorClient.Exe
             {
                 if (gMapMain != null)
                 {
+                    if (PrintPhoto != null) PrintPhoto.Dispose();
                     PrintPhoto = (Bitmap)gMapMain.ToImage();
                     SaveFileDialog saveFileDialog = new SaveFileDialog();
                     saveFileDialog.FileName = DateTime.Now.ToString("yyyyMMddHHmmss") + ".jpg";
@@ -175,10 +176,13 @@ namespace MonitorClient.Exe
                         {
                             SolidBrush bruB = new SolidBrush(Color.FromArgb(200, 70, 130, 180));
                             g.FillRectangle(bruB, 0, 0, 175, 20);
+                            bruB.Dispose();
 
                             System.Drawing.Font Font1 = new System.Drawing.Font("", 12);
                             SolidBrush BrushString = new SolidBrush(Color.FromArgb(250, 255, 255));
                             g.DrawString(DateTime.Now.ToString(), Font1, BrushString, new RectangleF(0, 0, 175, 20));
+                            Font1.Dispose();
+                            BrushString.Dispose();
                         }
                         PrintPhoto.Save(saveFileDialog.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                     }
@@ -236,6 +240,7 @@ namespace MonitorClient.Exe
                 //截屏
                 if (gMapMain != null)
                 {
+                    if (PrintPhoto != null) PrintPhoto.Dispose();
                     PrintPhoto = (Bitmap)gMapMain.ToImage();
 
                     //是否显示"当前页"选项, 默认false。
@@ -250,6 +255,7 @@ namespace MonitorClient.Exe
                     //是否显示页码选定范围单选按钮, 默认false。
                     pDialog.AllowSomePages = true;
                     //显示打印对话框
+                    pDialog.Document = printDocument;
                     DialogResult result = pDialog.ShowDialog();
                     if (result == DialogResult.OK)
                     {
@@ -264,6 +270,11 @@ namespace MonitorClient.Exe
                         var p3 = pDialog.PrinterSettings.PrintRange;//打印 范围：可设置为全部，定制范围，选定范围
                         var p4 = pDialog.PrinterSettings.ToPage;//截止打印的页码
                     }
+                    pDialog.Dispose();
+                    if (result != DialogResult.OK)
+                    {
+                        return;
+                    }
                     //页面设置对话框
                     PageSetupDialog pageSetupDialog = new PageSetupDialog();
                     pageSetupDialog.PageSettings = new System.Drawing.Printing.PageSettings();
@@ -277,6 +288,7 @@ namespace MonitorClient.Exe
                         var paperSize = pageSetupDialog.PageSettings.PaperSize;//获得PaperSize类，该类确定纸张类型
                         bool b1 = pageSetupDialog.PageSettings.Landscape;//是否横向打印
                     }
+                    pageSetupDialog.Dispose();
 
                     PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
                     printPreviewDialog.Icon = Resources._Print_01;
@@ -286,6 +298,7 @@ namespace MonitorClient.Exe
                     printPreviewDialog.Height = 600;
                     //显示打印预览
                     printPreviewDialog.ShowDialog();
+                    printPreviewDialog.Dispose();
                 }
             }
             catch (Exception msg)
