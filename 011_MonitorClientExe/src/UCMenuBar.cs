@@ -474,7 +474,10 @@ namespace MonitorClient.Exe
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private ComponentUI.ImageButton imgBtnCurrent;
