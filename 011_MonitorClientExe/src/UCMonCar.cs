@@ -25,6 +25,7 @@ namespace MonitorClient.Exe
         private DataTable ColumnDataTable;
         private Dictionary<string, DataGridViewRow> dic = new Dictionary<string, DataGridViewRow>();
         private object LockDic = new object();
+        private System.Timers.Timer tm;
 
         private delegate void InvokeNull();
 
@@ -55,6 +56,17 @@ namespace MonitorClient.Exe
             PropertyInfo pi = dgvtype.GetProperty("DoubleBuffered", BindingFlags.Instance | BindingFlags.NonPublic);
             pi.SetValue(GV_MonCar, true, null);
             intRows = this.ucPageTurning.RowsNumber;
+            this.Disposed += new EventHandler(UCMonCar_Disposed);
+        }
+
+        private void UCMonCar_Disposed(object sender, EventArgs e)
+        {
+            if (tm != null)
+            {
+                tm.Stop();
+                tm.Dispose();
+                tm = null;
+            }
         }
 
         /// <summary>
@@ -139,6 +151,12 @@ namespace MonitorClient.Exe
              }
              else
              {
+                 if (ds != null && intTotal > 0 && intRows > 0 && Math.Ceiling(intTotal / (double)intRows) < intCurrentPage)
+                 {
+                     intCurrentPage = Convert.ToInt32(Math.Ceiling(intTotal / (double)intRows));
+                     GetData();
+                     return;
+                 }
                  this.ucPageTurning.OnPageChange -= new EventHandler(ucPageTurning_OnPageChange);
                  this.ucPageTurning.CurrentPage = 0;
                  this.ucPageTurning.PageCount = 0;
@@ -254,7 +272,12 @@ namespace MonitorClient.Exe
                 }
 
                 //车辆状态 Timer
-                System.Timers.Timer tm = new System.Timers.Timer();
+                if (tm != null)
+                {
+                    tm.Stop();
+                    tm.Dispose();
+                }
+                tm = new System.Timers.Timer();
                 tm.Interval = 10000d;//更新时间间隔;
                 tm.Elapsed += new ElapsedEventHandler(Tm_Elapsed);
                 tm.Start();
@@ -407,6 +430,9 @@ namespace MonitorClient.Exe
                     {
                         e.Graphics.DrawRectangle(borderPen, new Rectangle(borderX - 1, borderY + 1, borderWidth, borderHeight - 2));
                     }
+                    borderPen.Dispose();
+                    texturedBrush.Dispose();
+                    image.Dispose();
 
                     //绘制表头的文字部分（第三个参数是指定绘制文字的位置）  
                     e.PaintContent(e.CellBounds);
@@ -705,7 +731,7 @@ namespace MonitorClient.Exe
                 tempSearch = "";
                 return;
             }
-            tempSearch += e.KeyCode.ToString().Replace("NumPad", "");
+            tempSearch += (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9) ? (e.KeyCode - Keys.D0).ToString() : e.KeyCode.ToString().Replace("NumPad", "");
         }
 
         /// <summary>
