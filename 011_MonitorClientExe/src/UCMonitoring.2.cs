@@ -268,6 +268,8 @@ namespace MonitorClient.Exe
             }
             //焦点框
             e.DrawFocusRectangle();
+            font.Dispose();
+            fontFamily.Dispose();
         }
 
         private void listBox_Search_MouseUp(object sender, MouseEventArgs e)
@@ -338,7 +340,10 @@ namespace MonitorClient.Exe
                     this.listBox_Search.Visible = false;
                 }
             }
-            catch { }
+            catch (Exception ee)
+            {
+                clsLog.WriteLog(1, "Exe_ctlMonitoring_text_Search_UserControlValueChanged：" + ee.Message, 1);
+            }
         }
 
         private void text_Search_KeyDown(object sender, KeyEventArgs e)
@@ -466,27 +471,23 @@ namespace MonitorClient.Exe
         {
             try
             {
+                string thisnodename = null;
+                if (!IsCar(nodeThis.Text))
+                {
+                    thisnodename = nodeThis.Text.Split('(')[0].ToString();
+                }
+                else
+                {
+                    thisnodename = nodeThis.Text;
+                }
+
+                if (thisnodename == nodeName)
+                {
+                    this.Invoke(new InvokeForm(threadSeatchComplete), new object[] { nodeThis });
+                }
+
                 foreach (TreeNode NodeChildren in nodeThis.Nodes)
                 {
-                    string thisnodename = null;
-                    if (!IsCar(nodeThis.Text))
-                    {
-                        thisnodename = nodeThis.Text.Split('(')[0].ToString();
-                    }
-                    else
-                    {
-                        thisnodename = nodeThis.Text;
-                    }
-
-                    if (thisnodename == nodeName)
-                    {
-                        this.Invoke(new InvokeForm(threadSeatchComplete), new object[] { nodeThis });
-                    }
-                    else if (NodeChildren.Text == nodeName)
-                    {
-                        this.Invoke(new InvokeForm(threadSeatchComplete), new object[] { NodeChildren });
-                    }
-
                     if (NodeChildren.Nodes != null)
                     {
                         checkAllChildNode(NodeChildren, nodeName);
