@@ -254,11 +254,11 @@ namespace MonitorClient.Exe
             {
                 dtTemp = dst.Tables[0].Copy();
                 AddMarkThread();
-                UpCountLabel(dst.Tables[0]);
+                UpCountLabel();
             }
             else
             {
-                UpCountLabel(0);
+                UpCountLabel();
             }
             clsCar.SendSubscribe();
             MethodInvoker UpdateMap = () =>
