@@ -329,7 +329,7 @@ namespace MonitorClient.Exe
                     }
                     rangingMapMarker = new GMarkerGoogle(pointLatLng, Resources._line);
                     rangingMapMarker.Offset = new System.Drawing.Point(-2, -3);
-                    rangingMapMarker.ToolTipText = "双击结束";
+                    rangingMapMarker.ToolTipText = doubleRanging + "km" + "  （双击结束）";
                     rangingMapMarker.Tag = "Ranging";
                     rangingMapMarker.ToolTipBackground = Color.FromArgb(251, 251, 218);
                     rangingMapMarker.ToolTipTextColor = new SolidBrush(Color.FromArgb(169, 88, 46));
@@ -421,8 +421,10 @@ namespace MonitorClient.Exe
                         }
                         else
                         {
-                            FormRegionalVehicles er = new FormRegionalVehicles(strArea.TrimEnd(','));
-                            er.ShowDialog();
+                            using (FormRegionalVehicles er = new FormRegionalVehicles(strArea.TrimEnd(',')))
+                            {
+                                er.ShowDialog();
+                            }
                         }
 
                         rectMapOverlay.Markers.Remove(gmr);
