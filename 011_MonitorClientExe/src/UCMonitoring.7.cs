@@ -109,7 +109,8 @@ namespace MonitorClient.Exe
             }
             catch (Exception ex)
             {
-                clsLog.WriteLog((int)LOG_LEVEL.IMPORTANT, "Exe_ctlLocus_btnOutLocus_Click：" + ex.Message, (int)LOG_TYPE.CLIENT_LOG);
+                MessageBoxEx.Show("导出失败！", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                clsLog.WriteLog((int)LOG_LEVEL.IMPORTANT, "Exe_UCMonitoring_panel_btn_ToExcel_Click：" + ex.Message, (int)LOG_TYPE.CLIENT_LOG);
             }
         }
         #endregion
@@ -269,9 +270,13 @@ namespace MonitorClient.Exe
                     {
                         ucSingleBusManage.VideoEnable = true;
                     }
+                    ucSingleBusManage.Commaddr = ds.Tables[0].Rows[0]["cCommaddr"].ToString();
+                }
+                else
+                {
+                    ucSingleBusManage.Commaddr = string.Empty;
                 }
 
-                ucSingleBusManage.Commaddr = ds.Tables[0].Rows[0]["cCommaddr"].ToString();
                 ucSingleBusManage.VID = thisVid;
                 ucSingleBusManage.VehicleNo = thisLicensePlateNumber;
                 ucSingleBusManage.Open(UCSingleBusManage.USMType.VhicleInfo);
@@ -1110,8 +1115,8 @@ namespace MonitorClient.Exe
             {
                 carMapOverlay.Markers.Remove(markCircle);
                 radius -= 10;
-                markCircle.IsFilled = false;
                 markCircle = new GMap.NET.WindowsForms.GMapMarkerCircle(markCircle.Position, radius);
+                markCircle.IsFilled = false;
                 carMapOverlay.Markers.Add(markCircle);
                 showTimes--;
             }
