@@ -180,12 +180,24 @@ namespace MonitorClient.Exe
                         addCarsMarkers(dtTemp);
                     }
                 }
+                else
+                {
+                    if (this.InvokeRequired)
+                    {
+                        this.Invoke(new InvokeForm(ClearMap), "");
+                    }
+                    else
+                    {
+                        ClearMap("");
+                    }
+                }
                 this.IsStart = true;
                 clsSysConfig._LoadTreeStatus = true;
             }
             catch (Exception ex)
             {
                 clsLog.WriteLog(EnumLogLevel.错误, "Exe_MonitorPage_MainMap_MouseWheelUpMark：" + ex.Message);
+                this.IsStart = true;
                 clsSysConfig._LoadTreeStatus = true;
             }
         }
