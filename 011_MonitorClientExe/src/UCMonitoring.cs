@@ -345,8 +345,9 @@ namespace MonitorClient.Exe
             var bounds = e.Bounds;
             if (bounds.X <= 0) return; //修复非本机Bug
 
-            e.Graphics.DrawString(e.Node.Text, treeView_Main.Font,
-                new SolidBrush(treeView_Main.ForeColor), e.Bounds.X, e.Bounds.Y + 4);
+            using (var textBrush = new SolidBrush(treeView_Main.ForeColor))
+                e.Graphics.DrawString(e.Node.Text, treeView_Main.Font,
+                    textBrush, e.Bounds.X, e.Bounds.Y + 4);
 
             var font = (e.Node.NodeFont == null) ? Font : e.Node.NodeFont;
             SizeF formSize = e.Graphics.MeasureString(e.Node.Text, font);
