@@ -41,12 +41,12 @@ namespace MonitorClient.Exe
                     int w = e.CellBounds.Width;
                     int h = e.CellBounds.Height;
 
-                    Pen p = new Pen(Color.FromArgb(163, 192, 232));
+                    using (Pen p = new Pen(Color.FromArgb(163, 192, 232)))
 
 
-                    Image image = Resources._GV_Title;
-                    TextureBrush tb = new TextureBrush(image);
-
+                    using (Image image = Resources._GV_Title)
+                    using (TextureBrush tb = new TextureBrush(image))
+                    {
                     e.Graphics.FillRectangle(tb, new Rectangle(x, y, w, h));
                     if (e.ColumnIndex == 0)
                     {
@@ -55,6 +55,7 @@ namespace MonitorClient.Exe
                     else
                     {
                         e.Graphics.DrawRectangle(p, new Rectangle(x - 1, y + 1, w, h - 2));
+                    }
                     }
                     //关键的语句，
                     //记得一定要加上啊，不然奇迹是不会发生的。
