@@ -70,6 +70,10 @@ namespace MonitorClient.Exe
         /// 是否退出生成报警点线程
         /// </summary>
         private bool bQuitAddEventMarker = true;
+        /// <summary>
+        /// 当前生成报警点线程
+        /// </summary>
+        private volatile Thread thAddEventMarkerCurrent = null;
 
         /// <summary>
         /// 车辆ID
@@ -198,7 +202,7 @@ namespace MonitorClient.Exe
             thisList = locusBLL.getGenerateLocus(VehicleNo, VID, track, bgWorkerFindTrack);
             if (!(bool)thisList[0])
             {
-                if (thisList[1].ToString().Equals("cancel"))
+                if (!thisList[1].ToString().Equals("cancel"))
                 {
                     strErrorMessage = VehicleNo + "：查询的车辆轨迹数据不存在！";
                     return;
@@ -289,6 +293,7 @@ namespace MonitorClient.Exe
                 speedValueChanged();
 
                 bQuitAddEventMarker = true;
+                thAddEventMarkerCurrent = null;
             }
             catch (Exception ex)
             {
@@ -341,6 +346,7 @@ namespace MonitorClient.Exe
                 bQuitAddEventMarker = false;
                 Thread thAddEventMarker = new Thread(new ThreadStart(ThreadAddEventMarker));
                 thAddEventMarker.IsBackground = true;
+                thAddEventMarkerCurrent = thAddEventMarker;
                 thAddEventMarker.Start();
 
                 double vehicleSpeed = 0;
@@ -365,8 +371,10 @@ namespace MonitorClient.Exe
                 GetTrack();
                 LoadTrack();
             }
-            catch
+            catch (Exception ex)
             {
+                strErrorMessage = VehicleNo + "：" + ex.Message;
+                clsLog.WriteLog(1, "Exe_ctlLocus_bgWorkerFindTrack_DoWork：" + ex.Message, 1);
             }
         }
 
@@ -386,20 +394,23 @@ namespace MonitorClient.Exe
                     trackBar_Locus.Maximum = track.Rows.Count;
                     lblTackNodeCount.Text = string.Format("轨迹点：{0}", track.Rows.Count);
                     double TRM = 0;
-                    double.TryParse(dsTrack.Tables[0].Rows[dsTrack.Tables[0].Rows.Count - 1]["LocusMileage"].ToString(), out TRM);
+                    if (dsTrack != null && dsTrack.Tables.Count > 0 && dsTrack.Tables[0].Rows.Count > 0)
+                    {
+                        double.TryParse(dsTrack.Tables[0].Rows[dsTrack.Tables[0].Rows.Count - 1]["LocusMileage"].ToString(), out TRM);
+                    }
                     TRM = TRM / 10;
 
                     lblTRM.Text = string.Format("终端上报里程数:{0}公里", TRM.ToString("f2"));
+                }
 
-                    if (e.Cancelled)
-                    {
-                        strErrorMessage = string.Empty;
-                    }
-                    else if (!string.IsNullOrEmpty(strErrorMessage))
-                    {
-                        MessageBoxEx.Show(strErrorMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        strErrorMessage = string.Empty;
-                    }
+                if (e.Cancelled)
+                {
+                    strErrorMessage = string.Empty;
+                }
+                else if (!string.IsNullOrEmpty(strErrorMessage))
+                {
+                    MessageBoxEx.Show(strErrorMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    strErrorMessage = string.Empty;
                 }
             }
             catch
@@ -423,32 +434,44 @@ namespace MonitorClient.Exe
         {
             try
             {
+                DataSet ds = dsTrack;
                 ArrayList list1 = new ArrayList();
-                for (int j = 0; j < dsTrack.Tables[0].Rows.Count; j++)
+                for (int j = 0; j < ds.Tables[0].Rows.Count; j++)
                 {
-                    if (bgWorkerFindTrack.CancellationPending || bQuitAddEventMarker)
+                    if (thAddEventMarkerCurrent != Thread.CurrentThread)
                     {
-                        vehicleMapOverlay.Clear();
-                        routeMapOverlay.Clear();
-                        overSpeedMapOverlay.Clear();
-                        stopMapOverlay.Clear();
-                        urgentAlarmMapOverlay.Clear();
-                        wearyDriveMapOverlay.Clear();
                         return;
                     }
-                    string strLongitude = Convert.ToDouble(dsTrack.Tables[0].Rows[j]["longitude"]).ToString("F12");
-                    string strLatitude = Convert.ToDouble(dsTrack.Tables[0].Rows[j]["latitude"]).ToString("F12");
+                    if (bgWorkerFindTrack.CancellationPending || bQuitAddEventMarker)
+                    {
+                        this.Invoke(new tInvokeForm(delegate
+                        {
+                            vehicleMapOverlay.Clear();
+                            routeMapOverlay.Clear();
+                            overSpeedMapOverlay.Clear();
+                            stopMapOverlay.Clear();
+                            urgentAlarmMapOverlay.Clear();
+                            wearyDriveMapOverlay.Clear();
+                        }));
+                        return;
+                    }
+                    string strLongitude = Convert.ToDouble(ds.Tables[0].Rows[j]["longitude"]).ToString("F12");
+                    string strLatitude = Convert.ToDouble(ds.Tables[0].Rows[j]["latitude"]).ToString("F12");
 
                     string strLocation = MonitorClient.BLL.clsLocus.GetLocation(strLongitude, strLatitude);
-                    dsTrack.Tables[0].Rows[j]["Location"] = strLocation;
+                    if (thAddEventMarkerCurrent != Thread.CurrentThread)
+                    {
+                        return;
+                    }
+                    ds.Tables[0].Rows[j]["Location"] = strLocation;
 
                     double thisSpeed = 0;
-                    string value = dsTrack.Tables[0].Rows[j]["speed"].ToString();
+                    string value = ds.Tables[0].Rows[j]["speed"].ToString();
                     double.TryParse(value, out thisSpeed);
-                    if (dsTrack.Tables[0].Rows[j]["EventName"].ToString() != "" || thisSpeed == 0)
+                    if (ds.Tables[0].Rows[j]["EventName"].ToString() != "" || thisSpeed == 0)
                     {
                         list1.Clear();
-                        list1.Add(dsTrack.Tables[0].Rows[j]);
+                        list1.Add(ds.Tables[0].Rows[j]);
                         list1.Add(strLocation);
 
                         this.Invoke(new InvokeForm(addEventMarker), new object[] { list1 });
@@ -942,7 +965,9 @@ namespace MonitorClient.Exe
                     lblLocation.Text = "位置：" + dsTrack.Tables[0].Rows[thisPoints]["Location"].ToString();
                     if (thisPoints + 1 <= trackBar_Locus.Maximum)
                     {
+                        int iPoints = thisPoints;
                         trackBar_Locus.Value = thisPoints + 1;
+                        thisPoints = iPoints;
                     }
                     string strEventName = "无";
                     if (dsTrack.Tables[0].Rows[thisPoints]["EventName"].ToString() != "")
