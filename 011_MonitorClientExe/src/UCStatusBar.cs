@@ -187,7 +187,7 @@ namespace MonitorClient.Exe
             try
             {
                 clsSysConfig._TcpClient.Close();
-                while (!clsSysConfig._TcpClient.Connect(clsSysConfig._SocketIP, clsSysConfig._SocketPort))//连接服务器       
+                if (clsSysConfig._TcpClient.Connect(clsSysConfig._SocketIP, clsSysConfig._SocketPort))//连接服务器       
                 {
                    //订阅车辆
                     clsCarOperation co = new clsCarOperation();
@@ -196,7 +196,7 @@ namespace MonitorClient.Exe
             }
             catch
             {
-
+                MessageBoxEx.Show("系统错误！", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
