@@ -113,8 +113,15 @@ namespace MonitorClient.Exe
                                 return;
                             }
 
-                            clsSysConfig.SYSTEM_LOGO_PATH = AppDomain.CurrentDomain.BaseDirectory + fi.Name;
-                            File.Copy(fi.FullName, clsSysConfig.SYSTEM_LOGO_PATH, true);
+                            img.Dispose();
+                            img = null;
+
+                            string logoPath = AppDomain.CurrentDomain.BaseDirectory + fi.Name;
+                            if (!string.Equals(Path.GetFullPath(logoPath), fi.FullName, StringComparison.OrdinalIgnoreCase))
+                            {
+                                File.Copy(fi.FullName, logoPath, true);
+                            }
+                            clsSysConfig.SYSTEM_LOGO_PATH = logoPath;
                             this.picLogo.Load(clsSysConfig.SYSTEM_LOGO_PATH);
 
                             SaveConfig();
