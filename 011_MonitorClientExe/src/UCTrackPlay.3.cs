@@ -158,7 +158,7 @@ namespace MonitorClient.Exe
                         chart1.Series["Series8"].Points.Clear();
                         chart1.Series["Series9"].Points.Clear();
                         
-                        if (chart1.Series["Series4"].Points.Count > 2)
+                        if (chart1.Series["Series4"].Points.Count >= 2)
                         {
                             chart1.Series["Series4"].Points[0].XValue = 1;
                             chart1.Series["Series4"].Points[0].YValues = new double[4];
@@ -191,6 +191,7 @@ namespace MonitorClient.Exe
         //导入线程
         private void InLocus(object obj)
         {
+            System.Data.OleDb.OleDbConnection Conn = null;
             try
             {
                 OpenFileDialog ofd = (OpenFileDialog)obj;
@@ -202,7 +203,7 @@ namespace MonitorClient.Exe
                 //创建Excel连接对象    
                 // Mono has no OLE DB: its OleDbConnection constructor throws, and the half-built object's finalizer then ends the process at the next GC.
                 if (Type.GetType("Mono.Runtime") != null) throw new NotSupportedException("OleDb");
-                System.Data.OleDb.OleDbConnection Conn = new System.Data.OleDb.OleDbConnection(strCon);
+                Conn = new System.Data.OleDb.OleDbConnection(strCon);
                 Conn.Open();
                 //得到工作表     常用的是如： sheet1 ，sheet2...如果是英文的就是Sheet1所以这边注意下大小写    
                 DataTable dtSheetName = Conn.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables, null);
@@ -256,6 +257,10 @@ namespace MonitorClient.Exe
             }
             catch
             {
+                if (Conn != null)
+                {
+                    Conn.Dispose();
+                }
                 Invoke(new InvokeForm(showMessageBox_Alert), "导入轨迹错误!请选择正确的轨迹文件!");
             }
         }
