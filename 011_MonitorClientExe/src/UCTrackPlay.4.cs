@@ -147,6 +147,9 @@ namespace MonitorClient.Exe
                     }
                     e.PaintContent(e.CellBounds);
                     e.Handled = true;
+                    loPen.Dispose();
+                    brush.Dispose();
+                    image.Dispose();
                 }
             }
             catch (Exception ex)
@@ -250,12 +253,17 @@ namespace MonitorClient.Exe
                         g.DrawString("车牌号：" + this.label_vehicleNo.Text + "，查询时间段："
                             + this.dateTimePicker_startTime.Value.ToString("yyyy-MM-dd HH:mm:ss") + "至"
                             + this.dateTimePicker_endTime.Value.ToString("yyyy-MM-dd HH:mm:ss"), font, brush, new RectangleF(image.Width - 620, 0, 620, 20));
+                        b.Dispose();
+                        font.Dispose();
+                        brush.Dispose();
                     }
                     image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
 
                     //记录日志
                     clsLog.WriteLogByHttp("保存轨迹图片", clsSysConfig.STR_LOG_TYPE_ID_SYSOPERATE, String.Empty, this.GetType().FullName, CommonMethod.GetCurrentMethodName(), clsSysConfig.STR_LOG_OPERATE_OK);
                 }
+                image.Dispose();
+                dlg.Dispose();
             }
             catch (Exception ex)
             {
@@ -370,6 +378,12 @@ namespace MonitorClient.Exe
                 this.label_vehicleNo.Text = LocusList[i].Tables[0].Rows[0]["vehicleNo"].ToString();
                 chart1.Series["Series1"].Points.DataBindXY(LocusList[i].Tables[0].DefaultView, "cID", LocusList[i].Tables[0].DefaultView, "speed");
                 chart1.Series["Series2"].Points.DataBindXY(LocusList[i].Tables[0].DefaultView, "cID", LocusList[i].Tables[0].DefaultView, "FuelConsumption");
+                chart1.Series["Series6"].Points.Clear();
+                chart1.Series["Series5"].Points.Clear();
+                chart1.Series["Series3"].Points.Clear();
+                chart1.Series["Series7"].Points.Clear();
+                chart1.Series["Series8"].Points.Clear();
+                chart1.Series["Series9"].Points.Clear();
                 chart1.Series["Series6"].Points.AddXY(1, 40);
                 chart1.Series["Series6"].Points.AddXY(LocusList[i].Tables[0].Rows.Count, 40);
                 chart1.Series["Series5"].Points.AddXY(1, 60);
@@ -408,8 +422,10 @@ namespace MonitorClient.Exe
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                clsLog.WriteLog(1, "Exe_ctlLocus_imgBtnRefresh_Click：" + ex.Message, 1);
+                MessageBoxEx.Show("刷新车辆列表失败！", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
