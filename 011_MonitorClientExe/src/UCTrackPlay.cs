@@ -441,6 +441,8 @@ namespace MonitorClient.Exe
             }
 
             e.DrawFocusRectangle();
+            listfont.Dispose();
+            fontfl.Dispose();
         }       
 
         /// <summary>
@@ -758,7 +760,7 @@ namespace MonitorClient.Exe
                 TimeSpan T1 = new TimeSpan(dateTimePicker_startTime.Value.Ticks);
                 TimeSpan T2 = new TimeSpan(dateTimePicker_endTime.Value.Ticks);
                 TimeSpan subTime = T2.Subtract(T1).Duration();
-                if (subTime.Days > 3)//--------------------默认为3天
+                if (subTime.TotalDays > 3)//--------------------默认为3天
                 {
                     showMessageBox_Alert("时间间隔不能超过3天!");
                     return;
@@ -833,11 +835,13 @@ namespace MonitorClient.Exe
                     clsSysConfig.BOOL_RECEVIE_SOCKET_DATA = false;
                     bgWorkerFindTrack.RunWorkerAsync();
 
+                    frm.Dispose();
                     frm = new FormExecuteLoading();
                     frm.ShowCloseButton = true;
                     frm.strLoadingText = "正在查询轨迹,请稍后...";
                     frm.BGWorker = bgWorkerFindTrack;
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
                 else
                 {
