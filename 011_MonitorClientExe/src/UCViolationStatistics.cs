@@ -80,8 +80,8 @@ namespace MonitorClient.Exe
             if (dt.Rows.Count > 0)
             {
                 dt.Clear();
-                dgAlarmHistory.DataSource = dt;
             }
+            dgAlarmHistory.DataSource = null;
             bgWorker.RunWorkerAsync();
             //写操作日志
             log.WriteLogByHttp("选择车辆查询告警信息", clsSysConfig.STR_LOG_TYPE_ID_SYSOPERATE, string.Empty, this.GetType().FullName, CommonMethod.GetCurrentMethodName(), clsSysConfig.STR_LOG_OPERATE_OK);
@@ -123,33 +123,39 @@ namespace MonitorClient.Exe
 
             }
             catch
-            { }
+            {
+                if (!bgWorker.CancellationPending)
+                {
+                    throw;
+                }
+            }
         }
         private void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             try
             {
+                dgAlarmHistory.CellPainting -= new DataGridViewCellPaintingEventHandler(dgAlarmHistory_CellPainting);
+                dgAlarmHistory.DataSource = dt.DefaultView;
+                dgAlarmHistory.Invalidate();
+                dgAlarmHistory.CellPainting += new DataGridViewCellPaintingEventHandler(dgAlarmHistory_CellPainting);
+                ucPageTurning.OnPageChange -= new System.EventHandler(this.ucPageTurning_OnPageChange);
+                int count = 0;
                 if (dt.Rows.Count > 0)
                 {
-                    dgAlarmHistory.CellPainting -= new DataGridViewCellPaintingEventHandler(dgAlarmHistory_CellPainting);
-                    dgAlarmHistory.DataSource = dt.DefaultView;
-                    dgAlarmHistory.Invalidate();
-                    dgAlarmHistory.CellPainting += new DataGridViewCellPaintingEventHandler(dgAlarmHistory_CellPainting);
-                    ucPageTurning.OnPageChange -= new System.EventHandler(this.ucPageTurning_OnPageChange);
-                    int count = Convert.ToInt32(Math.Ceiling((double)osReportEntity.Total / (double)intRows));
-                    ucPageTurning.PageCount = count;
-                    if (count > 0)
-                    {
-                        ucPageTurning.Enabled = true;
-                        ucPageTurning.CurrentPage = intCurrentPage;
-                    }
-                    else
-                    {
-                        ucPageTurning.CurrentPage = 0;
-                        ucPageTurning.Enabled = false;
-                    }
-                    ucPageTurning.OnPageChange += new System.EventHandler(this.ucPageTurning_OnPageChange);
+                    count = Convert.ToInt32(Math.Ceiling((double)osReportEntity.Total / (double)intRows));
                 }
+                ucPageTurning.PageCount = count;
+                if (count > 0)
+                {
+                    ucPageTurning.Enabled = true;
+                    ucPageTurning.CurrentPage = intCurrentPage;
+                }
+                else
+                {
+                    ucPageTurning.CurrentPage = 0;
+                    ucPageTurning.Enabled = false;
+                }
+                ucPageTurning.OnPageChange += new System.EventHandler(this.ucPageTurning_OnPageChange);
                 //通用的执行提示框
                 frm.Close();
             }
@@ -157,6 +163,10 @@ namespace MonitorClient.Exe
             { }
             //通用的执行提示框
             frm.Close();
+            if (e.Error != null)
+            {
+                MonitorClient.ComponentUI.MessageBoxEx.Show("查询违规统计失败!", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #region DataGridView样式渲染
 
@@ -287,6 +297,10 @@ namespace MonitorClient.Exe
                     {
                         for (int c = 0; c < dgAlarmHistory.ColumnCount; c++)
                         {
+                            if (!this.dgAlarmHistory.Columns[c].Visible)
+                            {
+                                continue;
+                            }
                             string strValue;
                             int intVal;
                             double dblVal;
@@ -327,6 +341,7 @@ namespace MonitorClient.Exe
             }
             catch (Exception)
             {
+                MonitorClient.ComponentUI.MessageBoxEx.Show("导出失败！", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -337,7 +352,7 @@ namespace MonitorClient.Exe
                 int _alarmId = 0;
                 if (e.RowIndex != -1)
                 {
-                    string vid = dt.Rows[e.RowIndex]["vid"].ToString();
+                    string vid = ((DataRowView)dgAlarmHistory.Rows[e.RowIndex].DataBoundItem)["vid"].ToString();
                     switch (e.ColumnIndex)
                     {
                         case 3:
