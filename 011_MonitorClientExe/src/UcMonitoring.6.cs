@@ -422,8 +422,10 @@ namespace MonitorClient.Exe
                 ctlMon.MonCarRowFilter = MonCarRowFilter;
                 ctlMon.GetFirstPageData();
             }
-            catch
+            catch (Exception ex)
             {
+                clsLog.WriteLog(1, "Exe_ctlMonitoring_MonCarFilter：" + ex.Message, 1);
+                MessageBoxEx.Show("筛选监控车辆失败：" + ex.Message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
