@@ -127,7 +127,7 @@ namespace MonitorClient.Exe.VideoCtrl
         {
             try
             {
-                result = axocx.DPSDK_CapturePictureByWndNo(0, 0, filePath);
+                result = axocx.DPSDK_CapturePictureByWndNo(m, (uint)axocx.DPSDK_GetSelWnd(m), filePath);
                 return result;
             }
             catch (Exception ex)
@@ -141,7 +141,7 @@ namespace MonitorClient.Exe.VideoCtrl
         {
             try
             {
-                result = axocx.DPSDK_StartRealRecordByWndNo(0, 0, filePath);
+                result = axocx.DPSDK_StartRealRecordByWndNo(m, (uint)axocx.DPSDK_GetSelWnd(m), filePath);
                 return result;
             }
             catch (Exception ex)
@@ -155,7 +155,7 @@ namespace MonitorClient.Exe.VideoCtrl
         {
             try
             {
-                axocx.DPSDK_StopRealRecordByWndNo(0, 0);
+                axocx.DPSDK_StopRealRecordByWndNo(m, (uint)axocx.DPSDK_GetSelWnd(m));
             }
             catch (Exception ex)
             {
@@ -221,6 +221,7 @@ namespace MonitorClient.Exe.VideoCtrl
                 GetStamp(Convert.ToDateTime(EndTime)));
             if (a == 0)
             {
+                if (timerPlayBack != null) timerPlayBack.Dispose();
                 timerPlayBack = new Timer();
                 timerPlayBack.Interval = 1000;
                 timerPlayBack.Tick += new EventHandler(timerPlayBack_Tick);
@@ -320,11 +321,11 @@ namespace MonitorClient.Exe.VideoCtrl
             string EndTime = playBackEntity.StopTime;
             string PlayPath = playBackEntity.DeviceID;
             result = axocx.DPSDK_Login(ServerIP, 9000, "admin", "<password>");
-            if(result == 0 || result ==4)
+            if(result == 0 || result ==4 || result == 1011)
             {
                 result = axocx.DPSDK_DownloadRecordByTime(desFileName, PlayPath, 2, GetStamp(Convert.ToDateTime(StartTime)), GetStamp(Convert.ToDateTime(EndTime)));
             }
-            return true;
+            return result == 0;
         }
 
         
