@@ -2,7 +2,8 @@
  * Collects a file name and a destination folder for one playback recording, then passes them, with
  * the caller-set entity, video type and vehicle number, to a new FormDownLoad window and closes
  * itself. The caller sets FileName, Entity, VideoType and VehicleNo before showing the dialog. The
- * Browse button replaces filePath. The Download button reads all of these fields at once.
+ * Browse button fills the path box. The Download button reads the file name and folder from the text
+ * boxes, so typed edits count, and the rest from these fields.
  */
 namespace MonitorClient.Exe.VideoCtrl
 {
@@ -52,11 +53,11 @@ namespace MonitorClient.Exe.VideoCtrl
             try
             {
                 FormDownLoad formDownLoad = new FormDownLoad();
-                formDownLoad.FileName = this.fileName;
-                formDownLoad.FilePath = this.filePath;
-                // The position is computed from this dialog's own size against the primary
+                formDownLoad.FileName = this.txtFileName.Caption;
+                formDownLoad.FilePath = this.txtFilePath.Caption;
+                // The position is computed from the download window's own size against the primary
                 // screen's working area.
-                formDownLoad.Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - base.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - base.Height) / 2);
+                formDownLoad.Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - formDownLoad.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - formDownLoad.Height) / 2);
                 formDownLoad.VehicleNo = this.VehicleNo;
                 formDownLoad.FileSize = this.playBackEntity.FileSize.ToString();
                 formDownLoad.Entity = this.playBackEntity;
@@ -91,8 +92,8 @@ namespace MonitorClient.Exe.VideoCtrl
         }
 
         /// <summary>
-        /// The getter returns the field, not the text box, so only values set through this property
-        /// or the browser reach the download window.
+        /// The getter returns the field, not the text box; the Download button reads the text boxes,
+        /// so edited values reach the download window.
         /// </summary>
         public string FileName
         {
