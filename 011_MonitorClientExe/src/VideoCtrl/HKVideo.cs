@@ -16,6 +16,7 @@ namespace MonitorClient.Exe.VideoCtrl
         /// 视频文件扩展名
         /// </summary>
         private static readonly string STR_VIDEO_FILE_MP4 = ".mp4";
+        private static readonly XmlSerializer fileListSerializer = new XmlSerializer(typeof(List<File>), new XmlRootAttribute("SearchRemoteRecordFile"));
         #region VideoPlayBack
         private PlayBackEntity playBackEntity;
 
@@ -394,9 +395,17 @@ namespace MonitorClient.Exe.VideoCtrl
 
                 List<File> fileList = new List<File>();
                 result = axPpvsguard.PlaybackSearchFile(ch, 0, startTime, endTime);
-                XmlSerializer xs = new XmlSerializer(typeof(List<File>), new XmlRootAttribute("SearchRemoteRecordFile"));
-                StringReader reader = new StringReader(result);
-                fileList = xs.Deserialize(reader) as List<File>;
+                XmlSerializer xs = fileListSerializer;
+                try
+                {
+                    StringReader reader = new StringReader(result);
+                    fileList = xs.Deserialize(reader) as List<File>;
+                }
+                catch (Exception ex)
+                {
+                    log.WriteLog(1, ex.Message + Environment.NewLine + ex.StackTrace, 1);
+                    fileList = null;
+                }
 
                 if (fileList != null)
                 {
@@ -434,6 +443,11 @@ namespace MonitorClient.Exe.VideoCtrl
             ret = axPpvsguard.StartPlaybackByFile(1, playBackEntity.FileName, playBackEntity.FileSize);
             if (ret >= 0)
             {
+                if (timerPlayBack != null)
+                {
+                    timerPlayBack.Stop();
+                    timerPlayBack.Dispose();
+                }
                 timerPlayBack = new System.Windows.Forms.Timer();
                 timerPlayBack.Interval = 1000;
                 timerPlayBack.Tick += new EventHandler(timerPlayBack_Tick);
@@ -532,7 +546,7 @@ namespace MonitorClient.Exe.VideoCtrl
             int iPos = axPpvsguard.GetDownloadPos(lDownloadHandle);
             Console.WriteLine(iPos);
 
-            if (iPos < 100)
+            if (iPos >= 0 && iPos < 100)
             {
                 if (iPos > intDownLoadPercent)
                 {
@@ -594,9 +608,9 @@ namespace MonitorClient.Exe.VideoCtrl
             {
                 axPpvsguard.PlaybackControl(5, percent);
                 intPlayBackPercent = percent;
-                return false;
+                return true;
             }
-            catch { return true; }
+            catch { return false; }
         }
 
         #endregion
