@@ -168,6 +168,11 @@ namespace MonitorClient.Exe.VideoCtrl
         {
             try
             {
+                if (this.timerPlayBack != null)
+                {
+                    this.timerPlayBack.Stop();
+                    this.timerPlayBack.Dispose();
+                }
                 axNetVideo.CloseDevice();
                 this.axNetVideo.Dispose();
             }
@@ -323,6 +328,11 @@ namespace MonitorClient.Exe.VideoCtrl
                 bPlayBack = true;
                 intPlayBackPercent = 0;
                 intTotalTime = axNetVideo.PlayGetTotalTime();
+                if (this.timerPlayBack != null)
+                {
+                    this.timerPlayBack.Stop();
+                    this.timerPlayBack.Dispose();
+                }
                 this.timerPlayBack = new Timer();
                 timerPlayBack.Interval = 1000;
                 timerPlayBack.Tick += new EventHandler(timerPlayBack_Tick);
@@ -369,6 +379,10 @@ namespace MonitorClient.Exe.VideoCtrl
             if (result == 0)
             {
                 bPlayBack = false;
+                if (this.timerPlayBack != null)
+                {
+                    this.timerPlayBack.Stop();
+                }
                 return true;
             }
             else
@@ -418,6 +432,10 @@ namespace MonitorClient.Exe.VideoCtrl
 
         private void timerPlayBack_Tick(object sender, EventArgs e)
         {
+            if (intTotalTime <= 0)
+            {
+                return;
+            }
             int curTime = axNetVideo.PlayGetCurTime();
             int percent = curTime * 100 / intTotalTime;
             System.Console.WriteLine(percent);
@@ -438,6 +456,8 @@ namespace MonitorClient.Exe.VideoCtrl
             else
             {
                 timerPlayBack.Stop();
+                axNetVideo.PlayStop();
+                this.SendPlayBackEvent(100);
             }
         }
 
