@@ -416,6 +416,11 @@ namespace MonitorClient.Exe.VideoCtrl
                 // The total length is read once, to serve as the divisor for the one-second timer
                 // that polls the play position.
                 intTotalTime = axNetVideo.PlayGetTotalTime();
+                if (timerPlayBack != null)
+                {
+                    timerPlayBack.Stop();
+                    timerPlayBack.Dispose();
+                }
                 timerPlayBack = new Timer();
                 timerPlayBack.Interval = 1000;
                 timerPlayBack.Tick += timerPlayBack_Tick;
@@ -462,6 +467,8 @@ namespace MonitorClient.Exe.VideoCtrl
             int ret = axNetVideo.PlayStop();
             if (ret == 0)
             {
+                if (timerPlayBack != null)
+                    timerPlayBack.Stop();
                 bPlayBack = false;
                 return true;
             }
@@ -519,8 +526,8 @@ namespace MonitorClient.Exe.VideoCtrl
         }
 
         /// <summary>
-        /// Created anew on each successful PlayBack and stopped by the tick handler once the
-        /// position reaches or passes the end.
+        /// Created anew on each successful PlayBack and stopped by StopPlayBack, or by the tick
+        /// handler once the position reaches or passes the end.
         /// </summary>
         private Timer timerPlayBack;
 
@@ -548,6 +555,8 @@ namespace MonitorClient.Exe.VideoCtrl
         private void timerPlayBack_Tick(object sender, EventArgs e)
         {
             int nCurrentTime = axNetVideo.PlayGetCurTime();
+            if (intTotalTime <= 0)
+                return;
             // Integer percent of the file played, so 45 of 180 gives 25. Below 100, only increases
             // are forwarded.
             int nPercent = nCurrentTime*100/intTotalTime;
@@ -567,7 +576,11 @@ namespace MonitorClient.Exe.VideoCtrl
                 SendPlayBackEvent(nPercent); //完毕
             }
             else
+            {
                 timerPlayBack.Stop();
+                axNetVideo.PlayStop();
+                SendPlayBackEvent(100);
+            }
         }
 
         #endregion
