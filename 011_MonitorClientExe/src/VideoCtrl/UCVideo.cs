@@ -220,12 +220,17 @@ namespace MonitorClient.Exe.VideoCtrl
                     foreach (var item in RelationVideo)
                     {
                         strOpType = STR_MENU_CLOSE_ALL;
+                        if (item.Value.IsRecording)
+                        {
+                            item.Value.StopCurrentRecord();
+                        }
                         item.Value.Video.CloseVideo();
                         item.Value.ChangeCloseAllMenuText(STR_MENU_OPEN_ALL);
                         item.Value.ChangeCloseCurrentMenuText(STR_MENU_OPEN_CURRENT);
                         item.Value.VideoOpened = false;
                         item.Value.AllVideoOpened = false;
                         item.Value.MenuInit();
+                        item.Value.VoiceOpened = false;
                         item.Value.StartButtonVisable = true;
                     }
                 }
@@ -313,9 +318,9 @@ namespace MonitorClient.Exe.VideoCtrl
 
                 opLog.WriteLogByHttp(operType, clsSysConfig.STR_LOG_TYPE_ID_SYSOPERATE, String.Empty, this.GetType().FullName, MonitorClient.BLL.CommonMethod.GetCurrentMethodName(), clsSysConfig.STR_LOG_OPERATE_OK);
             }
-            catch
+            catch (Exception ex)
             {
-                //ignore
+                opLog.AddErrorLog(ex.Message, ex.StackTrace);
             }
         }
 
@@ -402,12 +407,17 @@ namespace MonitorClient.Exe.VideoCtrl
                 {
                     foreach (var item in RelationVideo)
                     {
+                        if (item.Value.IsRecording)
+                        {
+                            item.Value.StopCurrentRecord();
+                        }
                         item.Value.Video.CloseVideo();
                         item.Value.ChangeCloseAllMenuText(STR_MENU_OPEN_ALL);
                         item.Value.ChangeCloseCurrentMenuText(STR_MENU_OPEN_CURRENT);
                         item.Value.VideoOpened = false;
                         item.Value.AllVideoOpened = false;
                         item.Value.MenuInit();
+                        item.Value.VoiceOpened = false;
                         item.Value.StartButtonVisable = true;
                     }
                 }
@@ -719,6 +729,7 @@ namespace MonitorClient.Exe.VideoCtrl
                     baseVideo.CloseVideo();
                     tsmnItemCloseCurrent.Text = STR_MENU_OPEN_CURRENT;
                     tsmlItemVoice.Text = STR_MENU_OPEN_VOICE;
+                    bVoiceOpened = false;
                     strOpType = STR_MENU_CLOSE_CURRENT;
                 }
                 else
@@ -896,7 +907,7 @@ namespace MonitorClient.Exe.VideoCtrl
         {
             if (!bDisposed)
             {
-                if (baseVideo != null)
+                if (disposing && baseVideo != null)
                 {
                     //关闭视频
                     baseVideo.CloseVideo();
