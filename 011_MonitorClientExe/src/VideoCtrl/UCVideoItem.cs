@@ -227,6 +227,11 @@ namespace MonitorClient.Exe.VideoCtrl
                 {
                     this.DvrNo = videoEntity.DVRNo.Trim();
 
+                    if (this.ucVideoCtrl != null && this.videoStatus != Status.Close)
+                    {
+                        CloseVideoBGWorker();
+                    }
+
                     this.ucVideoCtrl = new UCVideo();
                     ucVideoCtrl.LoadVideo(this.VideoType);
 
@@ -275,6 +280,23 @@ namespace MonitorClient.Exe.VideoCtrl
                 {
                     this.DvrNo = videoEntity.DVRNo.Trim();
                     this.videoType = type;
+
+                    if (this.ucVideoCtrl != null)
+                    {
+                        UCVideo oldCtrl = this.ucVideoCtrl;
+                        this.ucVideoCtrl = null;
+                        oldCtrl.Visible = false;
+                        this.pnlVideoContainer.Controls.Remove(oldCtrl);
+                        if (oldCtrl.Video != null)
+                        {
+                            oldCtrl.Video.CloseVideo();
+                            //回收解码器
+                            if (oldCtrl.Video is HKVideo)
+                                BaseVideo.HKVideoList.Add(oldCtrl.Video);
+                            else if (!(oldCtrl.Video is YMVideo) && !(oldCtrl.Video is DHVideo))
+                                oldCtrl.Dispose();
+                        }
+                    }
 
                     ucVideoCtrl = new UCVideo();
                     ucVideoCtrl.LoadVideo(this.VideoType);
@@ -417,6 +439,8 @@ namespace MonitorClient.Exe.VideoCtrl
                     if (this.ucVideoCtrl.Video is HKVideo)
                     {
                         BaseVideo.HKVideoList.Add(this.ucVideoCtrl.Video);
+                        this.pnlVideoContainer.Controls.Remove(this.ucVideoCtrl);
+                        this.ucVideoCtrl = null;
                     }
                     else if (!(this.ucVideoCtrl.Video is YMVideo) && !(this.ucVideoCtrl.Video is DHVideo))
                     {
