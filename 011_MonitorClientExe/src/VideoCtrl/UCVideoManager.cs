@@ -229,12 +229,17 @@ namespace MonitorClient.Exe.VideoCtrl
                     {
                         this.tvTreeBus.Enabled = true;
                         this.timer_Inspection.Enabled = false;
+                        this.timer_Total.Enabled = false;
+                        TempDicNow.Clear();
                         ucVideoPatrol.InitButton();
                         CycleNum = 0;
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                log.WriteLog(1, "Exe_UCVideoManager_imgBtnRefresh_Click：" + ex.Message, 1);
+            }
         }
 
         private void imgBtnClear_Click(object sender, EventArgs e)
@@ -450,7 +455,7 @@ namespace MonitorClient.Exe.VideoCtrl
                                 if (parent != null)
                                 {
                                     treeVehicleNode = parent.Tag as clsTreeVehicleNodeEntity;
-                                    if ("1".Equals(treeVehicleNode.isOnLine))
+                                    if (treeVehicleNode != null && "1".Equals(treeVehicleNode.isOnLine))
                                     {
                                         imgIndex = 2;
                                         imgChannelIndex = 4;
@@ -829,6 +834,7 @@ namespace MonitorClient.Exe.VideoCtrl
             else
             {
                 timer_Inspection.Enabled = false;
+                timer_Total.Enabled = false;
                 TempDicPollingQueue.Clear();
                 TempDicNow.Clear();
                 CycleNum = 0;
@@ -946,6 +952,8 @@ namespace MonitorClient.Exe.VideoCtrl
                 {
                     this.tvTreeBus.Enabled = true;
                     this.timer_Inspection.Enabled = false;
+                    this.timer_Total.Enabled = false;
+                    TempDicNow.Clear();
                     ucVideoPatrol.InitButton();
                     CycleNum = 0;
                 }
