@@ -323,9 +323,9 @@ namespace MonitorClient.Exe.VideoCtrl
                             this.dicVideo[itemN].OpenVideo(channel - 1);
 
                             this.dicVideo[itemN].VideoStatus = UCVideoItem.Status.Open;
-                            if (!this.openedChannel.Contains(current4))
+                            if (!this.openedChannel.Contains(itemN))
                             {
-                                this.openedChannel.Add(current4);
+                                this.openedChannel.Add(itemN);
                             }
                         }
                         else
@@ -343,8 +343,11 @@ namespace MonitorClient.Exe.VideoCtrl
                     open = false;
                 }
             }
-            catch
-            { open = false; }
+            catch (Exception ex)
+            {
+                this.log.WriteLog(1, ex.Message, 1);
+                open = false;
+            }
             return open;
         }
 
