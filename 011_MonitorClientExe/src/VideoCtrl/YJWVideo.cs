@@ -15,6 +15,7 @@ namespace MonitorClient.Exe.VideoCtrl
         AxCMSV6OCXLib.AxCMSV6OCX cmcv60cx = new AxCMSV6OCXLib.AxCMSV6OCX();
 
         public static long filelen = 0;
+        private long downFileLen = 0;
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -53,7 +54,7 @@ namespace MonitorClient.Exe.VideoCtrl
                     SendDownLoadEvent(100);
                     return;
                 case 4:
-                    long progress = e.nParam * 100L / filelen;
+                    long progress = downFileLen > 0 ? e.nParam * 100L / downFileLen : 0;
                     string sValue = progress.ToString("0.00");
                     int progressValue = Convert.ToInt32(float.Parse(sValue));
                     if (progressValue > 100)
@@ -297,6 +298,7 @@ namespace MonitorClient.Exe.VideoCtrl
             string dev = playBackEntity.DeviceID;
             string sPath = playBackEntity.FileName;
             filelen = playBackEntity.FileSize;
+            downFileLen = playBackEntity.FileSize;
             //设置服务器IP
             cmcv60cx.ServerIP = this.ServerIP;
             //设置服务器的端口
