@@ -231,7 +231,7 @@ namespace MonitorClient.Exe.VideoCtrl
             //解析返回的数据
             string[] array = data.Split(';');
 
-            for (int i = 0; i < data.Length; i++)
+            for (int i = 0; i < array.Length; i++)
             {
                 try
                 {
@@ -249,6 +249,7 @@ namespace MonitorClient.Exe.VideoCtrl
                     string[] arr = arrItem[3].Split('-');
                     pbe.StartTime = arr[0];
                     pbe.StopTime = arr[1];
+                    pbeList.Add(pbe);
 
                 }
                 catch { }
