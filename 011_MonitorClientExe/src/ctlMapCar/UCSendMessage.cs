@@ -99,7 +99,7 @@ namespace MonitorClient.Exe.ctlMapCar
                 args.RemoveAlarm = false;
                 args.DTBus = rows.CopyToDataTable();
                 args.DTBus.TableName = dtBusInfo.TableName;
-                pnlHistory.Controls.Clear();
+                ClearHistoryControls();
                 Thread thread = new Thread(new ParameterizedThreadStart(carOperation.SendMessageEx)) { IsBackground = true };
                 thread.Start(args);
                 toolTip_Message.Show("消息指令已下发!", txtMsg, 2000);
@@ -160,6 +160,21 @@ namespace MonitorClient.Exe.ctlMapCar
             parent.Controls.Add(child);
         }
 
+        private void ClearHistoryControls()
+        {
+            if (pnlHistory.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(ClearHistoryControls));
+                return;
+            }
+            while (pnlHistory.Controls.Count > 0)
+            {
+                Control child = pnlHistory.Controls[0];
+                pnlHistory.Controls.Remove(child);
+                child.Dispose();
+            }
+        }
+
         /// <summary>
         /// 请求并加载车辆发送下行消息的历史记录
         /// </summary>
@@ -178,7 +193,7 @@ namespace MonitorClient.Exe.ctlMapCar
                 DataRow[] rows = dt_BusInfo.Select(string.Format("vehicleNo='{0}'", this.Name.Replace("'", "''")));
                 MessageContext context = carOperation.GetHistoryMsg(rows[0]["vid"].ToString());
 
-                this.pnlHistory.Controls.Clear();
+                ClearHistoryControls();
                 if (context.Flag.Equals(clsSysConfig.STR_FLAG_SUCCESS) && context.Rows != null && context.Rows.Count > 0)
                 {
                     int top = 0;
@@ -201,7 +216,8 @@ namespace MonitorClient.Exe.ctlMapCar
                     }
                 }
             }
-            catch (Exception){
+            catch (Exception ex){
+                clsLog.WriteLog(1, "Exe_ctlSendMessage_LoadHisotryMsg：" + ex.Message, 1);
             }
         }
         #endregion
