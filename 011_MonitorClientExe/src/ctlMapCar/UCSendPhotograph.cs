@@ -30,6 +30,8 @@ namespace MonitorClient.Exe.ctlMapCar
         private string thisIsOverload = "";  //超载
         private string thisDriverConduct = "";  //驾驶员行为        
         private string mediaGUID = string.Empty;
+        private bool savePhone, saveSmoking, saveUnLockLifeBelt, saveOverLoad;
+        private string saveNumber = string.Empty, saveMemo = string.Empty;
 
         private Dictionary<int, PictureBox> dicPics = new Dictionary<int, PictureBox>();
         FormMain frmMainParent;
@@ -76,6 +78,8 @@ namespace MonitorClient.Exe.ctlMapCar
             {
                 if (channel2G.Count == 0 && channel3G.Count == 0)
                 {
+                    if (toolTip_Message != null)
+                        toolTip_Message.Dispose();
                     toolTip_Message = new ToolTip();
                     toolTip_Message.Show("请选择要拍照的视频路!", chkAll2G, 2000);
                     return;
@@ -111,6 +115,8 @@ namespace MonitorClient.Exe.ctlMapCar
 
                 Thread clsThread = new Thread(SendCaptuerOrderByThread) { IsBackground = true };
                 clsThread.Start(transfer);
+                if (toolTip_Message != null)
+                    toolTip_Message.Dispose();
                 toolTip_Message = new ToolTip();
                 toolTip_Message.Show("拍照指令已下发!", chkAll2G, 2000);
                 
@@ -138,7 +144,7 @@ namespace MonitorClient.Exe.ctlMapCar
                 if (channel2G.Count > 0)
                 {
                     param.Channels.Clear();
-                    param.Channels = channel2G;
+                    param.Channels = new List<string>(channel2G);
                     param.CaptureBy3G = false;
 
                     cls.CaptureImage(param);
@@ -147,7 +153,7 @@ namespace MonitorClient.Exe.ctlMapCar
                 if (pnlCaptureBy3G.Visible == true && channel3G.Count > 0)
                 {
                     param.Channels.Clear();
-                    param.Channels = channel3G;
+                    param.Channels = new List<string>(channel3G);
                     param.CaptureBy3G = true;
 
                     cls.CaptureImage(param);
@@ -296,7 +302,14 @@ namespace MonitorClient.Exe.ctlMapCar
                             PictureBox pictureBox = (PictureBox)fieldInfo.GetValue(this);
                             string strFileName = clsSysConfig._MultimediaUrl + dataView.ToTable().Rows[i]["mediaUri"].ToString();
 
-                            pictureBox.Load(strFileName);
+                            try
+                            {
+                                pictureBox.Load(strFileName);
+                            }
+                            catch
+                            {
+                                pictureBox.Image = Skin.Properties.Resources._NoImage;
+                            }
                             pictureBox.Tag = dataView.ToTable().Rows[i]["mediaUri"].ToString();
 
                             index++;
@@ -373,6 +386,7 @@ namespace MonitorClient.Exe.ctlMapCar
                     thisMediaUri = "";
                     thisMemo = "";
                     thisIsOverload = "";
+                    thisDriverConduct = "";
                     mediaGUID = string.Empty;
 
                     PictureBox pic = (PictureBox)sender;
@@ -399,11 +413,11 @@ namespace MonitorClient.Exe.ctlMapCar
 
                     txtCommend.Text = thisMemo;
 
-                    string overloadNumOld = clsSysConfig._mediaDataTable.Rows[thisImageIndex]["overloadNum"].ToString();
+                    string overloadNumOld = thisImageIndex >= 0 ? clsSysConfig._mediaDataTable.Rows[thisImageIndex]["overloadNum"].ToString() : "";
                     if (string.IsNullOrEmpty(overloadNumOld))
                         overloadNumOld = "0";
                     txtNumber.Text = overloadNumOld;
-                    if (thisIsOverload != "0")
+                    if (thisIsOverload != "0" && thisIsOverload != "")
                         chkOverLoad.Checked = Convert.ToBoolean(Convert.ToInt32(thisIsOverload));
                     else
                         chkOverLoad.Checked = false;
@@ -477,6 +491,13 @@ namespace MonitorClient.Exe.ctlMapCar
                     strNDriverConduct = strNDriverConduct.TrimEnd(',');
                     clsSysConfig._mediaDataTable.Rows[thisImageIndex]["driverConduct"] = strNDriverConduct;
 
+                    savePhone = chkPhone.Checked;
+                    saveSmoking = chkSmoking.Checked;
+                    saveUnLockLifeBelt = chkUnLockLifeBelt.Checked;
+                    saveOverLoad = chkOverLoad.Checked;
+                    saveNumber = txtNumber.Text;
+                    saveMemo = txtCommend.Text;
+
                     Thread sendOrderThread = new Thread(ThreadSavePhotoMemo) { IsBackground = true, Name = "保存照片线程" };
                     sendOrderThread.Start();
                     toolTip_Message.Show("保存完成!", txtCommend, 2000);
@@ -494,24 +515,24 @@ namespace MonitorClient.Exe.ctlMapCar
             {
                 //驾驶员行为
                 string strNDriverConduct = string.Empty;
-                if (chkPhone.Checked)
+                if (savePhone)
                 {
                     strNDriverConduct += "1,";
                 }
-                if (chkSmoking.Checked)
+                if (saveSmoking)
                 {
                     strNDriverConduct += "2,";
                 }
-                if (chkUnLockLifeBelt.Checked)
+                if (saveUnLockLifeBelt)
                 {
                     strNDriverConduct += "3,";
                 }
                 strNDriverConduct = strNDriverConduct.TrimEnd(',');
 
                 string strNumber = string.Empty;
-                if (chkOverLoad.Checked)
+                if (saveOverLoad)
                 {
-                    strNumber = txtNumber.Text;
+                    strNumber = saveNumber;
                     int intNumber = 0;
                     if (!int.TryParse(strNumber, out intNumber))
                     {
@@ -519,11 +540,25 @@ namespace MonitorClient.Exe.ctlMapCar
                     }
                 }
 
-                clsPhoto.ModifyMediaInfo(mediaGUID, thisMediaUri, chkOverLoad.Checked,
-                    txtCommend.Text, strNumber, strNDriverConduct);
+                if (!clsPhoto.ModifyMediaInfo(mediaGUID, thisMediaUri, saveOverLoad,
+                    saveMemo, strNumber, strNDriverConduct))
+                {
+                    throw new InvalidOperationException("ModifyMediaInfo");
+                }
             }
-            catch
+            catch (Exception ex)
             {
+                clsLog.WriteLog(LogLevel.ERROR, "ThreadSavePhotoMemo：" + ex.Message, LogClass.CLASS_01);
+                try
+                {
+                    this.BeginInvoke((MethodInvoker)delegate
+                    {
+                        toolTip_Message.Show("保存失败!", txtCommend, 2000);
+                    });
+                }
+                catch (InvalidOperationException)
+                {
+                }
             }
         }
 
