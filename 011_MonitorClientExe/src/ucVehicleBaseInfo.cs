@@ -238,6 +238,7 @@ namespace MonitorClient.Exe
         public UCVehicleBaseInfo()
         {
             InitializeComponent();
+            this.components.Add(timerShow);
 
             this.BackgroundImage = MonitorClient.Skin.Properties.Resources.vehicle_information_bg;
             // The timer is wired here but only Bind starts it, so the hide delay counts from a
