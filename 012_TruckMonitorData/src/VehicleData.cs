@@ -109,7 +109,7 @@ namespace TruckMonitor.Data
              string comand="  UPDATE UpdateLastTs SET  LastTs=@lastTs where  TableName = 'DBVehicleValidate' and orgid=@orgid";
             if(GetLastTs()==0)
             {
-                comand=" INSERT INTO UpdateLastTs (TableName,LastTs,Orgid) VALUES ('DBVehicleValidate',@lastTs,@orgid)";
+                comand+="; INSERT INTO UpdateLastTs (TableName,LastTs,Orgid) SELECT 'DBVehicleValidate',@lastTs,@orgid WHERE NOT EXISTS (SELECT 1 FROM UpdateLastTs WHERE TableName = 'DBVehicleValidate' and orgid=@orgid)";
             }
             System.Data.SQLite.SQLiteCommand cmd = SQLiteHelper.CreateCommand(ConstControl.SQLITE_CONNECTION_STRING.ToString(), comand, new System.Data.SQLite.SQLiteParameter("@lastTs", time), new System.Data.SQLite.SQLiteParameter("@orgid", ConstControl.OrgId));
             LogHelper.AddDebugLog("MarkLast", "执行SQL----" + cmd.CommandText);
@@ -155,7 +155,7 @@ namespace TruckMonitor.Data
                 string comand = "  UPDATE UpdateLastTs SET  LastTs=@lastTs where  TableName = 'DynamicVehicleInfo' and orgid=@orgid";
                 if (GetDynamicLastTs() == 0)
                 {
-                    comand = " INSERT INTO UpdateLastTs (TableName,LastTs,Orgid) VALUES ('DynamicVehicleInfo',@lastTs,@orgid)";
+                    comand += "; INSERT INTO UpdateLastTs (TableName,LastTs,Orgid) SELECT 'DynamicVehicleInfo',@lastTs,@orgid WHERE NOT EXISTS (SELECT 1 FROM UpdateLastTs WHERE TableName = 'DynamicVehicleInfo' and orgid=@orgid)";
                 }
                 System.Data.SQLite.SQLiteCommand cmd = SQLiteHelper.CreateCommand(ConstControl.SQLITE_CONNECTION_STRING.ToString(), comand, new System.Data.SQLite.SQLiteParameter("@lastTs", time), new System.Data.SQLite.SQLiteParameter("@orgid", ConstControl.OrgId));
                 LogHelper.AddDebugLog("DynamicMarkLast", "执行SQL----" + cmd.CommandText);
