@@ -18,7 +18,7 @@ namespace AxDxrOcxLib
 
 		public virtual void OnTitleButtonClick(int channelID, int buttonID)
 		{
-			parent.RaiseOnOnTitleButtonClick(this, new _DDxrOcxEvents_OnTitleButtonClickEvent(channelID, buttonID));
+			parent.RaiseOnOnTitleButtonClick(parent, new _DDxrOcxEvents_OnTitleButtonClickEvent(channelID, buttonID));
 		}
 
 		public virtual void OnOnlineVehicleChanged(uint nVehID, bool onlineStatus)
