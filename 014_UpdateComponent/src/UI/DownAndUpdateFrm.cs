@@ -167,7 +167,10 @@ namespace UpdateComponent.UI
             base.OnClosing(e);
             // Detaches the handlers attached in OnShown, so the controller no longer calls into
             // the closing form.
-            this.ProcessControler.Report -= new PercentReport.ProcessPercent(this.ProcessReport);
+            if (this.ProcessControler != null)
+            {
+                this.ProcessControler.Report -= new PercentReport.ProcessPercent(this.ProcessReport);
+            }
             this.bgw_Updateworker.DoWork -= new DoWorkEventHandler(this.bgw_Updateworker_DoWork);
             this.bgw_Updateworker.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(this.bgw_Updateworker_RunWorkerCompleted);
         }
