@@ -85,6 +85,13 @@ namespace UpdateComponent.Util
                     transaction.Rollback();
                     throw exception;
                 }
+                finally
+                {
+                    foreach (SQLiteCommand command3 in list)
+                    {
+                        command3.Dispose();
+                    }
+                }
             }
         }
 
@@ -98,9 +105,16 @@ namespace UpdateComponent.Util
                     command.Connection.Open();
                 }
                 // Returns the row count SQLite reports for the statement.
-                int num = command.ExecuteNonQuery();
-                command.Connection.Close();
-                command.Dispose();
+                int num;
+                try
+                {
+                    num = command.ExecuteNonQuery();
+                }
+                finally
+                {
+                    command.Connection.Close();
+                    command.Dispose();
+                }
                 return num;
             }
         }
