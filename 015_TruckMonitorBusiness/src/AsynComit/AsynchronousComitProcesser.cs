@@ -148,7 +148,7 @@ namespace TruckMonitor.Business.AsynComit
                 {
                     mDataQueue.Enqueue(vcache);
                     ConstControl.UPDATEING.Set();
-                    LogHelper.AddErrorLog(string.Format("数据存回队列 ", mDataQueue.Count), "");
+                    LogHelper.AddErrorLog(string.Format("数据存回队列{0}条", mDataQueue.Count), "");
                     ComitLock.WaitOne(300000);
                 }
                 else
@@ -156,6 +156,10 @@ namespace TruckMonitor.Business.AsynComit
                     NetStatusNotice.NetConnected = true;
                     ConstControl.UPDATEING.Set();
                 }
+            }
+            else
+            {
+                ConstControl.UPDATEING.Set();
             }
         }
 
@@ -167,11 +171,17 @@ namespace TruckMonitor.Business.AsynComit
                 return;
             }
             stop = false;
+            if ((mWorker.ThreadState & ThreadState.Stopped) != 0)
+            {
+                mWorker = new Thread(DoComit);
+                mWorker.IsBackground = true;
+            }
             mWorker.Start();
         }
         public void Stop()
         {
             stop = true;
+            ComitLock.Set();
             if (mWorker.IsAlive || mWorker.ThreadState == ThreadState.Running)
             {
                 mWorker.Join();
@@ -204,7 +214,7 @@ namespace TruckMonitor.Business.AsynComit
             }
             if (ls.Count > 0)
             {
-                LogHelper.AddDebugLog(string.Format("数据存回队列 ", ls.Count), "");
+                LogHelper.AddDebugLog(string.Format("数据存回队列{0}条", ls.Count), "");
                 foreach (VehicleComitCache v in ls)
                 {
                     mDataQueue.Enqueue(v);
