@@ -22,7 +22,7 @@ namespace TruckMonitor.Business
                             {
                                 try
                                 {
-                                    NetConnectedChange.Invoke(mNetConnected);
+                                    NetConnectedChange.Invoke(value);
                                 }
                                 catch (Exception ex)
                                 {
