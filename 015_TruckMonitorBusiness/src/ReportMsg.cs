@@ -8,14 +8,19 @@ namespace TruckMonitor.Business
 {
     public class ReportMsg
     {
+        private static int unobservedHandlerAdded;
+
         public static void WaitReport(System.Threading.CancellationTokenSource tokenSource, string msg, Action<string> ReportInfo)
         {
             System.Threading.CancellationToken token = tokenSource.Token;
-            System.Threading.Tasks.TaskScheduler.UnobservedTaskException += (s, e) =>
-                {
-                    LogHelper.AddErrorLog(e.Exception.Message, e.Exception.StackTrace);
-                    e.SetObserved();
-                };
+            if (System.Threading.Interlocked.Exchange(ref unobservedHandlerAdded, 1) == 0)
+            {
+                System.Threading.Tasks.TaskScheduler.UnobservedTaskException += (s, e) =>
+                    {
+                        LogHelper.AddErrorLog(e.Exception.Message, e.Exception.StackTrace);
+                        e.SetObserved();
+                    };
+            }
             System.Threading.Tasks.Task.Factory.StartNew(() =>
             {
                 int barLength = 10;
