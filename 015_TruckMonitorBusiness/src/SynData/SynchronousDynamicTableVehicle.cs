@@ -31,11 +31,8 @@ namespace TruckMonitor.Business.SynData
         {
 
             pages.Clear();
-            TaskScheduler.UnobservedTaskException +=
-                (s,e)=> {
-                    LogHelper.AddErrorLog(e.Exception.Message, e.Exception.StackTrace);
-                    e.SetObserved();
-                };
+            TaskScheduler.UnobservedTaskException -= OnUnobservedTaskException;
+            TaskScheduler.UnobservedTaskException += OnUnobservedTaskException;
             
             string oldTimeMark = GetLocalTimeMark();
             SynchronousPageDynamicVehicle.oldTimeMark = oldTimeMark;
@@ -75,6 +72,11 @@ namespace TruckMonitor.Business.SynData
             }
         }
 
+        private static void OnUnobservedTaskException(object s, UnobservedTaskExceptionEventArgs e)
+        {
+            LogHelper.AddErrorLog(e.Exception.Message, e.Exception.StackTrace);
+            e.SetObserved();
+        }
         private void DoDeleDate(string oldTimeMark)
         {
         }
