@@ -40,10 +40,19 @@ namespace TruckMonitor.Business.SynData
         {
             ConstControl.UPDATEING.WaitOne();
 
-            DynamicData.DoSynchronousCheck();
-            DynamicData.DoResultSave();
-
-            ConstControl.UPDATEING.Set();
+            try
+            {
+                DynamicData.DoSynchronousCheck();
+                DynamicData.DoResultSave();
+            }
+            catch (Exception ex)
+            {
+                LogHelper.AddErrorLog(ex.Message, ex.StackTrace);
+            }
+            finally
+            {
+                ConstControl.UPDATEING.Set();
+            }
         }
         ISynchronous DynamicData;
         public void Stop()
