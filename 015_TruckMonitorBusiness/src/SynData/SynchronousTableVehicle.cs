@@ -29,12 +29,8 @@ namespace TruckMonitor.Business.SynData
             #region 同步分页操作开始
 
             pages.Clear();
-            TaskScheduler.UnobservedTaskException += (s, e) =>
-            {
-
-                LogHelper.AddErrorLog(e.Exception.Message, e.Exception.StackTrace);
-                e.SetObserved();
-            };
+            TaskScheduler.UnobservedTaskException -= OnUnobservedTaskException;
+            TaskScheduler.UnobservedTaskException += OnUnobservedTaskException;
             SynchronousPageVehicle.oldTimeMark = this.GetLocalTimeMark();
 
             pages.Add(new SynchronousPageVehicle
@@ -101,6 +97,11 @@ namespace TruckMonitor.Business.SynData
         private string GetLocalTimeMark()
         {
             return LocalLoader.GetLastTs().ToString();
+        }
+        private static void OnUnobservedTaskException(object s, UnobservedTaskExceptionEventArgs e)
+        {
+            LogHelper.AddErrorLog(e.Exception.Message, e.Exception.StackTrace);
+            e.SetObserved();
         }
         //同步数据保存结果
         public void DoResultSave()
@@ -229,10 +230,10 @@ namespace TruckMonitor.Business.SynData
 
             ResultPool.UpdateLocalData();
             DateTime etime = DateTime.Now;
-            LogHelper.AddDebugLog("数据入库测试", "结束时间" + etime.ToString() + "\r\n时长" + etime.Subtract(stime).Milliseconds);
+            LogHelper.AddDebugLog("数据入库测试", "结束时间" + etime.ToString() + "\r\n时长" + etime.Subtract(stime).TotalMilliseconds);
 
             DateTime ttime = DateTime.Now;
-            LogHelper.AddDebugLog("更新数据处理测试", "结束时间" + ttime.ToString() + "\r\n时长" + ttime.Subtract(stime).Milliseconds);
+            LogHelper.AddDebugLog("更新数据处理测试", "结束时间" + ttime.ToString() + "\r\n时长" + ttime.Subtract(stime).TotalMilliseconds);
             #endregion
         }
         public void DoResultSave()
