@@ -42,6 +42,7 @@ namespace TruckMonitor.Business.SynData
             catch (Exception e)
             {
                 TruckMonitor.Log.LogHelper.AddErrorLog(e.StackTrace, e.Message);
+                throw;
             }          
         }
 
