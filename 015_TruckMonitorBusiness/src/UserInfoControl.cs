@@ -111,7 +111,7 @@ namespace TruckMonitor.Business
             try
             {
                 UriBuilder BaseApiUri = new UriBuilder(TruckMonitor.Data.ConstControl.STR_ACTION_URL);
-                if (TruckMonitor.Data.ConstControl.ActionCookie.Count == 0 || TruckMonitor.Data.ConstControl.ActionCookie.GetCookies(BaseApiUri.Uri)[0].Expired)
+                if (TruckMonitor.Data.ConstControl.ActionCookie.Count == 0 || TruckMonitor.Data.ConstControl.ActionCookie.GetCookies(BaseApiUri.Uri).Count == 0 || TruckMonitor.Data.ConstControl.ActionCookie.GetCookies(BaseApiUri.Uri)[0].Expired)
                 {
                     UserAction controll = new UserAction();
                     string strReult = controll.UkeyLogin(TruckMonitor.Data.ConstControl.UKey);
