@@ -6,7 +6,7 @@ namespace CMSV6OCXLib
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("DAB63197-3FF9-4236-924C-F8641094DDFD")]
+    [System.Runtime.InteropServices.GuidAttribute("146D2CBA-8A3A-4227-8F62-A918BCB4074A")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(CMSV6OCXClass))]
     public interface CMSV6OCX : _DCMSV6OCX {
     }
