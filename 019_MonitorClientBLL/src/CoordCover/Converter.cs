@@ -270,6 +270,10 @@ namespace MonitorClient.BLL.CoordCover
                 int time = 0;
                 int height = 0;
                 pt1 = this.wgtochina_lb(1, (int)lon, (int)lat, height, week, time);
+                if (pt1 == null)
+                {
+                    return "";
+                }
                 double lon2 = pt1.getX();
                 double lat2 = pt1.getY();
                 lon2 /= 3686400.0;
@@ -290,6 +294,10 @@ namespace MonitorClient.BLL.CoordCover
             pt1.y = y;
             Point pt2 = new Point();
             pt2 = this.getEncryPoint(pt1.x, pt1.y);
+            if (pt2 == null)
+            {
+                return null;
+            }
             double num = pt2.x - x;
             double num2 = pt2.y - y;
             pt1.longitude = x - num;
@@ -317,6 +325,10 @@ namespace MonitorClient.BLL.CoordCover
             pt1.y = y;
             Point pt2 = new Point();
             pt2 = this.getEncryPoint(pt1.x, pt1.y);
+            if (pt2 == null)
+            {
+                return null;
+            }
             Point pt3 = new Point();
             double num = pt2.x - x;
             double num2 = pt2.y - y;
@@ -330,8 +342,8 @@ namespace MonitorClient.BLL.CoordCover
                     pt2 = this.getEncryPoint(pt1.longitude, pt1.latitude);
                     num = pt2.x - pt1.x;
                     num2 = pt2.y - pt1.y;
-                    pt1.longitude -= num;
-                    pt1.latitude -= num2;
+                    pt2.longitude = pt1.longitude - num;
+                    pt2.latitude = pt1.latitude - num2;
                     pt3 = this.getEncryPoint(pt2.longitude, pt2.latitude);
                     num = pt3.x - pt1.x;
                     num2 = pt3.y - pt1.y;
