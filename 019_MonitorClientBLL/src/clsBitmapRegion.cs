@@ -37,6 +37,7 @@ namespace MonitorClient.BLL
                 GraphicsPath graphicsPath = CalculateControlGraphicsPath(bitmap);
                 //将窗体显示区域设置为GraphicsPath
                 form.Region = new Region(graphicsPath);
+                graphicsPath.Dispose();
             }
             //如果是一个PictureBox则将背景设为bitmap
             else if (control is PictureBox)
@@ -47,6 +48,7 @@ namespace MonitorClient.BLL
                 GraphicsPath graphicsPath = CalculateControlGraphicsPath(bitmap);
                 //将pictureBox显示区域设置为GraphicsPath
                 pictureBox.Region = new Region(graphicsPath);
+                graphicsPath.Dispose();
             }
             //如果是一个panel，则将背景设为bitmap
             else if (control is Panel)
@@ -57,6 +59,7 @@ namespace MonitorClient.BLL
                 GraphicsPath graphicsPath = CalculateControlGraphicsPath(bitmap);
                 //将panel显示区域设置为GraphicsPath
                 panel.Region = new Region(graphicsPath);
+                graphicsPath.Dispose();
             }
         }
         #endregion
