@@ -576,8 +576,9 @@ namespace MonitorClient.BLL
                 MessageContext queryScreen = JsonConvert.DeserializeObject<MessageContext>(strJson);
                 return queryScreen;
             }
-            catch
+            catch (Exception ex)
             {
+                clsLog.WriteLog(1, "BLL_clsCarOperation_GetHistoryMsg：" + ex.Message, 1);
                 return null;
             }
         }
