@@ -68,9 +68,13 @@ namespace MonitorClient.BLL
                 Font f = new System.Drawing.Font("宋体", 12);
                 Brush b = new SolidBrush(Color.White);
                 g.DrawString(max, f, b, point);
+                g.Dispose();
+                f.Dispose();
+                b.Dispose();
                 MemoryStream fstream = new MemoryStream();
                 bg.Save(fstream, ImageFormat.Png);
                 Bitmap newBitmap = (Bitmap)Image.FromStream(fstream);
+                bg.Dispose();
                 return newBitmap;
             }
             catch (Exception)
