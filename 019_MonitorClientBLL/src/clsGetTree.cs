@@ -162,6 +162,8 @@ namespace MonitorClient.BLL
             Root root;
             try
             {
+                bUpdateAllVehicleDB = true;
+                temp_TreeView.Nodes.Clear();
                 clsSysConfig._SystemDataSet.Tables["CarListTable"].Clear();
 
                 list.Add(true);
@@ -204,6 +206,7 @@ namespace MonitorClient.BLL
             try
             {
                 bool.TryParse(all.ToLower(), out bUpdateAllVehicleDB);
+                temp_TreeView.Nodes.Clear();
                 if (bUpdateAllVehicleDB)
                 {
                     MonitorClient.Model.clsSysConfig._SystemDataSet.Tables["CarListTable"].Clear();
@@ -259,6 +262,7 @@ namespace MonitorClient.BLL
                 if (root.Flag.Equals(clsSysConfig.STR_FLAG_SUCCESS))
                 {
                     MonitorClient.Model.clsSysConfig.VideoTreeTable.Clear();
+                    temp_TreeView.Nodes.Clear();
                     foreach (JTreeNode node in root.rows)
                     {
                         AddVideoTree(node, null);
@@ -770,10 +774,12 @@ namespace MonitorClient.BLL
                 if (File.Exists(tmp_strPath))
                 {
                     BinaryFormatter formatter = new BinaryFormatter();
-                    Stream aryStream = new FileStream(tmp_strPath, FileMode.Open, FileAccess.Read, FileShare.Read);
-                    TreeViewDataAccess.TreeViewData tvd = (TreeViewDataAccess.TreeViewData)formatter.Deserialize(aryStream);
-                    tvd.PopulateTree(treeView);
-                    aryStream.Close();
+                    using (Stream aryStream = new FileStream(tmp_strPath, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    {
+                        TreeViewDataAccess.TreeViewData tvd = (TreeViewDataAccess.TreeViewData)formatter.Deserialize(aryStream);
+                        tvd.PopulateTree(treeView);
+                        aryStream.Close();
+                    }
                 }
             }
             catch (Exception)
@@ -802,10 +808,12 @@ namespace MonitorClient.BLL
                 }
                 if (File.Exists(treePath))
                 {
-                    Stream aryStream = new FileStream(treePath, FileMode.Open, FileAccess.Read, FileShare.Read);
-                    TreeViewDataAccess.TreeViewData tvd = (TreeViewDataAccess.TreeViewData)formatter.Deserialize(aryStream);
-                    tvd.PopulateTree(treeView);
-                    aryStream.Close();
+                    using (Stream aryStream = new FileStream(treePath, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    {
+                        TreeViewDataAccess.TreeViewData tvd = (TreeViewDataAccess.TreeViewData)formatter.Deserialize(aryStream);
+                        tvd.PopulateTree(treeView);
+                        aryStream.Close();
+                    }
                 }
                 else
                 {
