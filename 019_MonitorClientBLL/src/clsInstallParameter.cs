@@ -35,7 +35,9 @@ namespace MonitorClient.BLL {
                     clsSysConfig._exe_Type = "Bus";
                     if ((temp_Array.Length > 7)) {
                         clsSysConfig._exe_Type = _DEC_Data.DESDeCode(temp_Array[7]);
-                        clsSysConfig._DemoAccount = _DEC_Data.DESDeCode(temp_Array[8]);
+                        if ((temp_Array.Length > 8)) {
+                            clsSysConfig._DemoAccount = _DEC_Data.DESDeCode(temp_Array[8]);
+                        }
                         try {
                             if ((temp_Array.Length > 9)) {
                                 clsSysConfig.LogActionUrl = _DEC_Data.DESDeCode(temp_Array[9]);
