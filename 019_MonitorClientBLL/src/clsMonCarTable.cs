@@ -149,9 +149,11 @@ namespace MonitorClient.BLL
                 {
                     Model.clsSysConfig._ColumnDataTable.TableName = "Column";
                 }
-                Stream aStream = new FileStream(strPath, FileMode.Create);
-                Model.clsSysConfig._ColumnDataTable.WriteXml(aStream, XmlWriteMode.WriteSchema);
-                aStream.Close();
+                using (Stream aStream = new FileStream(strPath, FileMode.Create))
+                {
+                    Model.clsSysConfig._ColumnDataTable.WriteXml(aStream, XmlWriteMode.WriteSchema);
+                    aStream.Close();
+                }
                 return true;
             }
             catch
@@ -167,11 +169,13 @@ namespace MonitorClient.BLL
         {
             try
             {
-                Stream aStream = new FileStream(strPath, FileMode.Open, FileAccess.Read, FileShare.Read);
-                DataTable aTable = new DataTable();
-                aTable.ReadXml(aStream);
-                Model.clsSysConfig._ColumnDataTable = aTable;
-                aStream.Close();
+                using (Stream aStream = new FileStream(strPath, FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
+                    DataTable aTable = new DataTable();
+                    aTable.ReadXml(aStream);
+                    Model.clsSysConfig._ColumnDataTable = aTable;
+                    aStream.Close();
+                }
                 foreach (DataRow dr in Model.clsSysConfig._ColumnDataTable.Rows)
                 {
                     //cOil换为IFC瞬时油耗和CFC累计油耗
