@@ -77,8 +77,9 @@ namespace MonitorClient.BLL
                 Console.WriteLine("查询图片信息+" + milliseconds3);
                 return clsThVehicleMedia;
             }
-            catch
+            catch (Exception ex)
             {
+                new operateLog().WriteLog(1, "BLL_clsPhoto_FindVehicleMedia：" + ex.Message, 1);
                 return null;
             }
         }
@@ -111,8 +112,9 @@ namespace MonitorClient.BLL
                 Console.WriteLine("查询图片信息+" + milliseconds3);
                 return clsThVehicleMedia;
             }
-            catch
+            catch (Exception ex)
             {
+                new operateLog().WriteLog(1, "BLL_clsPhoto_FindVehicleMedia3G：" + ex.Message, 1);
                 return null;
             }
         }
@@ -151,8 +153,9 @@ namespace MonitorClient.BLL
                 }
                 return sendStatus;
             }
-            catch
+            catch (Exception ex)
             {
+                new operateLog().WriteLog(1, "BLL_clsPhoto_CaptureSetting：" + ex.Message, 1);
                 return -2;
             }
         }
