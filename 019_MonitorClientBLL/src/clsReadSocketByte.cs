@@ -508,6 +508,9 @@ namespace MonitorClient.BLL
                     if (thisMessage.strExtendedAlarmFlag_20_1 != null)
                     {
                         string[] strEx = thisMessage.strExtendedAlarmFlag_20_1.Split(',');
+                        thisRow["cEngineCondition"] = "False";
+                        thisRow["cAbsStatus"] = "False";
+                        thisRow["cError"] = "False";
                         for (int i = 0; i < strEx.Length; i++)
                         {
                             if (strEx[i] == "发动机超转告警")
@@ -634,7 +637,7 @@ namespace MonitorClient.BLL
                             newRow["cStartLat"] = thisMessage.intLat.ToString();
                             //取值Web端
                             String strLocation = new clsAction().GetLocation(thisMessage.intLon.ToString(), thisMessage.intLat.ToString());
-                            if (strLocation == "[]" && strLocation != "")
+                            if (strLocation == "[]" || strLocation == "")
                             {
                                 newRow["cStartLocation"] = "";
                             }
@@ -707,7 +710,7 @@ namespace MonitorClient.BLL
                                     DateTime.TryParse(MonitorClient.Model.clsSysConfig._SystemDataSet.Tables["AlarmTable"].Rows[i]["cStartTime"].ToString(), out dtSta);
                                     DateTime.TryParse(thisMessage.strTime, out dtEnd);
                                     TimeSpan ts = dtEnd.Subtract(dtSta);
-                                    newRow["cDuration"] = ts.Hours.ToString() + ":" + ts.Minutes.ToString() + ":" + ts.Seconds.ToString();
+                                    newRow["cDuration"] = ((int)ts.TotalHours).ToString() + ":" + ts.Minutes.ToString() + ":" + ts.Seconds.ToString();
                                     On_Event_UpAlarmTable(newRow, i, false);
                                     isSave = false;
                                     break;
@@ -825,7 +828,7 @@ namespace MonitorClient.BLL
                             DateTime.TryParse(MonitorClient.Model.clsSysConfig._SystemDataSet.Tables["AlarmTable"].Rows[i]["cStartTime"].ToString(), out dtSta);
                             DateTime.TryParse(row["cTime"].ToString(), out dtEnd);
                             TimeSpan ts = dtEnd.Subtract(dtSta);
-                            MonitorClient.Model.clsSysConfig._SystemDataSet.Tables["AlarmTable"].Rows[i]["cDuration"] = ts.Hours.ToString() + ":" + ts.Minutes.ToString() + ":" + ts.Seconds.ToString();
+                            MonitorClient.Model.clsSysConfig._SystemDataSet.Tables["AlarmTable"].Rows[i]["cDuration"] = ((int)ts.TotalHours).ToString() + ":" + ts.Minutes.ToString() + ":" + ts.Seconds.ToString();
                             On_Event_UpAlarmTable(row, i, false);
                             isSave = false;
                             break;
