@@ -21,6 +21,7 @@ namespace MonitorClient.BLL
         public byte msg_ver;
         ushort msg_type = 0;
         short msg_len = 0;
+        private static readonly object msgSeqLock = new object();
 
         #region 发送指令
         /// <summary>
@@ -68,7 +69,15 @@ namespace MonitorClient.BLL
         {
             try
             {
-                this.writeI16((short)arrCatList.Count);
+                short validCount = 0;
+                foreach (object objCat in arrCatList)
+                {
+                    if (objCat.ToString().Split(',')[1].Length == 11)
+                    {
+                        validCount++;
+                    }
+                }
+                this.writeI16(validCount);
                 for (short i = 0; i < arrCatList.Count; i++)
                 {
                     if (arrCatList[i].ToString().Split(',')[1].Length == 11)
@@ -396,17 +405,17 @@ namespace MonitorClient.BLL
                 ret[2] = (byte)(0xFF & msg_type);
                 ret[3] = (byte)(0xFF & msg_len >> 8);
                 ret[4] = (byte)(0xFF & msg_len);
-                lock ((object)clsSocketCommConfig.msg_seq)
+                lock (msgSeqLock)
                 {
                     clsSocketCommConfig.msg_seq++;
                     if (clsSocketCommConfig.msg_seq > 9999999)
                     {
                         clsSocketCommConfig.msg_seq = 1;
                     }
-                    ret[5] = (byte)(0xFF & (short)clsSocketCommConfig.msg_seq >> 24);
-                    ret[6] = (byte)(0xFF & (short)clsSocketCommConfig.msg_seq >> 16);
-                    ret[7] = (byte)(0xFF & (short)clsSocketCommConfig.msg_seq >> 8);
-                    ret[8] = (byte)(0xFF & (short)clsSocketCommConfig.msg_seq);
+                    ret[5] = (byte)(0xFF & (int)clsSocketCommConfig.msg_seq >> 24);
+                    ret[6] = (byte)(0xFF & (int)clsSocketCommConfig.msg_seq >> 16);
+                    ret[7] = (byte)(0xFF & (int)clsSocketCommConfig.msg_seq >> 8);
+                    ret[8] = (byte)(0xFF & (int)clsSocketCommConfig.msg_seq);
                 }
                 return ret;
             }
