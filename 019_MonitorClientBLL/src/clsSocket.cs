@@ -234,7 +234,7 @@ namespace MonitorClient.BLL
                 else
                 {
                     ParameterizedThreadStart thisEventSocketLoginThreadStart = new ParameterizedThreadStart(thisEventSocketLoginThread);
-                    new Thread(thisEventSocketLoginThreadStart) { Name = "socket登录失败线程", IsBackground = true }.Start(true);
+                    new Thread(thisEventSocketLoginThreadStart) { Name = "socket登录失败线程", IsBackground = true }.Start(false);
                 }
             }
             catch (Exception er)
