@@ -115,7 +115,7 @@ namespace MonitorClient.BLL
                         insertSql.Append(escapeSql(clst.TeamName));//[cTeamName] 团队名称
                         insertSql.Append(getstring());
                         //[cSpeed]-速度
-                        string speedStr = (Convert.ToDouble(clst.gpsSpeed) / 10).ToString("F1");
+                        string speedStr = (Convert.ToDouble(clst.gpsSpeed == "" ? "0" : clst.gpsSpeed) / 10).ToString("F1");
 
                         //[carStatus]-在线状态
                         string carStatus = "";
@@ -123,6 +123,7 @@ namespace MonitorClient.BLL
                         {
                             //离线*/
                             clst.gpsSpeed = "0";
+                            speedStr = "0";
                             carStatus = "离线";
                             insertSql.Append("0");
                         }
@@ -290,6 +291,7 @@ namespace MonitorClient.BLL
                 catch (Exception ex)
                 {
                     ts.Rollback();
+                    new MonitorClient.Log.operateLog().WriteLog(1, "BLL_clsSqlite_transInsert：" + ex.Message, 1);
                 }
                 finally
                 {
@@ -475,7 +477,7 @@ namespace MonitorClient.BLL
             insertSql.Append(escapeSql(clst.TeamName));//[cTeamName] 团队名称
             insertSql.Append(getstring());
             //[cSpeed]-速度
-            string speedStr = (Convert.ToDouble(clst.gpsSpeed) / 10).ToString("F1");
+            string speedStr = (Convert.ToDouble(clst.gpsSpeed == "" ? "0" : clst.gpsSpeed) / 10).ToString("F1");
 
             //[carStatus]-在线状态
             string carStatus = "";
@@ -483,6 +485,7 @@ namespace MonitorClient.BLL
             {
                 //离线*/
                 clst.gpsSpeed = "0";
+                speedStr = "0";
                 carStatus = "离线";
                 insertSql.Append("0");
             }
@@ -760,7 +763,7 @@ namespace MonitorClient.BLL
         /// <returns></returns>
         public static bool Exist(string cCommaddr)
         {
-            return Exists("select count(1) from MonCar where cCommaddr='" + escapeSql(cCommaddr) + "'");
+            return Exists("select 1 from MonCar where cCommaddr='" + escapeSql(cCommaddr) + "' limit 1");
         }
 
 
