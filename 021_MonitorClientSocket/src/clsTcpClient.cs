@@ -127,9 +127,10 @@ namespace MonitorClient.Socket
             {
                 while (_boolRead)
                 {
-                    if (_networkStream != null)
+                    NetworkStream stream = _networkStream;
+                    if (stream != null)
                     {
-                        if (_networkStream.DataAvailable)
+                        if (stream.DataAvailable)
                         {
 
                             try
@@ -156,6 +157,16 @@ namespace MonitorClient.Socket
                                 {
                                     ReceivedDatagram(this, new NetEventArgs(body));
                                 }
+                            }
+                            catch (System.IO.IOException)
+                            {
+                                if (_boolRead && stream == _networkStream)
+                                {
+                                    _boolRead = false;
+                                    if (DisConnectedServer != null)
+                                        DisConnectedServer(this, new NetEventArgs(""));
+                                }
+                                return;
                             }
                             catch (Exception)
                             {
@@ -223,6 +234,10 @@ namespace MonitorClient.Socket
                 message.type = ReadByte();
                 return message;
             }
+            catch (System.IO.IOException)
+            {
+                throw;
+            }
             catch (Exception)
             {
                 return null;
@@ -241,14 +256,22 @@ namespace MonitorClient.Socket
         byte[] bin = new byte[1] { 0 };
         public byte ReadByte()
         {
-            Read(bin, 0, 1);
+            if (Read(bin, 0, 1) <= 0)
+                throw new System.IO.IOException("connection closed");
             return bin[0];
         }
 
         byte[] i16in = new byte[2] { 0, 0 };
         private short ReadI16()
         {
-            Read(i16in, 0, 2);
+            int got = 0;
+            while (got < 2)
+            {
+                int n = Read(i16in, got, 2 - got);
+                if (n <= 0)
+                    throw new System.IO.IOException("connection closed");
+                got += n;
+            }
             return System.Net.IPAddress.NetworkToHostOrder(BitConverter.ToInt16(i16in, 0));
         }
 
