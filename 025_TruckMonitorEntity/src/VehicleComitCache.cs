@@ -23,6 +23,10 @@ namespace TruckMonitor.Entity
             return cache != null && cache.vID == this.vID;
 
         }
+        public override int GetHashCode()
+        {
+            return vID.GetHashCode();
+        }
         public void Reset(VehicleComitCache cache)
         {
             this.RoadTransport = cache.RoadTransport;
