@@ -49,6 +49,7 @@ namespace TruckMonitor.Business.SynData
             catch (Exception e)
             {
                 LogHelper.AddErrorLog(e.StackTrace, e.Message);
+                throw;
             }
         }
 
