@@ -108,6 +108,7 @@ namespace TruckMonitor
                 Location = this.position == null ? "" : this.position.Address
             };
             report.ShowDialog(this);
+            report.Dispose();
         }
     }
 }
