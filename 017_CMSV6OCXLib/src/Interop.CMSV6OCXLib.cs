@@ -124,7 +124,22 @@ namespace CMSV6OCXLib
 
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        foreach (_DCMSV6OCXEvents_SinkHelper tmpHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
+                        }
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
 

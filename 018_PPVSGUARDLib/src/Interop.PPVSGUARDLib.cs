@@ -1023,16 +1023,27 @@ namespace PPVSGUARDLib
         }
 
         /// <summary>
-        /// Runs finalization immediately and then stops the GC from running it again.
+        /// Unadvises every remaining helper, releases the connection point, resets both fields to
+        /// null and suppresses finalization.
         /// </summary>
         public void Dispose()
         {
-            // The MethodInfo found here is object's Finalize. Invoking a virtual method through
-            // reflection dispatches to the most-derived override on this instance, so any Finalize
-            // declared for the provider runs now, on the calling thread.
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
-            // Without this, the GC would later run the same finalization a second time on an
-            // object that Dispose has already finalized.
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        foreach (_DPpvsguardEvents_SinkHelper tmpHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
+                        }
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }

@@ -1206,12 +1206,26 @@ namespace NetVideoLib {
         }
         
         /// <summary>
-        /// Runs the Finalize method obtained from System.Object by reflection on this instance,
-        /// which dispatches to the most derived override. It then calls GC.SuppressFinalize so that
-        /// the garbage collector does not run finalization for this object again.
+        /// Unadvises every remaining helper, releases the connection point, resets both fields to
+        /// null and suppresses finalization.
         /// </summary>
         public void Dispose() {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        foreach (_DNetVideoEvents_SinkHelper tmpHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(tmpHelper.m_dwCookie);
+                        }
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
