@@ -260,6 +260,11 @@ namespace MonitorClient.Exe.VideoCtrl
                 {
                     bPlayBack = true;
                     intPlayBackPercent = 0;
+                    if (timerPlayBack != null)
+                    {
+                        timerPlayBack.Stop();
+                        timerPlayBack.Dispose();
+                    }
                     timerPlayBack = new Timer();
                     timerPlayBack.Interval = 1000;
                     timerPlayBack.Tick += new EventHandler(timerPlayBack_Tick);
@@ -354,7 +359,7 @@ namespace MonitorClient.Exe.VideoCtrl
         {
             int pos = axNetVideo.CX_GetDownLoadPos("0" + deviceID);
             Console.WriteLine(pos);
-            if (pos < 100)
+            if (pos >= 0 && pos < 100)
             {
                 if (pos > intDownLoadPercent)
                 {
