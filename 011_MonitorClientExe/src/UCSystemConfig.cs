@@ -197,8 +197,9 @@ namespace MonitorClient.Exe
 
                 MessageBoxEx.Show("系统设置成功", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBoxEx.Show(ex.Message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
