@@ -196,7 +196,17 @@ namespace MonitorClient.Exe
                     else
                     {
                         this.clsLog.WriteLogByHttp("对所选车辆批量拍照", clsSysConfig.STR_LOG_TYPE_ID_SYSOPERATE, string.Empty, base.GetType().FullName, CommonMethod.GetCurrentMethodName(), clsSysConfig.STR_LOG_OPERATE_OK);
-                        new Thread(new ThreadStart(this.SendCaputreCommand)) { IsBackground = true }.Start();
+                        new Thread(() =>
+                        {
+                            try
+                            {
+                                this.SendCaputreCommand();
+                            }
+                            catch (Exception exception)
+                            {
+                                this.clsLog.WriteLog(1, "Exe_ctlMonitoring_SendCaputreCommand：" + exception.Message, 1);
+                            }
+                        }) { IsBackground = true }.Start();
                         this.toolTip_Message.Show("拍照指令已下发!", this.label_phMessage, 0x7d0);
                     }
                 }
