@@ -229,7 +229,7 @@ namespace MonitorClient.Exe
             TimeSpan ts2 = new TimeSpan(dateTimePicker_endTime.Value.Ticks);
             TimeSpan ts = ts2.Subtract(ts1).Duration();
 
-            if (ts.Days > 3)
+            if (ts.TotalDays > 3)
             {
                 MessageBoxEx.Show("时间间隔不能超过3天!", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
