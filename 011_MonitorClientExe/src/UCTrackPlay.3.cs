@@ -676,25 +676,21 @@ namespace MonitorClient.Exe
         {
             try
             {
+                string strTreeNode = null;
+                if (!IsCar(nodeThis.Text))
+                {
+                    strTreeNode = nodeThis.Text.Split('(')[0].ToString();
+                }
+                else
+                {
+                    strTreeNode = nodeThis.Text;
+                }
+                if (strTreeNode == nodeName)
+                {
+                    Invoke(new InvokeForm(this.threadSeatchComplete), nodeThis);
+                }
                 foreach (TreeNode node in nodeThis.Nodes)
                 {
-                    string strTreeNode = null;
-                    if (!IsCar(nodeThis.Text))
-                    {
-                        strTreeNode = nodeThis.Text.Split('(')[0].ToString();
-                    }
-                    else
-                    {
-                        strTreeNode = nodeThis.Text;
-                    }
-                    if (strTreeNode == nodeName)
-                    {
-                        Invoke(new InvokeForm(this.threadSeatchComplete), nodeThis);
-                    }
-                    else if (node.Text == nodeName)
-                    {
-                        Invoke(new InvokeForm(this.threadSeatchComplete), node);
-                    }
                     if (node.Nodes != null)
                     {
                         checkAllChildNode(node, nodeName);
