@@ -73,5 +73,25 @@ namespace Tests.BLL
 
             Assert.Null(new clsReadByteMessage().ResolveByte(new byte[60]));
         }
+
+        [Fact]
+        public void LoginAnswer_RefusedIsReportedAsAFailedLogin()
+        {
+            var results = new List<bool>();
+            var done = new System.Threading.ManualResetEvent(false);
+            clsSocket.EventSocketLogin handler = ok => { results.Add(ok); done.Set(); };
+            clsSocket.OnEventSocketLogin += handler;
+            try
+            {
+                // 0x8001 with result 1: the platform refuses the real-time login
+                new clsSocket().tcpClient_ReceivedDatagram(null, new MonitorClient.Socket.NetEventArgs(new byte[] { 0, 0x80, 0x01, 0, 1, 0, 0, 0, 1, 1 }));
+                Assert.True(done.WaitOne(5000));
+            }
+            finally
+            {
+                clsSocket.OnEventSocketLogin -= handler;
+            }
+            Assert.Equal(new[] { false }, results);
+        }
     }
 }

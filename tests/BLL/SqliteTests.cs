@@ -42,5 +42,32 @@ namespace Tests.BLL
             clsSqlite.delById("T-1");
             Assert.Equal(0, clsSqlite.GetDataBycCommaddr("13900000001").Tables[0].Rows.Count);
         }
+
+        [Fact]
+        public void Moncar_BatchInsertKeepsAVehicleWithoutSpeed()
+        {
+            if (clsSysConfig._SystemDataSet.Tables["AlarmTable"] == null)
+            {
+                new clsInstallParameter().AlarmDataTable();
+            }
+            var cars = new List<clsTreeVehicleNodeEntity>();
+            foreach (string n in new[] { "2", "3" })
+            {
+                clsSqlite.delById("T-" + n);
+                cars.Add(new clsTreeVehicleNodeEntity
+                {
+                    vid = "T-" + n, commaddr = "1390000000" + n, vehicleNo = "京A000" + n, oemCode = "OEM001", plateColor = "2",
+                    maplon = "69838200", maplat = "23944800", direction = "90", gpsSpeed = n == "2" ? "305" : "", mileage = "1000",
+                    engineRotateSpeed = "8000", oilInstant = "10", oilTotal = "20", utc = "1700000000", isOnLine = "1",
+                    basestatus = "0", elevation = "50", Positioning = "1"
+                });
+            }
+            clsSqlite.transInsert(cars, new Dictionary<string, clsTreeVehicleNodeEntity>());
+
+            Assert.Equal("30.5", clsSqlite.GetDataBycCommaddr("13900000002").Tables[0].Rows[0]["cSpeed"]);
+            Assert.Equal("0.0", clsSqlite.GetDataBycCommaddr("13900000003").Tables[0].Rows[0]["cSpeed"]);
+            clsSqlite.delById("T-2");
+            clsSqlite.delById("T-3");
+        }
     }
 }

@@ -159,5 +159,30 @@ namespace Tests.TruckJobs
             Assert.False(AsynchronousComitProcesser.Inc.Contains(2008));
             Assert.Equal("110101888888", (string)PlatformVehicle(2008)["RoadTransport"]);
         }
+
+        [Fact]
+        public void SyncTimeStampsMoveOnFromZero()
+        {
+            Login();
+            var data = new VehicleData();
+            data.MarkLastTs("0");
+            data.MarkLastTs("1700000000");
+            data.MarkDynamicLastTs("0");
+            data.MarkDynamicLastTs("1700000000");
+            Assert.Equal(1700000000, data.GetLastTs());
+            Assert.Equal(1700000000, data.GetDynamicLastTs());
+        }
+
+        [Fact]
+        public void CommitWorkerStopsWhileIdle()
+        {
+            Login();
+            // Program's exit stops the worker while it waits on an empty queue
+            AsynchronousComitProcesser.Inc.Start();
+            Thread.Sleep(300);
+            var stop = new Thread(AsynchronousComitProcesser.Inc.Stop);
+            stop.Start();
+            Assert.True(stop.Join(5000));
+        }
     }
 }

@@ -137,5 +137,17 @@ namespace Tests.Video
             Assert.Equal(100, percents.Last());
             Assert.True(new FileInfo(file).Length > 0);
         }
+
+        [Fact]
+        public void Download_ThatTheRecorderRefusesIsReportedAsFailed()
+        {
+            DHVideo video = new DHVideo();
+            using (Host(video, "DVRDHVideo"))
+            {
+                PlayBackEntity entity = video.GetHistoryList(Yesterday, new List<int> { 1 })[0];
+                entity.StopTime = entity.StartTime;
+                Assert.False(video.Download(entity, Path.Combine(Path.GetTempPath(), "dh-refused.dav")));
+            }
+        }
     }
 }
