@@ -77,6 +77,10 @@ namespace TruckMonitor.Data
             finally
             {
                 conn.Dispose();
+                foreach (IDbCommand cmd in cmds)
+                {
+                    cmd.Dispose();
+                }
             }
         }
     }
