@@ -1,104 +1,118 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Windows.Forms;
-
 
 namespace AxDxrOcxLib
 {
-	[ClassInterface(ClassInterfaceType.AutoDispatch)]
-	[ComVisible(true)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class AxDxrOcxEventMulticaster : DxrOcxLib._DDxrOcxEvents
 	{
-		private AxDxrOcx parent;
-
 		public AxDxrOcxEventMulticaster(AxDxrOcx parent)
 		{
 			this.parent = parent;
 		}
 
-		public virtual void OnTitleButtonClick(int channelID, int buttonID)
+		public virtual void OnTitleButtonClick(uint nChannelID, uint nButtonID)
 		{
-			parent.RaiseOnOnTitleButtonClick(parent, new _DDxrOcxEvents_OnTitleButtonClickEvent(channelID, buttonID));
+			_DDxrOcxEvents_OnTitleButtonClickEvent e = new _DDxrOcxEvents_OnTitleButtonClickEvent(nChannelID, nButtonID);
+			this.parent.RaiseOnOnTitleButtonClick(this.parent, e);
 		}
 
-		public virtual void OnOnlineVehicleChanged(uint nVehID, bool onlineStatus)
+		public virtual void OnOnlineVehicleChanged(string strVehicleID, int nState, int nCameraCount)
 		{
-			parent.RaiseOnOnOnlineVehicleChanged(this, new _DDxrOcxEvents_OnOnlineVehicleChangedEvent(nVehID, onlineStatus));
+			_DDxrOcxEvents_OnOnlineVehicleChangedEvent e = new _DDxrOcxEvents_OnOnlineVehicleChangedEvent(strVehicleID, nState, nCameraCount);
+			this.parent.RaiseOnOnOnlineVehicleChanged(this.parent, e);
 		}
 
-		public virtual void OnGetOnlineVehicleListOver(int nOnlineCount)
+		public virtual void OnGetOnlineVehicleListOver(string strOnlineVehicleList)
 		{
-			parent.RaiseOnOnGetOnlineVehicleListOver(this, new _DDxrOcxEvents_OnGetOnlineVehicleListOverEvent(nOnlineCount));
+			_DDxrOcxEvents_OnGetOnlineVehicleListOverEvent e = new _DDxrOcxEvents_OnGetOnlineVehicleListOverEvent(strOnlineVehicleList);
+			this.parent.RaiseOnOnGetOnlineVehicleListOver(this.parent, e);
 		}
 
-		public virtual void OnGetMediaCfgInfoOver(string strVehToMsIP, int nVehToMsPort, int nDuration)
+		public virtual void OnGetMediaCfgInfoOver(string strClientToMsIP, int nClientToMsPort, string strVehToMsIP, int nVehToMsPort, int nDuration)
 		{
-			parent.RaiseOnOnGetMediaCfgInfoOver(this, new _DDxrOcxEvents_OnGetMediaCfgInfoOverEvent(strVehToMsIP, nVehToMsPort, nDuration));
+			_DDxrOcxEvents_OnGetMediaCfgInfoOverEvent e = new _DDxrOcxEvents_OnGetMediaCfgInfoOverEvent(strClientToMsIP, nClientToMsPort, strVehToMsIP, nVehToMsPort, nDuration);
+			this.parent.RaiseOnOnGetMediaCfgInfoOver(this.parent, e);
 		}
 
-		public virtual void OnConnectMediaServerOver(bool bSuccess)
+		public virtual void OnConnectMediaServerOver(bool bIsSuccess, int nErrCode)
 		{
-			parent.RaiseOnOnConnectMediaServerOver(this, new _DDxrOcxEvents_OnConnectMediaServerOverEvent(bSuccess));
+			_DDxrOcxEvents_OnConnectMediaServerOverEvent e = new _DDxrOcxEvents_OnConnectMediaServerOverEvent(bIsSuccess, nErrCode);
+			this.parent.RaiseOnOnConnectMediaServerOver(this.parent, e);
 		}
 
 		public virtual void OnDisconnectMediaServer()
 		{
-			parent.RaiseOnOnDisconnectMediaServer(this, EventArgs.Empty);
+			EventArgs e = new EventArgs();
+			this.parent.RaiseOnOnDisconnectMediaServer(this.parent, e);
 		}
 
-		public virtual void OnDxrOcxError(int nErrorID, string strErrorText)
+		public virtual void OnDxrOcxError(int nErrorCode, string strErrorText)
 		{
-			parent.RaiseOnOnDxrOcxError(this, new _DDxrOcxEvents_OnDxrOcxErrorEvent(nErrorID, strErrorText));
+			_DDxrOcxEvents_OnDxrOcxErrorEvent e = new _DDxrOcxEvents_OnDxrOcxErrorEvent(nErrorCode, strErrorText);
+			this.parent.RaiseOnOnDxrOcxError(this.parent, e);
 		}
 
-		public virtual void OnDxrOcxPrompt(int nPromptType, string strPromptText)
+		public virtual void OnDxrOcxPrompt(int nCode, string strPrompt)
 		{
-			parent.RaiseOnOnDxrOcxPrompt(this, new _DDxrOcxEvents_OnDxrOcxPromptEvent(nPromptType, strPromptText));
+			_DDxrOcxEvents_OnDxrOcxPromptEvent e = new _DDxrOcxEvents_OnDxrOcxPromptEvent(nCode, strPrompt);
+			this.parent.RaiseOnOnDxrOcxPrompt(this.parent, e);
 		}
 
 		public virtual void OnClickScreen(int nScreenID)
 		{
-			parent.RaiseOnOnClickScreen(this, new _DDxrOcxEvents_OnClickScreenEvent(nScreenID));
+			_DDxrOcxEvents_OnClickScreenEvent e = new _DDxrOcxEvents_OnClickScreenEvent(nScreenID);
+			this.parent.RaiseOnOnClickScreen(this.parent, e);
 		}
 
-		public virtual void OnReceiveVehicleStatus(uint nVehID, uint nParamMask, uint nStatusValue, object pTimeData)
+		public virtual void OnReceiveVehicleStatus(string strVehicleStatus)
 		{
-			parent.RaiseOnOnReceiveVehicleStatus(this, new _DDxrOcxEvents_OnReceiveVehicleStatusEvent(nVehID, nParamMask, nStatusValue, pTimeData));
+			_DDxrOcxEvents_OnReceiveVehicleStatusEvent e = new _DDxrOcxEvents_OnReceiveVehicleStatusEvent(strVehicleStatus);
+			this.parent.RaiseOnOnReceiveVehicleStatus(this.parent, e);
 		}
 
-		public virtual void OnSetGpsParamOver(string strVehCode)
+		public virtual void OnSetGpsParamOver(string strVehicleID, int nResult)
 		{
-			parent.RaiseOnOnSetGpsParamOver(this, new _DDxrOcxEvents_OnSetGpsParamOverEvent(strVehCode));
+			_DDxrOcxEvents_OnSetGpsParamOverEvent e = new _DDxrOcxEvents_OnSetGpsParamOverEvent(strVehicleID, nResult);
+			this.parent.RaiseOnOnSetGpsParamOver(this.parent, e);
 		}
 
-		public virtual void OnConnectMediaServerOverEx(string strMediaServerIP, int nMediaServerPort, bool bSuccess)
+		public virtual void OnConnectMediaServerOverEx(string strIP, int nPort, bool bSucc, int nErrCode)
 		{
-			parent.RaiseOnOnConnectMediaServerOverEx(this, new _DDxrOcxEvents_OnConnectMediaServerOverExEvent(strMediaServerIP, nMediaServerPort, bSuccess));
+			_DDxrOcxEvents_OnConnectMediaServerOverExEvent e = new _DDxrOcxEvents_OnConnectMediaServerOverExEvent(strIP, nPort, bSucc, nErrCode);
+			this.parent.RaiseOnOnConnectMediaServerOverEx(this.parent, e);
 		}
 
-		public virtual void OnDisconnectMediaServerEx(string strMediaServerIP, int nMediaServerPort)
+		public virtual void OnDisconnectMediaServerEx(string strIP, int nPort)
 		{
-			parent.RaiseOnOnDisconnectMediaServerEx(this, new _DDxrOcxEvents_OnDisconnectMediaServerExEvent(strMediaServerIP, nMediaServerPort));
+			_DDxrOcxEvents_OnDisconnectMediaServerExEvent e = new _DDxrOcxEvents_OnDisconnectMediaServerExEvent(strIP, nPort);
+			this.parent.RaiseOnOnDisconnectMediaServerEx(this.parent, e);
 		}
 
-		public virtual void OnQueryHistoryMediaListOver(string strVehID, string strBeginTime, string strEndTime, ushort nVideoChannelMask, ushort nAudioChannelMask, object pMediaInfo, int nMediaCount)
+		public virtual void OnQueryHistoryMediaListOver(int nResult, string strMediaList)
 		{
-			parent.RaiseOnOnQueryHistoryMediaListOver(this, new _DDxrOcxEvents_OnQueryHistoryMediaListOverEvent(strVehID, strBeginTime, strEndTime, nVideoChannelMask, nAudioChannelMask, pMediaInfo, nMediaCount));
+			_DDxrOcxEvents_OnQueryHistoryMediaListOverEvent e = new _DDxrOcxEvents_OnQueryHistoryMediaListOverEvent(nResult, strMediaList);
+			this.parent.RaiseOnOnQueryHistoryMediaListOver(this.parent, e);
 		}
 
-		public virtual void OnOnlineVehicleChangedEx(uint nVehID, bool onlineStatus)
+		public virtual void OnOnlineVehicleChangedEx(string strVehCode, uint nTermID, int nState, int nCameraCount)
 		{
-			parent.RaiseOnOnOnlineVehicleChangedEx(this, new _DDxrOcxEvents_OnOnlineVehicleChangedExEvent(nVehID, onlineStatus));
+			_DDxrOcxEvents_OnOnlineVehicleChangedExEvent e = new _DDxrOcxEvents_OnOnlineVehicleChangedExEvent(strVehCode, nTermID, nState, nCameraCount);
+			this.parent.RaiseOnOnOnlineVehicleChangedEx(this.parent, e);
 		}
 
-		public virtual void OnDownloadHistoryMediaOver()
+		public virtual void OnDownloadHistoryMediaOver(string strVehCode, uint nTermID, bool bIsSuccess, int nErrCode, string strFile)
 		{
-			parent.RaiseOnOnDownloadHistoryMediaOver(this, new _DDxrOcxEvents_OnDownloadHistoryMediaOverEvent());
+			_DDxrOcxEvents_OnDownloadHistoryMediaOverEvent e = new _DDxrOcxEvents_OnDownloadHistoryMediaOverEvent(strVehCode, nTermID, bIsSuccess, nErrCode, strFile);
+			this.parent.RaiseOnOnDownloadHistoryMediaOver(this.parent, e);
 		}
 
-		public virtual void OnDownLoadProgress(int nLength, int nTotalSize, int nSpeed)
+		public virtual void OnDownLoadProgress(uint progress)
 		{
-			parent.RaiseOnOnDownLoadProgress(this, new _DDxrOcxEvents_OnDownLoadProgressEvent(nLength, nTotalSize, nSpeed));
+			_DDxrOcxEvents_OnDownLoadProgressEvent e = new _DDxrOcxEvents_OnDownLoadProgressEvent(progress);
+			this.parent.RaiseOnOnDownLoadProgress(this.parent, e);
 		}
+
+		private AxDxrOcx parent;
 	}
 }
