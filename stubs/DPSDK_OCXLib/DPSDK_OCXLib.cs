@@ -1,5 +1,5 @@
 // Stand-in for the vendor's interop library DPSDK_OCXLib (the DPSDK video ActiveX control), which is
-// not shipped. Declared from what 005's AxDPSDK_OCX wrapper and its event multicaster call: the control's
+// not shipped. Declared from what AxDPSDK_OCXLib's AxDPSDK_OCX wrapper and its event multicaster call: the control's
 // interface, its event interface, its coclass interface and the coclass. There is no control behind it:
 // creating DPSDK_OCXClass needs the vendor's registered COM control, which only Windows with the SDK has.
 namespace DPSDK_OCXLib

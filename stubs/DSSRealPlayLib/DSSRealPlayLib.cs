@@ -1,5 +1,5 @@
 // Stand-in for the vendor's interop library DSSRealPlayLib (the DSS real-play video ActiveX control), which is
-// not shipped. Declared from what 002's event multicaster and AxDSSRealPlay wrapper call: the control's
+// not shipped. Declared from what AxDSSRealPlayLib's event multicaster and AxDSSRealPlay wrapper call: the control's
 // interface (no member of it is called), its event interface, its coclass interface and the coclass. Nothing
 // in the project names the control's class id, so the one here is made up; AxDSSRealPlay uses the same.
 namespace DSSRealPlayLib

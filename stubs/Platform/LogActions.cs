@@ -1,4 +1,4 @@
-// The platform's log service in the stand-in (SystemConfig's log URL, which 027 LogAction posts to over https):
+// The platform's log service in the stand-in (SystemConfig's log URL, which MonitorClient.Log LogAction posts to over https):
 // an operation record (addOperateLogHttp.do: operator, enterprise, function, process, type, class, method,
 // description) and a menu record (addMenuLogHttp.do: operator, enterprise, function, process), each written to the
 // stand-in's console as it comes. LogAction closes the reply unread.

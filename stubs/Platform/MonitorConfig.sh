@@ -1,9 +1,9 @@
 #!/usr/bin/env bash
-# Points MonitorClient at the platform stand-in on 127.0.0.1: writes its SystemConfig (the DES line that 019
+# Points MonitorClient at the platform stand-in on 127.0.0.1: writes its SystemConfig (the DES line that MonitorClient.BLL
 # clsInstallParameter decodes with clsDEC: version | map service | action URL | statistics URL | TCP address | TCP port
 # | multimedia URL | client type | demo account | log URL | logo | vehicle marker) with clsDEC itself, the action,
-# multimedia and log URLs in https as 011 FormConfigServer writes them (the log service under localhost), and
-# adds the stand-in's certificate (data/platform.crt, Tls.cs) to the user's Mono trust store, as 019 and 027 take only
+# multimedia and log URLs in https as MonitorClient.Exe FormConfigServer writes them (the log service under localhost), and
+# adds the stand-in's certificate (data/platform.crt, Tls.cs) to the user's Mono trust store, as MonitorClient.BLL and MonitorClient.Log take only
 # a certificate without errors.
 # Usage: MonitorConfig.sh HTTP_PORT TCP_PORT DIR   (DIR: MonitorClient's output folder)
 set -e

@@ -1,5 +1,5 @@
-// MonitorClient's real-time TCP server in the platform stand-in (not the real platform), in the framing of 021
-// clsTcpClient / 019 clsSendSocketByte: '[' (0x5B), body length (2, big-endian), key, 0x01, the body XOR key, ']'
+// MonitorClient's real-time TCP server in the platform stand-in (not the real platform), in the framing of MonitorClient.Socket
+// clsTcpClient / MonitorClient.BLL clsSendSocketByte: '[' (0x5B), body length (2, big-endian), key, 0x01, the body XOR key, ']'
 // (0x5D); the body is version (1), type (2), payload length (2), sequence (4) and the payload.
 // Login (0x01: enterprise id (32) and login name (16)) is answered with 0x8001 and one status byte: 0 when a user of
 // data/monitor.json has that login name in that enterprise, 1 otherwise. Heartbeats (0x02) keep the connection;

@@ -1,5 +1,5 @@
-// Platform stand-in's HTTPS: MonitorClient talks https to the platform (011 FormConfigServer writes https://
-// addresses, 027 LogAction turns http:// into https://, and 019/027 accept only a certificate without errors).
+// Platform stand-in's HTTPS: MonitorClient talks https to the platform (MonitorClient.Exe FormConfigServer writes https://
+// addresses, MonitorClient.Log LogAction turns http:// into https://, and MonitorClient.BLL and MonitorClient.Log accept only a certificate without errors).
 // A front listener on HttpPort peeks the first byte of each connection: a TLS handshake (0x16) is opened with
 // SslStream and data/platform.pfx, anything else passes as it is; both are relayed to the HttpListener on a free
 // loopback port, which answers 127.0.0.1 and localhost (MonitorConfig.sh's address of the log service).

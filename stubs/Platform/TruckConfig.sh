@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Points TruckMonitor at the platform stand-in on 127.0.0.1:PORT: writes its SystemConfig (the DES
-# line that 001 Program.cs decodes with 019 clsDEC: action URL | USB-key check URL) with clsDEC
+# line that TruckMonitor Program.cs decodes with MonitorClient.BLL clsDEC: action URL | USB-key check URL) with clsDEC
 # itself, and update.ini (the update server's version query).
 # Usage: TruckConfig.sh PORT DIR   (DIR: TruckMonitor's output folder, which holds MonitorClient.BLL.dll)
 set -e

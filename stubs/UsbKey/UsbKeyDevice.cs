@@ -1,4 +1,4 @@
-// Stand-in for the USB key and its sign-in service (the XTXApp ActiveX control that 001 UCUkeyLogin and
+// Stand-in for the USB key and its sign-in service (the XTXApp ActiveX control that TruckMonitor UCUkeyLogin and
 // FormMain call through AxXTXApp): not a real key. Its keys, certificates, PINs and private keys are in
 // UsbKey.xml beside the program. It lists the certificates of the key in the slot, checks the PIN and
 // counts the tries left (no tries left = locked), exports certificates, reads their dates and extensions,

@@ -1,4 +1,4 @@
-// Stand-in for the CMSV6OCX video control (YJW recorders, 024 AxCMSV6OCX: 011 YJWVideo): panes
+// Stand-in for the CMSV6OCX video control (YJW recorders, AxCMSV6OCXLib AxCMSV6OCX: MonitorClient.Exe YJWVideo): panes
 // showing the channel (from 0) started by StartVideo on the server set in ServerIP. StartRecSearch
 // answers once the call has returned, through RecSearchEvent (one a recording: file, times, length in
 // bytes, channel) and a closing RecSearchMsgEvent; StartDownFile reports through DownFileEvent

@@ -1,4 +1,4 @@
-// Stand-in for the DPSDK video control (DH recorders, 005 AxDPSDK_OCX: 011 DHVideo): one smart window
+// Stand-in for the DPSDK video control (DH recorders, AxDPSDK_OCXLib AxDPSDK_OCX: MonitorClient.Exe DHVideo): one smart window
 // of panes, logged in to a platform; cameras are named "device$1$0$channel" (channel from 0), times are
 // Unix seconds. Real-time play shows the camera in the selected pane; DPSDK_QueryRecordInfo answers
 // <RecordInfo camId="..."><Record length="bytes" beginTime="..." endTime="..."/>...</RecordInfo>;

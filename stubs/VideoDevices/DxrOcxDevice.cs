@@ -1,4 +1,4 @@
-// Stand-in for the DxrOcx video control (YW recorders, 013 AxDxrOcx: 011 YWVideo and UCBusVideo): a
+// Stand-in for the DxrOcx video control (YW recorders, AxDxrOcxLib AxDxrOcx: MonitorClient.Exe YWVideo and UCBusVideo): a
 // player of up to 16 channels in 1 to 16 panes (4 at first). Connecting or logging in to the media
 // server answers OnConnectMediaServerOver (success with a server address); a channel opened and played
 // shows in pane (channel - 1) mod panes with its subtitle. A click raises OnClickScreen.

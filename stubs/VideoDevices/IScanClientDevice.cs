@@ -1,4 +1,4 @@
-// Stand-in for the IScanClientOCX video control (HD recorders, 026 AxIScanClientOCX: 011 HDVideo): one
+// Stand-in for the IScanClientOCX video control (HD recorders, AxIScanClientOCXLib AxIScanClientOCX: MonitorClient.Exe HDVideo): one
 // pane, after CX_Initial and CX_Login, showing the channel of the device address played by CX_RealPlay.
 // CX_QueryVideoFlie answers <VideoFileList><NodeInfo><NodeFilename/><NodeFileSize/><NodeStartTime/>
 // <NodeEndTime/></NodeInfo>...</VideoFileList> for a channel (from 1), times as yyyyMMddHHmmss;

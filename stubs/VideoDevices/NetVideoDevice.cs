@@ -1,4 +1,4 @@
-// Stand-in for the NetVideo video control (RM and RM N9M recorders, 006 AxNetVideo: 011 RMVideo and
+// Stand-in for the NetVideo video control (RM and RM N9M recorders, AxNetVideoLib AxNetVideo: MonitorClient.Exe RMVideo and
 // RMVideoN9M): one pane showing the opened channel of the device set by SetDeviceInfo ("dns:" before
 // its ID is dropped); the registration address kept as "ip,port"; snapshots, recording, sound.
 // SearchTime finds a day's recordings on all channels, which SearchGetFileInfo lists as

@@ -1,4 +1,4 @@
-// Stand-in for the Ppvsguard video control (HK recorders, 010 AxPpvsguard: 011 HKVideo): one pane
+// Stand-in for the Ppvsguard video control (HK recorders, AxPPVSGUARDLib AxPpvsguard: MonitorClient.Exe HKVideo): one pane
 // showing the channel streamed from the device connected by ConnectDeviceByACS, with the control's
 // own right-click menu (close, close all, sound, snapshot) raising the PopMenu*
 // events; a click raises SelectWindow, a double click MaxWindow. PlaybackSearchFile answers

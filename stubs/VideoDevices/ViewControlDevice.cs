@@ -1,4 +1,4 @@
-// Stand-in for the ViewControl video control (YM recorders, 004 AxViewControl: 011 YMVideo): one pane
+// Stand-in for the ViewControl video control (YM recorders, AxViewControlLib AxViewControl: MonitorClient.Exe YMVideo): one pane
 // playing the camera set by SetHttpServer and SetChanel once InitPlayer runs; snapshots, a clip file
 // recorded between StartRecord and StopRecord, mute. Mouse presses and clicks raise OnViewMouseDown,
 // OnViewClick and OnViewDblClick with the channel.

@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests.Video
 {
     /// <summary>
-    /// Each device kind's adapter (011 VideoCtrl) as UCVideo and UCVideoPlayback use it: hosted in a
+    /// Each device kind's adapter (MonitorClient.Exe VideoCtrl) as UCVideo and UCVideoPlayback use it: hosted in a
     /// window, initialised with a DVR's number and server, then searching a day's history (parsed from
     /// the form the device answers in) or, for the kinds without history, showing live video.
     /// </summary>
