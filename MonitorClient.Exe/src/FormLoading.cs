@@ -48,27 +48,27 @@ namespace MonitorClient.Exe
             add
             {
                 BLL.NetEvent handler;
-                BLL.NetEvent obj0 = bh;
+                BLL.NetEvent current = bh;
                 do
                 {
-                    handler = obj0;
-                    BLL.NetEvent value0 = (BLL.NetEvent)Delegate.Combine(handler, value);
-                    obj0 =
-                    System.Threading.Interlocked.CompareExchange<BLL.NetEvent>(ref bh, value0, handler);
+                    handler = current;
+                    BLL.NetEvent updated = (BLL.NetEvent)Delegate.Combine(handler, value);
+                    current =
+                    System.Threading.Interlocked.CompareExchange<BLL.NetEvent>(ref bh, updated, handler);
                 }
-                while (obj0 != handler);
+                while (current != handler);
             }
             remove
             {
                 BLL.NetEvent handler;
-                BLL.NetEvent obj0 = bh;
+                BLL.NetEvent current = bh;
                 do
                 {
-                    handler = obj0;
-                    BLL.NetEvent value0 = (BLL.NetEvent)Delegate.Remove(handler, value);
-                    obj0 = System.Threading.Interlocked.CompareExchange<BLL.NetEvent>(ref bh, value0, handler);
+                    handler = current;
+                    BLL.NetEvent updated = (BLL.NetEvent)Delegate.Remove(handler, value);
+                    current = System.Threading.Interlocked.CompareExchange<BLL.NetEvent>(ref bh, updated, handler);
                 }
-                while (obj0 != handler);
+                while (current != handler);
             }
         }
         #endregion

@@ -45,8 +45,8 @@ namespace MonitorClient.Exe
                 do
                 {
                     comparand = handler;
-                    var value2 = (EventRefreshAlarmCount) Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange(ref EventRefreshAlarmCountEvent, value2, comparand);
+                    var updated = (EventRefreshAlarmCount) Delegate.Combine(comparand, value);
+                    handler = Interlocked.CompareExchange(ref EventRefreshAlarmCountEvent, updated, comparand);
                 } while (!ReferenceEquals(handler, comparand));
             }
             remove
@@ -56,8 +56,8 @@ namespace MonitorClient.Exe
                 do
                 {
                     comparand = handler;
-                    var value2 = (EventRefreshAlarmCount) Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange(ref EventRefreshAlarmCountEvent, value2, comparand);
+                    var updated = (EventRefreshAlarmCount) Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange(ref EventRefreshAlarmCountEvent, updated, comparand);
                 } while (!ReferenceEquals(handler, comparand));
             }
         }

@@ -63,10 +63,10 @@ namespace MonitorClient.Exe
                     {
                     }
 
-                    System.Collections.Generic.List<object> obj3 = new System.Collections.Generic.List<object>();
-                    obj3.Add(i);
-                    obj3.Add(gMapParams);
-                    base.Invoke(new InvokeForm(LoadTrackRoute), new object[] { obj3 });
+                    System.Collections.Generic.List<object> routeArgs = new System.Collections.Generic.List<object>();
+                    routeArgs.Add(i);
+                    routeArgs.Add(gMapParams);
+                    base.Invoke(new InvokeForm(LoadTrackRoute), new object[] { routeArgs });
 
                     object[] thisArray = new object[2];
                     BackgroundWorker bgWorkerAddEvent = new BackgroundWorker();

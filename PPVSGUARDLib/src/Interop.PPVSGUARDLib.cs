@@ -1014,12 +1014,12 @@ namespace PPVSGUARDLib
 
         /// <summary>
         /// Only stores the container. No COM call happens until the first add, so constructing a
-        /// provider never finds or advises anything. The cast throws InvalidCastException if obj0
+        /// provider never finds or advises anything. The cast throws InvalidCastException if container
         /// does not implement IConnectionPointContainer.
         /// </summary>
-        public _DPpvsguardEvents_EventProvider(object obj0)
+        public _DPpvsguardEvents_EventProvider(object container)
         {
-            m_ConnectionPointContainer = (IConnectionPointContainer)obj0;
+            m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
 
         /// <summary>

@@ -776,14 +776,14 @@ namespace MonitorClient.Exe.VideoCtrl
                             ij++;
                             if (ij == 4)
                             {
-                                foreach (clsTreeVehicleNodeEntity item1 in TempDicNow.Keys)
+                                foreach (clsTreeVehicleNodeEntity vehicle in TempDicNow.Keys)
                                 {
-                                    foreach (int item2 in TempDicNow[item1])
+                                    foreach (int queuedChannel in TempDicNow[vehicle])
                                     {
-                                        TempDicPollingQueue[item1].Remove(item2);
-                                        if (TempDicPollingQueue[item1].Count == 0)
+                                        TempDicPollingQueue[vehicle].Remove(queuedChannel);
+                                        if (TempDicPollingQueue[vehicle].Count == 0)
                                         {
-                                            TempDicPollingQueue.Remove(item1);
+                                            TempDicPollingQueue.Remove(vehicle);
                                         }
                                     }
                                 }

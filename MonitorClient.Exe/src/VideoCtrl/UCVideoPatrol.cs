@@ -302,11 +302,11 @@ namespace MonitorClient.Exe.VideoCtrl
                                 return false;
                             }
                             int current4 = -1;
-                            foreach (KeyValuePair<int, UCVideoItem> item2 in this.dicVideo)
+                            foreach (KeyValuePair<int, UCVideoItem> pair in this.dicVideo)
                             {
-                                if (item2.Value.VideoStatus == UCVideoItem.Status.Close)
+                                if (pair.Value.VideoStatus == UCVideoItem.Status.Close)
                                 {
-                                    current4 = item2.Key;
+                                    current4 = pair.Key;
                                     break;
                                 }
                             }

@@ -85,8 +85,8 @@ namespace TruckMonitor.Business.SynData
                 System.Threading.Tasks.Parallel.ForEach(newdata, row =>
                 {
                     ResultPool.AddSyncDeleteLocData(new SynchronousData<ValidatedVehicleEntity> { OldEntityData = row.Value });
-                    ValidatedVehicleEntity StupidJunk;
-                    newdata.TryRemove(row.Key, out StupidJunk);
+                    ValidatedVehicleEntity removed;
+                    newdata.TryRemove(row.Key, out removed);
                 });
 
             }
@@ -203,8 +203,8 @@ namespace TruckMonitor.Business.SynData
             {
                 if (AsynchronousComitProcesser.Inc.Contains(row.Value.VID.Value))
                 {
-                    ValidatedVehicleEntity StupidJunk;
-                    newdata.TryRemove(row.Key, out StupidJunk);
+                    ValidatedVehicleEntity removed;
+                    newdata.TryRemove(row.Key, out removed);
                 }
 
             }

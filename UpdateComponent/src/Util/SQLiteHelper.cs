@@ -71,11 +71,11 @@ namespace UpdateComponent.Util
                 IDbTransaction transaction = command.Connection.BeginTransaction();
                 try
                 {
-                    foreach (IDbCommand command2 in list)
+                    foreach (IDbCommand cmd in list)
                     {
-                        command2.Connection = transaction.Connection;
-                        command2.Transaction = transaction;
-                        command2.ExecuteNonQuery();
+                        cmd.Connection = transaction.Connection;
+                        cmd.Transaction = transaction;
+                        cmd.ExecuteNonQuery();
                     }
                     transaction.Commit();
                     return true;
@@ -87,9 +87,9 @@ namespace UpdateComponent.Util
                 }
                 finally
                 {
-                    foreach (SQLiteCommand command3 in list)
+                    foreach (SQLiteCommand cmd in list)
                     {
-                        command3.Dispose();
+                        cmd.Dispose();
                     }
                 }
             }
