@@ -537,25 +537,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnTitleButtonClickEventHandler handler1 = this.OnTitleButtonClickEvent;
-				_DDxrOcxEvents_OnTitleButtonClickEventHandler handler2;
+				_DDxrOcxEvents_OnTitleButtonClickEventHandler current = this.OnTitleButtonClickEvent;
+				_DDxrOcxEvents_OnTitleButtonClickEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnTitleButtonClickEventHandler handler3 = (_DDxrOcxEvents_OnTitleButtonClickEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnTitleButtonClickEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnTitleButtonClickEventHandler updated = (_DDxrOcxEvents_OnTitleButtonClickEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnTitleButtonClickEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnTitleButtonClickEventHandler handler1 = this.OnTitleButtonClickEvent;
-				_DDxrOcxEvents_OnTitleButtonClickEventHandler handler2;
+				_DDxrOcxEvents_OnTitleButtonClickEventHandler current = this.OnTitleButtonClickEvent;
+				_DDxrOcxEvents_OnTitleButtonClickEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnTitleButtonClickEventHandler handler3 = (_DDxrOcxEvents_OnTitleButtonClickEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnTitleButtonClickEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnTitleButtonClickEventHandler updated = (_DDxrOcxEvents_OnTitleButtonClickEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnTitleButtonClickEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -563,25 +563,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler handler1 = this.OnOnlineVehicleChangedEvent;
-				_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler handler2;
+				_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler current = this.OnOnlineVehicleChangedEvent;
+				_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler handler3 = (_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnOnlineVehicleChangedEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler updated = (_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnOnlineVehicleChangedEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler handler1 = this.OnOnlineVehicleChangedEvent;
-				_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler handler2;
+				_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler current = this.OnOnlineVehicleChangedEvent;
+				_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler handler3 = (_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnOnlineVehicleChangedEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler updated = (_DDxrOcxEvents_OnOnlineVehicleChangedEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnOnlineVehicleChangedEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -589,25 +589,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler handler1 = this.OnGetOnlineVehicleListOverEvent;
-				_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler handler2;
+				_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler current = this.OnGetOnlineVehicleListOverEvent;
+				_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler handler3 = (_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnGetOnlineVehicleListOverEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler updated = (_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnGetOnlineVehicleListOverEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler handler1 = this.OnGetOnlineVehicleListOverEvent;
-				_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler handler2;
+				_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler current = this.OnGetOnlineVehicleListOverEvent;
+				_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler handler3 = (_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnGetOnlineVehicleListOverEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler updated = (_DDxrOcxEvents_OnGetOnlineVehicleListOverEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnGetOnlineVehicleListOverEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -615,25 +615,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler handler1 = this.OnGetMediaCfgInfoOverEvent;
-				_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler handler2;
+				_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler current = this.OnGetMediaCfgInfoOverEvent;
+				_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler handler3 = (_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnGetMediaCfgInfoOverEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler updated = (_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnGetMediaCfgInfoOverEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler handler1 = this.OnGetMediaCfgInfoOverEvent;
-				_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler handler2;
+				_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler current = this.OnGetMediaCfgInfoOverEvent;
+				_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler handler3 = (_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnGetMediaCfgInfoOverEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler updated = (_DDxrOcxEvents_OnGetMediaCfgInfoOverEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnGetMediaCfgInfoOverEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -641,25 +641,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnConnectMediaServerOverEventHandler handler1 = this.OnConnectMediaServerOverEvent;
-				_DDxrOcxEvents_OnConnectMediaServerOverEventHandler handler2;
+				_DDxrOcxEvents_OnConnectMediaServerOverEventHandler current = this.OnConnectMediaServerOverEvent;
+				_DDxrOcxEvents_OnConnectMediaServerOverEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnConnectMediaServerOverEventHandler handler3 = (_DDxrOcxEvents_OnConnectMediaServerOverEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnConnectMediaServerOverEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnConnectMediaServerOverEventHandler updated = (_DDxrOcxEvents_OnConnectMediaServerOverEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnConnectMediaServerOverEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnConnectMediaServerOverEventHandler handler1 = this.OnConnectMediaServerOverEvent;
-				_DDxrOcxEvents_OnConnectMediaServerOverEventHandler handler2;
+				_DDxrOcxEvents_OnConnectMediaServerOverEventHandler current = this.OnConnectMediaServerOverEvent;
+				_DDxrOcxEvents_OnConnectMediaServerOverEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnConnectMediaServerOverEventHandler handler3 = (_DDxrOcxEvents_OnConnectMediaServerOverEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnConnectMediaServerOverEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnConnectMediaServerOverEventHandler updated = (_DDxrOcxEvents_OnConnectMediaServerOverEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnConnectMediaServerOverEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -667,25 +667,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				System.EventHandler handler1 = this.OnDisconnectMediaServerEvent;
-				System.EventHandler handler2;
+				System.EventHandler current = this.OnDisconnectMediaServerEvent;
+				System.EventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					System.EventHandler handler3 = (System.EventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnDisconnectMediaServerEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					System.EventHandler updated = (System.EventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnDisconnectMediaServerEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				System.EventHandler handler1 = this.OnDisconnectMediaServerEvent;
-				System.EventHandler handler2;
+				System.EventHandler current = this.OnDisconnectMediaServerEvent;
+				System.EventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					System.EventHandler handler3 = (System.EventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnDisconnectMediaServerEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					System.EventHandler updated = (System.EventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnDisconnectMediaServerEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -693,25 +693,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnDxrOcxErrorEventHandler handler1 = this.OnDxrOcxErrorEvent;
-				_DDxrOcxEvents_OnDxrOcxErrorEventHandler handler2;
+				_DDxrOcxEvents_OnDxrOcxErrorEventHandler current = this.OnDxrOcxErrorEvent;
+				_DDxrOcxEvents_OnDxrOcxErrorEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnDxrOcxErrorEventHandler handler3 = (_DDxrOcxEvents_OnDxrOcxErrorEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnDxrOcxErrorEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnDxrOcxErrorEventHandler updated = (_DDxrOcxEvents_OnDxrOcxErrorEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnDxrOcxErrorEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnDxrOcxErrorEventHandler handler1 = this.OnDxrOcxErrorEvent;
-				_DDxrOcxEvents_OnDxrOcxErrorEventHandler handler2;
+				_DDxrOcxEvents_OnDxrOcxErrorEventHandler current = this.OnDxrOcxErrorEvent;
+				_DDxrOcxEvents_OnDxrOcxErrorEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnDxrOcxErrorEventHandler handler3 = (_DDxrOcxEvents_OnDxrOcxErrorEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnDxrOcxErrorEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnDxrOcxErrorEventHandler updated = (_DDxrOcxEvents_OnDxrOcxErrorEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnDxrOcxErrorEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -719,25 +719,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnDxrOcxPromptEventHandler handler1 = this.OnDxrOcxPromptEvent;
-				_DDxrOcxEvents_OnDxrOcxPromptEventHandler handler2;
+				_DDxrOcxEvents_OnDxrOcxPromptEventHandler current = this.OnDxrOcxPromptEvent;
+				_DDxrOcxEvents_OnDxrOcxPromptEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnDxrOcxPromptEventHandler handler3 = (_DDxrOcxEvents_OnDxrOcxPromptEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnDxrOcxPromptEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnDxrOcxPromptEventHandler updated = (_DDxrOcxEvents_OnDxrOcxPromptEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnDxrOcxPromptEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnDxrOcxPromptEventHandler handler1 = this.OnDxrOcxPromptEvent;
-				_DDxrOcxEvents_OnDxrOcxPromptEventHandler handler2;
+				_DDxrOcxEvents_OnDxrOcxPromptEventHandler current = this.OnDxrOcxPromptEvent;
+				_DDxrOcxEvents_OnDxrOcxPromptEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnDxrOcxPromptEventHandler handler3 = (_DDxrOcxEvents_OnDxrOcxPromptEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnDxrOcxPromptEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnDxrOcxPromptEventHandler updated = (_DDxrOcxEvents_OnDxrOcxPromptEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnDxrOcxPromptEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -745,25 +745,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnClickScreenEventHandler handler1 = this.OnClickScreenEvent;
-				_DDxrOcxEvents_OnClickScreenEventHandler handler2;
+				_DDxrOcxEvents_OnClickScreenEventHandler current = this.OnClickScreenEvent;
+				_DDxrOcxEvents_OnClickScreenEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnClickScreenEventHandler handler3 = (_DDxrOcxEvents_OnClickScreenEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnClickScreenEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnClickScreenEventHandler updated = (_DDxrOcxEvents_OnClickScreenEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnClickScreenEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnClickScreenEventHandler handler1 = this.OnClickScreenEvent;
-				_DDxrOcxEvents_OnClickScreenEventHandler handler2;
+				_DDxrOcxEvents_OnClickScreenEventHandler current = this.OnClickScreenEvent;
+				_DDxrOcxEvents_OnClickScreenEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnClickScreenEventHandler handler3 = (_DDxrOcxEvents_OnClickScreenEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnClickScreenEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnClickScreenEventHandler updated = (_DDxrOcxEvents_OnClickScreenEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnClickScreenEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -771,25 +771,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler handler1 = this.OnReceiveVehicleStatusEvent;
-				_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler handler2;
+				_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler current = this.OnReceiveVehicleStatusEvent;
+				_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler handler3 = (_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnReceiveVehicleStatusEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler updated = (_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnReceiveVehicleStatusEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler handler1 = this.OnReceiveVehicleStatusEvent;
-				_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler handler2;
+				_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler current = this.OnReceiveVehicleStatusEvent;
+				_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler handler3 = (_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnReceiveVehicleStatusEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler updated = (_DDxrOcxEvents_OnReceiveVehicleStatusEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnReceiveVehicleStatusEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -797,25 +797,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnSetGpsParamOverEventHandler handler1 = this.OnSetGpsParamOverEvent;
-				_DDxrOcxEvents_OnSetGpsParamOverEventHandler handler2;
+				_DDxrOcxEvents_OnSetGpsParamOverEventHandler current = this.OnSetGpsParamOverEvent;
+				_DDxrOcxEvents_OnSetGpsParamOverEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnSetGpsParamOverEventHandler handler3 = (_DDxrOcxEvents_OnSetGpsParamOverEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnSetGpsParamOverEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnSetGpsParamOverEventHandler updated = (_DDxrOcxEvents_OnSetGpsParamOverEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnSetGpsParamOverEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnSetGpsParamOverEventHandler handler1 = this.OnSetGpsParamOverEvent;
-				_DDxrOcxEvents_OnSetGpsParamOverEventHandler handler2;
+				_DDxrOcxEvents_OnSetGpsParamOverEventHandler current = this.OnSetGpsParamOverEvent;
+				_DDxrOcxEvents_OnSetGpsParamOverEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnSetGpsParamOverEventHandler handler3 = (_DDxrOcxEvents_OnSetGpsParamOverEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnSetGpsParamOverEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnSetGpsParamOverEventHandler updated = (_DDxrOcxEvents_OnSetGpsParamOverEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnSetGpsParamOverEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -823,25 +823,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler handler1 = this.OnConnectMediaServerOverExEvent;
-				_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler handler2;
+				_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler current = this.OnConnectMediaServerOverExEvent;
+				_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler handler3 = (_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnConnectMediaServerOverExEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler updated = (_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnConnectMediaServerOverExEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler handler1 = this.OnConnectMediaServerOverExEvent;
-				_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler handler2;
+				_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler current = this.OnConnectMediaServerOverExEvent;
+				_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler handler3 = (_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnConnectMediaServerOverExEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler updated = (_DDxrOcxEvents_OnConnectMediaServerOverExEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnConnectMediaServerOverExEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -849,25 +849,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler handler1 = this.OnDisconnectMediaServerExEvent;
-				_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler handler2;
+				_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler current = this.OnDisconnectMediaServerExEvent;
+				_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler handler3 = (_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnDisconnectMediaServerExEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler updated = (_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnDisconnectMediaServerExEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler handler1 = this.OnDisconnectMediaServerExEvent;
-				_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler handler2;
+				_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler current = this.OnDisconnectMediaServerExEvent;
+				_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler handler3 = (_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnDisconnectMediaServerExEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler updated = (_DDxrOcxEvents_OnDisconnectMediaServerExEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnDisconnectMediaServerExEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -875,25 +875,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler handler1 = this.OnQueryHistoryMediaListOverEvent;
-				_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler handler2;
+				_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler current = this.OnQueryHistoryMediaListOverEvent;
+				_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler handler3 = (_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnQueryHistoryMediaListOverEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler updated = (_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnQueryHistoryMediaListOverEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler handler1 = this.OnQueryHistoryMediaListOverEvent;
-				_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler handler2;
+				_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler current = this.OnQueryHistoryMediaListOverEvent;
+				_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler handler3 = (_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnQueryHistoryMediaListOverEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler updated = (_DDxrOcxEvents_OnQueryHistoryMediaListOverEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnQueryHistoryMediaListOverEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -901,25 +901,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler handler1 = this.OnOnlineVehicleChangedExEvent;
-				_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler handler2;
+				_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler current = this.OnOnlineVehicleChangedExEvent;
+				_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler handler3 = (_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnOnlineVehicleChangedExEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler updated = (_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnOnlineVehicleChangedExEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler handler1 = this.OnOnlineVehicleChangedExEvent;
-				_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler handler2;
+				_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler current = this.OnOnlineVehicleChangedExEvent;
+				_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler handler3 = (_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnOnlineVehicleChangedExEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler updated = (_DDxrOcxEvents_OnOnlineVehicleChangedExEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnOnlineVehicleChangedExEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -927,25 +927,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler handler1 = this.OnDownloadHistoryMediaOverEvent;
-				_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler handler2;
+				_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler current = this.OnDownloadHistoryMediaOverEvent;
+				_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler handler3 = (_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnDownloadHistoryMediaOverEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler updated = (_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnDownloadHistoryMediaOverEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler handler1 = this.OnDownloadHistoryMediaOverEvent;
-				_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler handler2;
+				_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler current = this.OnDownloadHistoryMediaOverEvent;
+				_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler handler3 = (_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnDownloadHistoryMediaOverEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler updated = (_DDxrOcxEvents_OnDownloadHistoryMediaOverEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnDownloadHistoryMediaOverEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 
@@ -953,25 +953,25 @@ namespace AxDxrOcxLib
 		{
 			add
 			{
-				_DDxrOcxEvents_OnDownLoadProgressEventHandler handler1 = this.OnDownLoadProgressEvent;
-				_DDxrOcxEvents_OnDownLoadProgressEventHandler handler2;
+				_DDxrOcxEvents_OnDownLoadProgressEventHandler current = this.OnDownLoadProgressEvent;
+				_DDxrOcxEvents_OnDownLoadProgressEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnDownLoadProgressEventHandler handler3 = (_DDxrOcxEvents_OnDownLoadProgressEventHandler)System.Delegate.Combine(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnDownLoadProgressEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnDownLoadProgressEventHandler updated = (_DDxrOcxEvents_OnDownLoadProgressEventHandler)System.Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnDownLoadProgressEvent, updated, comparand);
+				} while (current != comparand);
 			}
 			remove
 			{
-				_DDxrOcxEvents_OnDownLoadProgressEventHandler handler1 = this.OnDownLoadProgressEvent;
-				_DDxrOcxEvents_OnDownLoadProgressEventHandler handler2;
+				_DDxrOcxEvents_OnDownLoadProgressEventHandler current = this.OnDownLoadProgressEvent;
+				_DDxrOcxEvents_OnDownLoadProgressEventHandler comparand;
 				do
 				{
-					handler2 = handler1;
-					_DDxrOcxEvents_OnDownLoadProgressEventHandler handler3 = (_DDxrOcxEvents_OnDownLoadProgressEventHandler)System.Delegate.Remove(handler2, value);
-					handler1 = System.Threading.Interlocked.CompareExchange(ref this.OnDownLoadProgressEvent, handler3, handler2);
-				} while (handler1 != handler2);
+					comparand = current;
+					_DDxrOcxEvents_OnDownLoadProgressEventHandler updated = (_DDxrOcxEvents_OnDownLoadProgressEventHandler)System.Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.OnDownLoadProgressEvent, updated, comparand);
+				} while (current != comparand);
 			}
 		}
 

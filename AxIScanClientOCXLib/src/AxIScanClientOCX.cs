@@ -27,27 +27,27 @@ namespace AxIScanClientOCXLib
         {
             add
             {
-                _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler handler;
-                _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler eventMulticasterCX_WndNumSelMessage = this.eventMulticasterCX_WndNumSelMessage;
+                _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler comparand;
+                _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler current = this.eventMulticasterCX_WndNumSelMessage;
                 do
                 {
-                    handler = eventMulticasterCX_WndNumSelMessage;
-                    _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler handler3 = (_DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler) Delegate.Combine((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_WndNumSelMessage = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler>(ref this.eventMulticasterCX_WndNumSelMessage, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler updated = (_DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler) Delegate.Combine((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler>(ref this.eventMulticasterCX_WndNumSelMessage, updated, comparand);
                 }
-                while (eventMulticasterCX_WndNumSelMessage != handler);
+                while (current != comparand);
             }
             remove
             {
-                _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler handler;
-                _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler eventMulticasterCX_WndNumSelMessage = this.eventMulticasterCX_WndNumSelMessage;
+                _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler comparand;
+                _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler current = this.eventMulticasterCX_WndNumSelMessage;
                 do
                 {
-                    handler = eventMulticasterCX_WndNumSelMessage;
-                    _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler handler3 = (_DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler) Delegate.Remove((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_WndNumSelMessage = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler>(ref this.eventMulticasterCX_WndNumSelMessage, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler updated = (_DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler) Delegate.Remove((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_WndNumSelMessageEventHandler>(ref this.eventMulticasterCX_WndNumSelMessage, updated, comparand);
                 }
-                while (eventMulticasterCX_WndNumSelMessage != handler);
+                while (current != comparand);
             }
         }
 
@@ -55,27 +55,27 @@ namespace AxIScanClientOCXLib
         {
             add
             {
-                _DIScanClientOCXEvents_CX_DeviceStatusEventHandler handler;
-                _DIScanClientOCXEvents_CX_DeviceStatusEventHandler eventMulticasterCX_DeviceStatus = this.eventMulticasterCX_DeviceStatus;
+                _DIScanClientOCXEvents_CX_DeviceStatusEventHandler comparand;
+                _DIScanClientOCXEvents_CX_DeviceStatusEventHandler current = this.eventMulticasterCX_DeviceStatus;
                 do
                 {
-                    handler = eventMulticasterCX_DeviceStatus;
-                    _DIScanClientOCXEvents_CX_DeviceStatusEventHandler handler3 = (_DIScanClientOCXEvents_CX_DeviceStatusEventHandler) Delegate.Combine((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_DeviceStatus = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_DeviceStatusEventHandler>(ref this.eventMulticasterCX_DeviceStatus, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_DeviceStatusEventHandler updated = (_DIScanClientOCXEvents_CX_DeviceStatusEventHandler) Delegate.Combine((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_DeviceStatusEventHandler>(ref this.eventMulticasterCX_DeviceStatus, updated, comparand);
                 }
-                while (eventMulticasterCX_DeviceStatus != handler);
+                while (current != comparand);
             }
             remove
             {
-                _DIScanClientOCXEvents_CX_DeviceStatusEventHandler handler;
-                _DIScanClientOCXEvents_CX_DeviceStatusEventHandler eventMulticasterCX_DeviceStatus = this.eventMulticasterCX_DeviceStatus;
+                _DIScanClientOCXEvents_CX_DeviceStatusEventHandler comparand;
+                _DIScanClientOCXEvents_CX_DeviceStatusEventHandler current = this.eventMulticasterCX_DeviceStatus;
                 do
                 {
-                    handler = eventMulticasterCX_DeviceStatus;
-                    _DIScanClientOCXEvents_CX_DeviceStatusEventHandler handler3 = (_DIScanClientOCXEvents_CX_DeviceStatusEventHandler) Delegate.Remove((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_DeviceStatus = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_DeviceStatusEventHandler>(ref this.eventMulticasterCX_DeviceStatus, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_DeviceStatusEventHandler updated = (_DIScanClientOCXEvents_CX_DeviceStatusEventHandler) Delegate.Remove((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_DeviceStatusEventHandler>(ref this.eventMulticasterCX_DeviceStatus, updated, comparand);
                 }
-                while (eventMulticasterCX_DeviceStatus != handler);
+                while (current != comparand);
             }
         }
 
@@ -83,27 +83,27 @@ namespace AxIScanClientOCXLib
         {
             add
             {
-                _DIScanClientOCXEvents_CX_AlarmEventEventHandler handler;
-                _DIScanClientOCXEvents_CX_AlarmEventEventHandler eventMulticasterCX_AlarmEvent = this.eventMulticasterCX_AlarmEvent;
+                _DIScanClientOCXEvents_CX_AlarmEventEventHandler comparand;
+                _DIScanClientOCXEvents_CX_AlarmEventEventHandler current = this.eventMulticasterCX_AlarmEvent;
                 do
                 {
-                    handler = eventMulticasterCX_AlarmEvent;
-                    _DIScanClientOCXEvents_CX_AlarmEventEventHandler handler3 = (_DIScanClientOCXEvents_CX_AlarmEventEventHandler) Delegate.Combine((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_AlarmEvent = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_AlarmEventEventHandler>(ref this.eventMulticasterCX_AlarmEvent, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_AlarmEventEventHandler updated = (_DIScanClientOCXEvents_CX_AlarmEventEventHandler) Delegate.Combine((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_AlarmEventEventHandler>(ref this.eventMulticasterCX_AlarmEvent, updated, comparand);
                 }
-                while (eventMulticasterCX_AlarmEvent != handler);
+                while (current != comparand);
             }
             remove
             {
-                _DIScanClientOCXEvents_CX_AlarmEventEventHandler handler;
-                _DIScanClientOCXEvents_CX_AlarmEventEventHandler eventMulticasterCX_AlarmEvent = this.eventMulticasterCX_AlarmEvent;
+                _DIScanClientOCXEvents_CX_AlarmEventEventHandler comparand;
+                _DIScanClientOCXEvents_CX_AlarmEventEventHandler current = this.eventMulticasterCX_AlarmEvent;
                 do
                 {
-                    handler = eventMulticasterCX_AlarmEvent;
-                    _DIScanClientOCXEvents_CX_AlarmEventEventHandler handler3 = (_DIScanClientOCXEvents_CX_AlarmEventEventHandler) Delegate.Remove((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_AlarmEvent = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_AlarmEventEventHandler>(ref this.eventMulticasterCX_AlarmEvent, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_AlarmEventEventHandler updated = (_DIScanClientOCXEvents_CX_AlarmEventEventHandler) Delegate.Remove((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_AlarmEventEventHandler>(ref this.eventMulticasterCX_AlarmEvent, updated, comparand);
                 }
-                while (eventMulticasterCX_AlarmEvent != handler);
+                while (current != comparand);
             }
         }
 
@@ -111,27 +111,27 @@ namespace AxIScanClientOCXLib
         {
             add
             {
-                _DIScanClientOCXEvents_CX_GPSMessageEventHandler handler;
-                _DIScanClientOCXEvents_CX_GPSMessageEventHandler eventMulticasterCX_GPSMessage = this.eventMulticasterCX_GPSMessage;
+                _DIScanClientOCXEvents_CX_GPSMessageEventHandler comparand;
+                _DIScanClientOCXEvents_CX_GPSMessageEventHandler current = this.eventMulticasterCX_GPSMessage;
                 do
                 {
-                    handler = eventMulticasterCX_GPSMessage;
-                    _DIScanClientOCXEvents_CX_GPSMessageEventHandler handler3 = (_DIScanClientOCXEvents_CX_GPSMessageEventHandler) Delegate.Combine((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_GPSMessage = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_GPSMessageEventHandler>(ref this.eventMulticasterCX_GPSMessage, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_GPSMessageEventHandler updated = (_DIScanClientOCXEvents_CX_GPSMessageEventHandler) Delegate.Combine((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_GPSMessageEventHandler>(ref this.eventMulticasterCX_GPSMessage, updated, comparand);
                 }
-                while (eventMulticasterCX_GPSMessage != handler);
+                while (current != comparand);
             }
             remove
             {
-                _DIScanClientOCXEvents_CX_GPSMessageEventHandler handler;
-                _DIScanClientOCXEvents_CX_GPSMessageEventHandler eventMulticasterCX_GPSMessage = this.eventMulticasterCX_GPSMessage;
+                _DIScanClientOCXEvents_CX_GPSMessageEventHandler comparand;
+                _DIScanClientOCXEvents_CX_GPSMessageEventHandler current = this.eventMulticasterCX_GPSMessage;
                 do
                 {
-                    handler = eventMulticasterCX_GPSMessage;
-                    _DIScanClientOCXEvents_CX_GPSMessageEventHandler handler3 = (_DIScanClientOCXEvents_CX_GPSMessageEventHandler) Delegate.Remove((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_GPSMessage = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_GPSMessageEventHandler>(ref this.eventMulticasterCX_GPSMessage, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_GPSMessageEventHandler updated = (_DIScanClientOCXEvents_CX_GPSMessageEventHandler) Delegate.Remove((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_GPSMessageEventHandler>(ref this.eventMulticasterCX_GPSMessage, updated, comparand);
                 }
-                while (eventMulticasterCX_GPSMessage != handler);
+                while (current != comparand);
             }
         }
 
@@ -139,27 +139,27 @@ namespace AxIScanClientOCXLib
         {
             add
             {
-                _DIScanClientOCXEvents_CX_DTUMessageEventHandler handler;
-                _DIScanClientOCXEvents_CX_DTUMessageEventHandler eventMulticasterCX_DTUMessage = this.eventMulticasterCX_DTUMessage;
+                _DIScanClientOCXEvents_CX_DTUMessageEventHandler comparand;
+                _DIScanClientOCXEvents_CX_DTUMessageEventHandler current = this.eventMulticasterCX_DTUMessage;
                 do
                 {
-                    handler = eventMulticasterCX_DTUMessage;
-                    _DIScanClientOCXEvents_CX_DTUMessageEventHandler handler3 = (_DIScanClientOCXEvents_CX_DTUMessageEventHandler) Delegate.Combine((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_DTUMessage = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_DTUMessageEventHandler>(ref this.eventMulticasterCX_DTUMessage, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_DTUMessageEventHandler updated = (_DIScanClientOCXEvents_CX_DTUMessageEventHandler) Delegate.Combine((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_DTUMessageEventHandler>(ref this.eventMulticasterCX_DTUMessage, updated, comparand);
                 }
-                while (eventMulticasterCX_DTUMessage != handler);
+                while (current != comparand);
             }
             remove
             {
-                _DIScanClientOCXEvents_CX_DTUMessageEventHandler handler;
-                _DIScanClientOCXEvents_CX_DTUMessageEventHandler eventMulticasterCX_DTUMessage = this.eventMulticasterCX_DTUMessage;
+                _DIScanClientOCXEvents_CX_DTUMessageEventHandler comparand;
+                _DIScanClientOCXEvents_CX_DTUMessageEventHandler current = this.eventMulticasterCX_DTUMessage;
                 do
                 {
-                    handler = eventMulticasterCX_DTUMessage;
-                    _DIScanClientOCXEvents_CX_DTUMessageEventHandler handler3 = (_DIScanClientOCXEvents_CX_DTUMessageEventHandler) Delegate.Remove((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_DTUMessage = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_DTUMessageEventHandler>(ref this.eventMulticasterCX_DTUMessage, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_DTUMessageEventHandler updated = (_DIScanClientOCXEvents_CX_DTUMessageEventHandler) Delegate.Remove((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_DTUMessageEventHandler>(ref this.eventMulticasterCX_DTUMessage, updated, comparand);
                 }
-                while (eventMulticasterCX_DTUMessage != handler);
+                while (current != comparand);
             }
         }
 
@@ -167,27 +167,27 @@ namespace AxIScanClientOCXLib
         {
             add
             {
-                _DIScanClientOCXEvents_CX_SystemMessageEventHandler handler;
-                _DIScanClientOCXEvents_CX_SystemMessageEventHandler eventMulticasterCX_SystemMessage = this.eventMulticasterCX_SystemMessage;
+                _DIScanClientOCXEvents_CX_SystemMessageEventHandler comparand;
+                _DIScanClientOCXEvents_CX_SystemMessageEventHandler current = this.eventMulticasterCX_SystemMessage;
                 do
                 {
-                    handler = eventMulticasterCX_SystemMessage;
-                    _DIScanClientOCXEvents_CX_SystemMessageEventHandler handler3 = (_DIScanClientOCXEvents_CX_SystemMessageEventHandler) Delegate.Combine((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_SystemMessage = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_SystemMessageEventHandler>(ref this.eventMulticasterCX_SystemMessage, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_SystemMessageEventHandler updated = (_DIScanClientOCXEvents_CX_SystemMessageEventHandler) Delegate.Combine((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_SystemMessageEventHandler>(ref this.eventMulticasterCX_SystemMessage, updated, comparand);
                 }
-                while (eventMulticasterCX_SystemMessage != handler);
+                while (current != comparand);
             }
             remove
             {
-                _DIScanClientOCXEvents_CX_SystemMessageEventHandler handler;
-                _DIScanClientOCXEvents_CX_SystemMessageEventHandler eventMulticasterCX_SystemMessage = this.eventMulticasterCX_SystemMessage;
+                _DIScanClientOCXEvents_CX_SystemMessageEventHandler comparand;
+                _DIScanClientOCXEvents_CX_SystemMessageEventHandler current = this.eventMulticasterCX_SystemMessage;
                 do
                 {
-                    handler = eventMulticasterCX_SystemMessage;
-                    _DIScanClientOCXEvents_CX_SystemMessageEventHandler handler3 = (_DIScanClientOCXEvents_CX_SystemMessageEventHandler) Delegate.Remove((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_SystemMessage = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_SystemMessageEventHandler>(ref this.eventMulticasterCX_SystemMessage, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_SystemMessageEventHandler updated = (_DIScanClientOCXEvents_CX_SystemMessageEventHandler) Delegate.Remove((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_SystemMessageEventHandler>(ref this.eventMulticasterCX_SystemMessage, updated, comparand);
                 }
-                while (eventMulticasterCX_SystemMessage != handler);
+                while (current != comparand);
             }
         }
 
@@ -195,27 +195,27 @@ namespace AxIScanClientOCXLib
         {
             add
             {
-                _DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler handler;
-                _DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler eventMulticasterCX_VideoCtrlMessage = this.eventMulticasterCX_VideoCtrlMessage;
+                _DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler comparand;
+                _DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler current = this.eventMulticasterCX_VideoCtrlMessage;
                 do
                 {
-                    handler = eventMulticasterCX_VideoCtrlMessage;
-                    _DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler handler3 = (_DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler) Delegate.Combine((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_VideoCtrlMessage = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler>(ref this.eventMulticasterCX_VideoCtrlMessage, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler updated = (_DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler) Delegate.Combine((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler>(ref this.eventMulticasterCX_VideoCtrlMessage, updated, comparand);
                 }
-                while (eventMulticasterCX_VideoCtrlMessage != handler);
+                while (current != comparand);
             }
             remove
             {
-                _DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler handler;
-                _DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler eventMulticasterCX_VideoCtrlMessage = this.eventMulticasterCX_VideoCtrlMessage;
+                _DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler comparand;
+                _DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler current = this.eventMulticasterCX_VideoCtrlMessage;
                 do
                 {
-                    handler = eventMulticasterCX_VideoCtrlMessage;
-                    _DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler handler3 = (_DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler) Delegate.Remove((Delegate) handler, (Delegate) value);
-                    eventMulticasterCX_VideoCtrlMessage = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler>(ref this.eventMulticasterCX_VideoCtrlMessage, handler3, handler);
+                    comparand = current;
+                    _DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler updated = (_DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler) Delegate.Remove((Delegate) comparand, (Delegate) value);
+                    current = Interlocked.CompareExchange<_DIScanClientOCXEvents_CX_VideoCtrlMessageEventHandler>(ref this.eventMulticasterCX_VideoCtrlMessage, updated, comparand);
                 }
-                while (eventMulticasterCX_VideoCtrlMessage != handler);
+                while (current != comparand);
             }
         }
 

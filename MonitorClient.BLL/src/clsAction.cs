@@ -27,25 +27,25 @@ namespace MonitorClient.BLL
         {
             add
             {
-                EventVerificationCode code;
-                EventVerificationCode verificationCode3;
+                EventVerificationCode comparand;
+                EventVerificationCode updated;
                 do
                 {
-                    code = ah;
-                    verificationCode3 = (EventVerificationCode)Delegate.Combine(code, value);
+                    comparand = ah;
+                    updated = (EventVerificationCode)Delegate.Combine(comparand, value);
                 }
-                while (Interlocked.CompareExchange<EventVerificationCode>(ref ah, verificationCode3, code) != code);
+                while (Interlocked.CompareExchange<EventVerificationCode>(ref ah, updated, comparand) != comparand);
             }
             remove
             {
-                EventVerificationCode code;
-                EventVerificationCode verificationCode3;
+                EventVerificationCode comparand;
+                EventVerificationCode updated;
                 do
                 {
-                    code = ah;
-                    verificationCode3 = (EventVerificationCode)Delegate.Remove(code, value);
+                    comparand = ah;
+                    updated = (EventVerificationCode)Delegate.Remove(comparand, value);
                 }
-                while (Interlocked.CompareExchange<EventVerificationCode>(ref ah, verificationCode3, code) != code);
+                while (Interlocked.CompareExchange<EventVerificationCode>(ref ah, updated, comparand) != comparand);
             }
         }
 
@@ -57,31 +57,31 @@ namespace MonitorClient.BLL
                 str = str + "&requestParam.equalMap.cancle=" + orderType;
                 str = str + "&mccCommand.isDoorPhoto=" + captureConfigArgs.IsDoorPhoto;
                 str = str + "&mccCommand.isAlarmPhoto=" + captureConfigArgs.IsAlarmPhoto;
-                int num = 0;
-                int num2 = 0;
+                int photoIndex = 0;
+                int commandIndex = 0;
                 foreach (clsTreeVehicleNodeEntity entity in vehicleList)
                 {
-                    str = str + string.Format("&commandList[{0}].opId={1}", num2, clsSysConfig.OpId);
-                    str = str + string.Format("&commandList[{0}].vid={1}", num2, entity.vid);
-                    str = str + string.Format("&commandList[{0}].vehicleNo={1}", num2, entity.vehicleNo);
-                    str = str + string.Format("&commandList[{0}].coOemcode={1}", num2, entity.oemCode);
-                    str = str + string.Format("&commandList[{0}].commaddr={1}", num2, entity.commaddr);
-                    str = str + string.Format("&commandList[{0}].photoType=photoSet", num2);
+                    str = str + string.Format("&commandList[{0}].opId={1}", commandIndex, clsSysConfig.OpId);
+                    str = str + string.Format("&commandList[{0}].vid={1}", commandIndex, entity.vid);
+                    str = str + string.Format("&commandList[{0}].vehicleNo={1}", commandIndex, entity.vehicleNo);
+                    str = str + string.Format("&commandList[{0}].coOemcode={1}", commandIndex, entity.oemCode);
+                    str = str + string.Format("&commandList[{0}].commaddr={1}", commandIndex, entity.commaddr);
+                    str = str + string.Format("&commandList[{0}].photoType=photoSet", commandIndex);
                     if ((orderType == 0) && (captureConfigArgs.IsDoorPhoto || captureConfigArgs.IsAlarmPhoto))
                     {
-                        str = str + string.Format("&commandList[{0}].timeFlag={1}", num2, true);
-                        str = str + string.Format("&commandList[{0}].distFlag={1}", num2, true);
+                        str = str + string.Format("&commandList[{0}].timeFlag={1}", commandIndex, true);
+                        str = str + string.Format("&commandList[{0}].distFlag={1}", commandIndex, true);
                     }
                     else
                     {
-                        str = str + string.Format("&commandList[{0}].timeFlag={1}", num2, false);
-                        str = str + string.Format("&commandList[{0}].distFlag={1}", num2, false);
+                        str = str + string.Format("&commandList[{0}].timeFlag={1}", commandIndex, false);
+                        str = str + string.Format("&commandList[{0}].distFlag={1}", commandIndex, false);
                     }
-                    num2++;
-                    str = str + string.Format("&photoList[{0}].vid={1}", num, entity.vid);
-                    str = str + string.Format("&photoList[{0}].doorFlag={1}", num, Convert.ToInt32(captureConfigArgs.IsDoorPhoto));
-                    str = str + string.Format("&photoList[{0}].alarmFlag={1}", num, Convert.ToInt32(captureConfigArgs.IsAlarmPhoto));
-                    str = str + string.Format("&photoList[{0}].createBy={1}", num, clsSysConfig.OpId);
+                    commandIndex++;
+                    str = str + string.Format("&photoList[{0}].vid={1}", photoIndex, entity.vid);
+                    str = str + string.Format("&photoList[{0}].doorFlag={1}", photoIndex, Convert.ToInt32(captureConfigArgs.IsDoorPhoto));
+                    str = str + string.Format("&photoList[{0}].alarmFlag={1}", photoIndex, Convert.ToInt32(captureConfigArgs.IsAlarmPhoto));
+                    str = str + string.Format("&photoList[{0}].createBy={1}", photoIndex, clsSysConfig.OpId);
                     for (int i = 0; i < captureConfigArgs.TimeList.Count; i++)
                     {
                         CaptureConfigTimeArg arg = captureConfigArgs.TimeList[i];
@@ -89,20 +89,20 @@ namespace MonitorClient.BLL
                         {
                             if (arg.TimeFlag)
                             {
-                                str = str + string.Format("&photoList[{0}].detailList[{1}].timingFlag={2}", num, i, Convert.ToInt32(arg.TimeFlag));
-                                str = str + string.Format("&photoList[{0}].detailList[{1}].timingInterval={2}", num, i, arg.TimeInterval);
+                                str = str + string.Format("&photoList[{0}].detailList[{1}].timingFlag={2}", photoIndex, i, Convert.ToInt32(arg.TimeFlag));
+                                str = str + string.Format("&photoList[{0}].detailList[{1}].timingInterval={2}", photoIndex, i, arg.TimeInterval);
                             }
                             if (arg.DistFlag)
                             {
-                                str = str + string.Format("&photoList[{0}].detailList[{1}].distanceFlag={2}", num, i, Convert.ToInt32(arg.DistFlag));
-                                str = str + string.Format("&photoList[{0}].detailList[{1}].distanceInterval={2}", num, i, arg.DistanceInterval);
+                                str = str + string.Format("&photoList[{0}].detailList[{1}].distanceFlag={2}", photoIndex, i, Convert.ToInt32(arg.DistFlag));
+                                str = str + string.Format("&photoList[{0}].detailList[{1}].distanceInterval={2}", photoIndex, i, arg.DistanceInterval);
                             }
                             if ((arg.StartTime != null) && (arg.EndTime != null))
                             {
-                                str = str + string.Format("&photoList[{0}].detailList[{1}].beginTime={2}", num, i, arg.StartTime);
-                                str = str + string.Format("&photoList[{0}].detailList[{1}].endTime={2}", num, i, arg.EndTime);
+                                str = str + string.Format("&photoList[{0}].detailList[{1}].beginTime={2}", photoIndex, i, arg.StartTime);
+                                str = str + string.Format("&photoList[{0}].detailList[{1}].endTime={2}", photoIndex, i, arg.EndTime);
                             }
-                            str = str + string.Format("&photoList[{0}].detailList[{1}].terType=1", num, i);
+                            str = str + string.Format("&photoList[{0}].detailList[{1}].terType=1", photoIndex, i);
                         }
                         else
                         {
@@ -110,32 +110,32 @@ namespace MonitorClient.BLL
                             {
                                 if (!string.IsNullOrEmpty(entity.G3commaddr))
                                 {
-                                    str = str + string.Format("&commandList[{0}].opId={1}", num2, clsSysConfig.OpId);
-                                    str = str + string.Format("&commandList[{0}].vehicleNo={1}", num2, entity.vehicleNo);
-                                    str = str + string.Format("&commandList[{0}].coOemcode={1}", num2, entity.oemCode);
-                                    str = str + string.Format("&commandList[{0}].commaddr={1}", num2, entity.commaddr);
-                                    str = str + string.Format("&commandList[{0}].g3commaddr={1}", num2, entity.G3commaddr);
-                                    str = str + string.Format("&commandList[{0}].vid={1}", num2, entity.vid);
-                                    str = str + string.Format("&commandList[{0}].photoType=photoClearG3", num2);
-                                    num2++;
+                                    str = str + string.Format("&commandList[{0}].opId={1}", commandIndex, clsSysConfig.OpId);
+                                    str = str + string.Format("&commandList[{0}].vehicleNo={1}", commandIndex, entity.vehicleNo);
+                                    str = str + string.Format("&commandList[{0}].coOemcode={1}", commandIndex, entity.oemCode);
+                                    str = str + string.Format("&commandList[{0}].commaddr={1}", commandIndex, entity.commaddr);
+                                    str = str + string.Format("&commandList[{0}].g3commaddr={1}", commandIndex, entity.G3commaddr);
+                                    str = str + string.Format("&commandList[{0}].vid={1}", commandIndex, entity.vid);
+                                    str = str + string.Format("&commandList[{0}].photoType=photoClearG3", commandIndex);
+                                    commandIndex++;
                                 }
                             }
                             if (arg.AutoCapture == 1)
                             {
-                                str = str + string.Format("&photoList[{0}].autoFlag={1}", num, Convert.ToInt32(arg.AutoCapture));
-                                str = str + string.Format("&photoList[{0}].detailList[{1}].beginTime={2}", num, i, arg.StartTime);
-                                str = str + string.Format("&photoList[{0}].detailList[{1}].endTime={2}", num, i, arg.EndTime);
-                                str = str + string.Format("&photoList[{0}].detailList[{1}].timingFlag=1", num, i);
-                                str = str + string.Format("&photoList[{0}].detailList[{1}].timingInterval={2}", num, i, arg.TimeInterval);
-                                str = str + string.Format("&photoList[{0}].detailList[{1}].terType=2", num, i);
+                                str = str + string.Format("&photoList[{0}].autoFlag={1}", photoIndex, Convert.ToInt32(arg.AutoCapture));
+                                str = str + string.Format("&photoList[{0}].detailList[{1}].beginTime={2}", photoIndex, i, arg.StartTime);
+                                str = str + string.Format("&photoList[{0}].detailList[{1}].endTime={2}", photoIndex, i, arg.EndTime);
+                                str = str + string.Format("&photoList[{0}].detailList[{1}].timingFlag=1", photoIndex, i);
+                                str = str + string.Format("&photoList[{0}].detailList[{1}].timingInterval={2}", photoIndex, i, arg.TimeInterval);
+                                str = str + string.Format("&photoList[{0}].detailList[{1}].terType=2", photoIndex, i);
                             }
                         }
                     }
-                    num++;
+                    photoIndex++;
                 }
-                string str2 = this.POST(str, "dvr/dvr!addPhotoSettings.action");
-                this.log.AddErrorLog(str2, str);
-                return str2;
+                string result = this.POST(str, "dvr/dvr!addPhotoSettings.action");
+                this.log.AddErrorLog(result, str);
+                return result;
             }
             catch (Exception exception)
             {
@@ -154,14 +154,14 @@ namespace MonitorClient.BLL
             try
             {
                 string str = string.Empty;
-                string str2 = string.Empty;
+                string result = string.Empty;
                 for (int i = 0; i < mediaIds.Count; i++)
                 {
                     str = str + string.Format("mediaIds[{0}]={1}&", i, mediaIds[i]);
                 }
                 str = str.TrimEnd(new char[] { '&' });
-                str2 = this.POST(str, "media/media!removeList.action");
-                return str2;
+                result = this.POST(str, "media/media!removeList.action");
+                return result;
             }
             catch (Exception exception)
             {
@@ -194,8 +194,8 @@ namespace MonitorClient.BLL
         {
             try
             {
-                string s = clsSysConfig._Gis + "CPOIService/clocalsearchjson?" + Parameter;
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(s);
+                string url = clsSysConfig._Gis + "CPOIService/clocalsearchjson?" + Parameter;
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
                 request.Timeout = 0x1869f;
                 request.MaximumResponseHeadersLength = 0x98967f;
                 request.ReadWriteTimeout = 0x1869f;
@@ -211,7 +211,7 @@ namespace MonitorClient.BLL
                 request.Method = "GET";
                 request.UseDefaultCredentials = true;
                 WebResponse response = request.GetResponse();
-                string str2 = "";
+                string result = "";
                 using (Stream stream = response.GetResponseStream())
                 {
                     StringBuilder builder = new StringBuilder();
@@ -219,13 +219,13 @@ namespace MonitorClient.BLL
                     char[] buffer = new char[0x1000];
                     for (int i = reader.Read(buffer, 0, buffer.Length); i > 0; i = reader.Read(buffer, 0, buffer.Length))
                     {
-                        string str3 = new string(buffer, 0, i);
-                        builder.Append(str3);
+                        string chunk = new string(buffer, 0, i);
+                        builder.Append(chunk);
                     }
-                    str2 = builder.ToString();
+                    result = builder.ToString();
                     reader.Close();
                 }
-                return str2;
+                return result;
             }
             catch (Exception exception)
             {
@@ -257,24 +257,24 @@ namespace MonitorClient.BLL
                 {
                     str = str + "&requestParam.equalMap.speedEnd=" + endSpeed;
                 }
-                string str2 = string.Empty;
-                int num = 0;
-                foreach (string str3 in vids)
+                string result = string.Empty;
+                int index = 0;
+                foreach (string vid in vids)
                 {
-                    str = str + string.Format("&vids[{0}]={1}", num, str3);
-                    num++;
+                    str = str + string.Format("&vids[{0}]={1}", index, vid);
+                    index++;
                 }
-                num = 0;
-                foreach (string str4 in teamIds)
+                index = 0;
+                foreach (string teamId in teamIds)
                 {
-                    str = str + string.Format("&teamIds[{0}]={1}", num, str4);
-                    num++;
+                    str = str + string.Format("&teamIds[{0}]={1}", index, teamId);
+                    index++;
                 }
-                num = 0;
-                foreach (string str5 in entIds)
+                index = 0;
+                foreach (string entId in entIds)
                 {
-                    str = str + string.Format("&entIds[{0}]={1}", num, str5);
-                    num++;
+                    str = str + string.Format("&entIds[{0}]={1}", index, entId);
+                    index++;
                 }
                 for (int i = 0; i < alarmCodes.Count; i++)
                 {
@@ -282,8 +282,8 @@ namespace MonitorClient.BLL
                 }
                 str = str + "&requestParam.page=" + page;
                 str = str + "&requestParam.rows=" + rows;
-                str2 = this.POST(str, "alarm/alarm!findAlarmEventByParamPage.action");
-                return str2;
+                result = this.POST(str, "alarm/alarm!findAlarmEventByParamPage.action");
+                return result;
             }
             catch (Exception exception)
             {
@@ -327,8 +327,8 @@ namespace MonitorClient.BLL
                         str = str + string.Format("&vids[{0}]={1}", k, vids[k]);
                     }
                 }
-                string str2 = this.POST(str, "dvr/dvr!findPhotoSettingsByParamPage.action");
-                return str2;
+                string result = this.POST(str, "dvr/dvr!findPhotoSettingsByParamPage.action");
+                return result;
             }
             catch (Exception exception)
             {
@@ -345,9 +345,9 @@ namespace MonitorClient.BLL
                 str = str + "&requestParam.equalMap.startUtc=" + startUtc;
                 str = str + "&requestParam.equalMap.coSubtype=" + coSubtype;
                 str = str + "&requestParam.equalMap. coType=" + coType;
-                string str2 = string.Empty;
-                str2 = this.POST(str, "mcc/mcc!findVehicleCommandByParam.action");
-                return str2;
+                string result = string.Empty;
+                result = this.POST(str, "mcc/mcc!findVehicleCommandByParam.action");
+                return result;
             }
             catch (Exception exception)
             {
@@ -366,8 +366,8 @@ namespace MonitorClient.BLL
                 str = str + "&requestParam.equalMap.endDate=" + endDate;
                 str = str + "&requestParam.page=" + page;
                 str = str + "&requestParam.rows=" + rows;
-                string str2 = this.POST(str, "alarm/alarm!findOperateAlarmByParamPage.action");
-                return str2;
+                string result = this.POST(str, "alarm/alarm!findOperateAlarmByParamPage.action");
+                return result;
             }
             catch (Exception exception)
             {
@@ -392,8 +392,8 @@ namespace MonitorClient.BLL
                         str = str + string.Format("&vids[{0}]={1}", i, vids[i]);
                     }
                 }
-                string str2 = this.POST(str, "report/report!findOperateReportByParamPage.action");
-                return str2;
+                string result = this.POST(str, "report/report!findOperateReportByParamPage.action");
+                return result;
             }
             catch (Exception exception)
             {
@@ -416,8 +416,8 @@ namespace MonitorClient.BLL
                         str = str + string.Format("&vids[{0}]={1}", i, vids[i]);
                     }
                 }
-                string str2 = this.POST(str, "report/report!findOperateReportSum.action");
-                return str2;
+                string result = this.POST(str, "report/report!findOperateReportSum.action");
+                return result;
             }
             catch (Exception exception)
             {
@@ -432,8 +432,8 @@ namespace MonitorClient.BLL
             {
                 string str = "requestParam.equalMap.vid=" + vid;
                 str = str + "&requestParam.equalMap.codeType=" + codeType;
-                string str2 = this.POST(str, "media/media!findVehicleCamera.action");
-                return str2;
+                string result = this.POST(str, "media/media!findVehicleCamera.action");
+                return result;
             }
             catch (Exception exception)
             {
@@ -446,36 +446,36 @@ namespace MonitorClient.BLL
         {
             try
             {
-                string str = string.Empty;
-                string str2 = (((((("requestParam.page=" + page) + "&requestParam.rows=" + rows) + "&requestParam.equalMap.devType=" + devType) + "&requestParam.equalMap.startUtc=" + startUtc) + "&requestParam.equalMap.endUtc=" + endUtc));
+                string result = string.Empty;
+                string param = (((((("requestParam.page=" + page) + "&requestParam.rows=" + rows) + "&requestParam.equalMap.devType=" + devType) + "&requestParam.equalMap.startUtc=" + startUtc) + "&requestParam.equalMap.endUtc=" + endUtc));
                 if (!string.IsNullOrEmpty(isOverload))
                 {
-                    str2 = str2 + "&requestParam.equalMap.isOverload=" + isOverload;
+                    param = param + "&requestParam.equalMap.isOverload=" + isOverload;
                 }
                 if (!string.IsNullOrEmpty(eventType))
                 {
-                    str2 = str2 + "&eventTypes[0]=" + eventType;
+                    param = param + "&eventTypes[0]=" + eventType;
                 }
                 if (listVID.Count > 0)
                 {
                     for (int i = 0; i < listVID.Count; i++)
                     {
-                        str2 = str2 + string.Format("&vids[{0}]={1}", i, listVID[i]);
+                        param = param + string.Format("&vids[{0}]={1}", i, listVID[i]);
                     }
                 }
                 if (channel.Count > 0)
                 {
                     for (int j = 0; j < channel.Count; j++)
                     {
-                        str2 = str2 + string.Format("&lensNos[{0}]={1}", j, channel[j]);
+                        param = param + string.Format("&lensNos[{0}]={1}", j, channel[j]);
                     }
                 }
                 for (int k = 0; k < listFormat.Count; k++)
                 {
-                    str2 = str2 + string.Format("&mformatCodes[{0}]={1}", k, listFormat[k]);
+                    param = param + string.Format("&mformatCodes[{0}]={1}", k, listFormat[k]);
                 }
-                str = this.POST(str2, "media/media!findVehicleMedia3GByParamPage.action");
-                return str;
+                result = this.POST(param, "media/media!findVehicleMedia3GByParamPage.action");
+                return result;
             }
             catch (Exception exception)
             {
@@ -488,44 +488,44 @@ namespace MonitorClient.BLL
         {
             try
             {
-                string str = string.Empty;
-                string str2 = ((((("requestParam.page=" + page) + "&requestParam.rows=" + rows) + "&requestParam.equalMap.startUtc=" + startUtc) + "&requestParam.equalMap.endUtc=" + endUtc));
+                string result = string.Empty;
+                string param = ((((("requestParam.page=" + page) + "&requestParam.rows=" + rows) + "&requestParam.equalMap.startUtc=" + startUtc) + "&requestParam.equalMap.endUtc=" + endUtc));
                 if (!string.IsNullOrEmpty(devType))
                 {
-                    str2 = str2 + "&requestParam.equalMap.devType=" + devType;
+                    param = param + "&requestParam.equalMap.devType=" + devType;
                 }
                 if (!string.IsNullOrEmpty(isOverload))
                 {
-                    str2 = str2 + "&requestParam.equalMap.isOverload=" + isOverload;
+                    param = param + "&requestParam.equalMap.isOverload=" + isOverload;
                 }
                 if (!string.IsNullOrEmpty(eventType))
                 {
-                    str2 = str2 + "&eventTypes[0]=" + eventType;
+                    param = param + "&eventTypes[0]=" + eventType;
                 }
                 if (!string.IsNullOrEmpty(channel))
                 {
-                    str2 = str2 + "&requestParam.equalMap.lensNo=" + channel;
+                    param = param + "&requestParam.equalMap.lensNo=" + channel;
                 }
                 if (listVID.Count > 0)
                 {
                     for (int i = 0; i < listVID.Count; i++)
                     {
-                        str2 = str2 + string.Format("&vids[{0}]={1}", i, listVID[i]);
+                        param = param + string.Format("&vids[{0}]={1}", i, listVID[i]);
                     }
                 }
                 else
                 {
                     for (int j = 0; j < listTeamID.Count; j++)
                     {
-                        str2 = str2 + string.Format("&teamIds[{0}]={1}", j, listTeamID[j]);
+                        param = param + string.Format("&teamIds[{0}]={1}", j, listTeamID[j]);
                     }
                 }
                 for (int k = 0; k < listFormat.Count; k++)
                 {
-                    str2 = str2 + string.Format("&mformatCodes[{0}]={1}", k, listFormat[k]);
+                    param = param + string.Format("&mformatCodes[{0}]={1}", k, listFormat[k]);
                 }
-                str = this.POST(str2, "media/media!findVehicleMediaByParamPage.action");
-                return str;
+                result = this.POST(param, "media/media!findVehicleMediaByParamPage.action");
+                return result;
             }
             catch (Exception exception)
             {
@@ -557,8 +557,8 @@ namespace MonitorClient.BLL
             try
             {
                 string str = "requestParam.equalMap.autoId=" + autoId;
-                string str2 = this.POST(str, "dvr/dvr!queryObject.action");
-                return str2;
+                string result = this.POST(str, "dvr/dvr!queryObject.action");
+                return result;
             }
             catch (Exception exception)
             {
@@ -636,38 +636,38 @@ namespace MonitorClient.BLL
                     string str = clsSysConfig._Gis + "RGCService/rgc?pt=" + strlongitude + " " + strlatitude + "&service=6";
                     HttpWebRequest request = (HttpWebRequest)WebRequest.Create(str);
                     WebResponse response = request.GetResponse();
-                    string str2 = "";
+                    string xml = "";
                     using (Stream stream = response.GetResponseStream())
                     {
                         StreamReader reader = new StreamReader(stream, Encoding.UTF8);
-                        str2 = reader.ReadToEnd();
+                        xml = reader.ReadToEnd();
                     }
                     XmlDocument document = new XmlDocument();
                     document.XmlResolver = null;
-                    str2 = str2.Replace("&", "");
-                    document.LoadXml(str2);
-                    string str3 = "";
+                    xml = xml.Replace("&", "");
+                    document.LoadXml(xml);
+                    string address = "";
                     if (document.SelectSingleNode("result/pinfo/paddress") != null)
                     {
-                        str3 = str3 + document.SelectSingleNode("result/pinfo/paddress").InnerText;
+                        address = address + document.SelectSingleNode("result/pinfo/paddress").InnerText;
                     }
                     if (document.SelectSingleNode("result/rinfo/rname") != null)
                     {
-                        str3 = str3 + document.SelectSingleNode("result/rinfo/rname").InnerText;
+                        address = address + document.SelectSingleNode("result/rinfo/rname").InnerText;
                     }
                     if (document.SelectSingleNode("result/pinfo/pname") != null)
                     {
-                        str3 = str3 + document.SelectSingleNode("result/pinfo/pname").InnerText;
+                        address = address + document.SelectSingleNode("result/pinfo/pname").InnerText;
                     }
                     if (document.SelectSingleNode("result/pinfo/angle") != null)
                     {
-                        str3 = str3 + document.SelectSingleNode("result/pinfo/angle").InnerText;
+                        address = address + document.SelectSingleNode("result/pinfo/angle").InnerText;
                     }
                     if (document.SelectSingleNode("result/pinfo/distance") != null)
                     {
-                        str3 = str3 + document.SelectSingleNode("result/pinfo/distance").InnerText + "米";
+                        address = address + document.SelectSingleNode("result/pinfo/distance").InnerText + "米";
                     }
-                    return "[{ \"address\" :\"" + str3 + "\"}]";
+                    return "[{ \"address\" :\"" + address + "\"}]";
                 }
                 catch
                 {
@@ -741,10 +741,10 @@ namespace MonitorClient.BLL
         {
             try
             {
-                string str = string.Empty;
-                string str2 = "requestParam.equalMap.vid=" + vid + "&requestParam.equalMap.startUtc=" + startTime + "&requestParam.equalMap.endUtc=" + endTime;
-                str = this.POST(str2, "track/track!findTrack.action");
-                return str;
+                string result = string.Empty;
+                string param = "requestParam.equalMap.vid=" + vid + "&requestParam.equalMap.startUtc=" + startTime + "&requestParam.equalMap.endUtc=" + endTime;
+                result = this.POST(param, "track/track!findTrack.action");
+                return result;
             }
             catch
             {
@@ -840,11 +840,11 @@ namespace MonitorClient.BLL
             try
             {
                 string opId = clsSysConfig._OpLoginname;
-                string str2 = clsSysConfig._OpPass;
-                string str3 = clsSysConfig._CorpCode;
-                string str4 = clsSysConfig._ImgCode;
-                string str5 = clsKey.GetLocalMac();
-                string param = ((((("requestParam.equalMap.securityCode=" + clsSysConfig._ImgCode) + "&requestParam.equalMap.opLoginname=" + opId) + "&requestParam.equalMap.opPass=" + this.SHA1_Encrypt(str2)) + "&requestParam.equalMap.corpCode=" + str3));
+                string password = clsSysConfig._OpPass;
+                string corpCode = clsSysConfig._CorpCode;
+                string imgCode = clsSysConfig._ImgCode;
+                string localMac = clsKey.GetLocalMac();
+                string param = ((((("requestParam.equalMap.securityCode=" + clsSysConfig._ImgCode) + "&requestParam.equalMap.opLoginname=" + opId) + "&requestParam.equalMap.opPass=" + this.SHA1_Encrypt(password)) + "&requestParam.equalMap.corpCode=" + corpCode));
                 return this.POST(param, "login/login!login.action");
             }
             catch (Exception exception)
@@ -938,15 +938,15 @@ namespace MonitorClient.BLL
                 }
                 using (response)
                 {
-                    string str3;
-                    using (Stream stream2 = response.GetResponseStream())
+                    string result;
+                    using (Stream responseStream = response.GetResponseStream())
                     {
-                        using (StreamReader reader = new StreamReader(stream2, Encoding.GetEncoding("utf-8")))
+                        using (StreamReader reader = new StreamReader(responseStream, Encoding.GetEncoding("utf-8")))
                         {
-                            str3 = reader.ReadToEnd();
+                            result = reader.ReadToEnd();
                         }
                     }
-                    return str3;
+                    return result;
                 }
             }
             catch (Exception exception)
@@ -976,9 +976,9 @@ namespace MonitorClient.BLL
             HashAlgorithm algorithm = new SHA1CryptoServiceProvider();
             bytes = algorithm.ComputeHash(bytes);
             StringBuilder builder = new StringBuilder();
-            foreach (byte num in bytes)
+            foreach (byte hashByte in bytes)
             {
-                builder.AppendFormat("{0:x2}", num);
+                builder.AppendFormat("{0:x2}", hashByte);
             }
             return builder.ToString();
         }
@@ -989,46 +989,46 @@ namespace MonitorClient.BLL
             {
                 string str = "requestParam.equalMap.commandType=picture";
                 str = str + "&requestParam.equalMap.handlerMethods=2";
-                string str2 = string.Empty;
-                string str3 = string.Empty;
-                string str4 = string.Empty;
-                string str5 = string.Empty;
+                string vidColumn = string.Empty;
+                string vehicleNoColumn = string.Empty;
+                string oemCodeColumn = string.Empty;
+                string commaddrColumn = string.Empty;
                 if (sMsgArgs.DTBus != null)
                 {
                     if (sMsgArgs.DTBus.TableName.Equals("MonCarTable") || sMsgArgs.DTBus.TableName.Equals("AlarmTable"))
                     {
-                        str2 = "cI";
-                        str3 = "cN";
-                        str4 = "cOemcode";
-                        str5 = "cCommaddr";
+                        vidColumn = "cI";
+                        vehicleNoColumn = "cN";
+                        oemCodeColumn = "cOemcode";
+                        commaddrColumn = "cCommaddr";
                     }
                     else if (sMsgArgs.DTBus.TableName.Equals("CarListTable"))
                     {
-                        str2 = "vid";
-                        str3 = "vehicleNo";
-                        str4 = "oemCode";
-                        str5 = "commaddr";
+                        vidColumn = "vid";
+                        vehicleNoColumn = "vehicleNo";
+                        oemCodeColumn = "oemCode";
+                        commaddrColumn = "commaddr";
                     }
                 }
                 if (sMsgArgs.RemoveAlarm)
                 {
                     str = str + "&requestParam.equalMap.removealarm=true";
                 }
-                int num = 0;
+                int listIndex = 0;
                 for (int i = 0; i < sMsgArgs.DTBus.Rows.Count; i++)
                 {
-                    foreach (string str6 in sMsgArgs.Channels)
+                    foreach (string channel in sMsgArgs.Channels)
                     {
-                        str = str + string.Format("&list[{0}].opId={1}&list[{0}].vid={2}&list[{0}].vehicleNo={3}&list[{0}].coOemcode={4}&list[{0}].commaddr={5}&list[{0}].location={6}", new object[] { num, clsSysConfig.OpId, sMsgArgs.DTBus.Rows[i][str2], sMsgArgs.DTBus.Rows[i][str3], sMsgArgs.DTBus.Rows[i][str4], sMsgArgs.DTBus.Rows[i][str5], str6 });
+                        str = str + string.Format("&list[{0}].opId={1}&list[{0}].vid={2}&list[{0}].vehicleNo={3}&list[{0}].coOemcode={4}&list[{0}].commaddr={5}&list[{0}].location={6}", new object[] { listIndex, clsSysConfig.OpId, sMsgArgs.DTBus.Rows[i][vidColumn], sMsgArgs.DTBus.Rows[i][vehicleNoColumn], sMsgArgs.DTBus.Rows[i][oemCodeColumn], sMsgArgs.DTBus.Rows[i][commaddrColumn], channel });
                         if (sMsgArgs.RemoveAlarm)
                         {
-                            str = str + string.Format("&list[{0}].alarmId={1}", num, sMsgArgs.DTBus.Rows[i]["cAlarmID"]);
+                            str = str + string.Format("&list[{0}].alarmId={1}", listIndex, sMsgArgs.DTBus.Rows[i]["cAlarmID"]);
                         }
                         if (sMsgArgs.CaptureBy3G)
                         {
-                            str = str + string.Format("&list[{0}].g3commaddr={1}", num, sMsgArgs.DTBus.Rows[i]["g3commaddr"]);
+                            str = str + string.Format("&list[{0}].g3commaddr={1}", listIndex, sMsgArgs.DTBus.Rows[i]["g3commaddr"]);
                         }
-                        num++;
+                        listIndex++;
                     }
                 }
                 str = str + "&mccCommand.quality=" + sMsgArgs.Quality;
@@ -1071,42 +1071,42 @@ namespace MonitorClient.BLL
             {
                 string str = "requestParam.equalMap.commandType=message";
                 str = str + "&requestParam.equalMap.handlerMethods=1";
-                string str2 = string.Empty;
-                string str3 = string.Empty;
-                string str4 = string.Empty;
-                string str5 = string.Empty;
+                string vidColumn = string.Empty;
+                string vehicleNoColumn = string.Empty;
+                string oemCodeColumn = string.Empty;
+                string commaddrColumn = string.Empty;
                 if (sMsgArgs.DTBus != null)
                 {
                     if (sMsgArgs.DTBus.TableName.Equals("MonCarTable") || sMsgArgs.DTBus.TableName.Equals("AlarmTable"))
                     {
-                        str2 = "cI";
-                        str3 = "cN";
-                        str4 = "cOemcode";
-                        str5 = "cCommaddr";
+                        vidColumn = "cI";
+                        vehicleNoColumn = "cN";
+                        oemCodeColumn = "cOemcode";
+                        commaddrColumn = "cCommaddr";
                     }
                     else if (sMsgArgs.DTBus.TableName.Equals("CarListTable"))
                     {
-                        str2 = "vid";
-                        str3 = "vehicleNo";
-                        str4 = "oemCode";
-                        str5 = "commaddr";
+                        vidColumn = "vid";
+                        vehicleNoColumn = "vehicleNo";
+                        oemCodeColumn = "oemCode";
+                        commaddrColumn = "commaddr";
                     }
                 }
                 if (sMsgArgs.RemoveAlarm)
                 {
                     str = str + "&requestParam.equalMap.removealarm=true";
                 }
-                int num = 0;
+                int listIndex = 0;
                 for (int i = 0; i < sMsgArgs.DTBus.Rows.Count; i++)
                 {
-                    if (!Convert.IsDBNull(sMsgArgs.DTBus.Rows[i][str2]))
+                    if (!Convert.IsDBNull(sMsgArgs.DTBus.Rows[i][vidColumn]))
                     {
-                        str = str + string.Format("&list[{0}].opId={1}&list[{0}].vid={2}&list[{0}].vehicleNo={3}&list[{0}].coOemcode={4}&list[{0}].commaddr={5}&list[{0}].coText={6}", new object[] { num, clsSysConfig.OpId, sMsgArgs.DTBus.Rows[i][str2], sMsgArgs.DTBus.Rows[i][str3], sMsgArgs.DTBus.Rows[i][str4], sMsgArgs.DTBus.Rows[i][str5], sMsgArgs.Message });
+                        str = str + string.Format("&list[{0}].opId={1}&list[{0}].vid={2}&list[{0}].vehicleNo={3}&list[{0}].coOemcode={4}&list[{0}].commaddr={5}&list[{0}].coText={6}", new object[] { listIndex, clsSysConfig.OpId, sMsgArgs.DTBus.Rows[i][vidColumn], sMsgArgs.DTBus.Rows[i][vehicleNoColumn], sMsgArgs.DTBus.Rows[i][oemCodeColumn], sMsgArgs.DTBus.Rows[i][commaddrColumn], sMsgArgs.Message });
                         if (sMsgArgs.RemoveAlarm)
                         {
-                            str = str + string.Format("&list[{0}].alarmId={1}", num, sMsgArgs.DTBus.Rows[i]["cAlarmID"]);
+                            str = str + string.Format("&list[{0}].alarmId={1}", listIndex, sMsgArgs.DTBus.Rows[i]["cAlarmID"]);
                         }
-                        num++;
+                        listIndex++;
                     }
                 }
                 str = str + "&mccCommand.message=" + sMsgArgs.Message;
@@ -1128,11 +1128,11 @@ namespace MonitorClient.BLL
             try
             {
                 string str = "requestParam.equalMap.commandType=callname";
-                int num = 0;
+                int listIndex = 0;
                 foreach (DataRow row in dt.Rows)
                 {
-                    str = str + string.Format("&list[{0}].opId={1}&list[{0}].vid={2}&list[{0}].vehicleNo={3}&list[{0}].coOemcode={4}&list[{0}].commaddr={5}", new object[] { num, clsSysConfig.OpId, row["cI"], row["cN"], row["cOemcode"], row["cCommaddr"] });
-                    num++;
+                    str = str + string.Format("&list[{0}].opId={1}&list[{0}].vid={2}&list[{0}].vehicleNo={3}&list[{0}].coOemcode={4}&list[{0}].commaddr={5}", new object[] { listIndex, clsSysConfig.OpId, row["cI"], row["cN"], row["cOemcode"], row["cCommaddr"] });
+                    listIndex++;
                 }
                 return this.POST(str, "mcc/mcc!sendCommand.action");
             }

@@ -258,8 +258,8 @@ namespace MonitorClient.Exe
                 int index = 1;
                 for (int i = 0; i < this.locusDs.Tables[0].Rows.Count; i++)
                 {
-                    int num3;
-                    double num4;
+                    int intValue;
+                    double doubleValue;
                     double.TryParse(this.locusDs.Tables[0].Rows[i][5].ToString(), out speed);
                     if (speed < this.thisSpeed)
                     {
@@ -288,12 +288,12 @@ namespace MonitorClient.Exe
                     }
                     for (int j = 0; j < 14; j++)
                     {
-                        if (int.TryParse(this.locusDs.Tables[0].Rows[i][j].ToString(), out num3))
+                        if (int.TryParse(this.locusDs.Tables[0].Rows[i][j].ToString(), out intValue))
                         {
                             sheet.Cells[index, j].Value = Convert.ToInt32(this.locusDs.Tables[0].Rows[i][j].ToString());
                             continue;
                         }
-                        if (double.TryParse(this.locusDs.Tables[0].Rows[i][j].ToString(), out num4))
+                        if (double.TryParse(this.locusDs.Tables[0].Rows[i][j].ToString(), out doubleValue))
                         {
                             sheet.Cells[index, j].Value = Convert.ToDouble(this.locusDs.Tables[0].Rows[i][j].ToString());
                             continue;

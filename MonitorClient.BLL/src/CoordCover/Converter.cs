@@ -31,78 +31,78 @@ namespace MonitorClient.BLL.CoordCover
 
         protected double yj_sin2(double x)
         {
-            double num2 = 0;
+            double negative = 0;
             if (x < 0)
             {
                 x = -x;
-                num2 = 1;
+                negative = 1;
             }
-            int num = (int)(x / 6.28318530717959);
-            double num3 = x - (num * 6.28318530717959);
+            int fullTurns = (int)(x / 6.28318530717959);
+            double num3 = x - (fullTurns * 6.28318530717959);
             if (num3 > Math.PI)
             {
                 num3 -= Math.PI;
-                if (num2 == 1)
+                if (negative == 1)
                 {
-                    num2 = 0;
+                    negative = 0;
                 }
-                else if (num2 == 0)
+                else if (negative == 0)
                 {
-                    num2 = 1;
+                    negative = 1;
                 }
             }
             x = num3;
-            double num4 = x;
-            double num5 = x;
+            double sum = x;
+            double power = x;
             num3 *= num3;
-            num5 *= num3;
-            num4 -= 0.166666666666667 * num5;
-            num5 *= num3;
-            num4 += 0.00833333333333333 * num5;
-            num5 *= num3;
-            num4 -= 0.000198412698412698 * num5;
-            num5 *= num3;
-            num4 += 2.75573192239859E-06 * num5;
-            num5 *= num3;
-            num4 -= 2.50521083854417E-08 * num5;
-            if (num2 == 1)
+            power *= num3;
+            sum -= 0.166666666666667 * power;
+            power *= num3;
+            sum += 0.00833333333333333 * power;
+            power *= num3;
+            sum -= 0.000198412698412698 * power;
+            power *= num3;
+            sum += 2.75573192239859E-06 * power;
+            power *= num3;
+            sum -= 2.50521083854417E-08 * power;
+            if (negative == 1)
             {
-                num4 = -num4;
+                sum = -sum;
             }
-            return num4;
+            return sum;
         }
 
         protected double Transform_yj5(double x, double y)
         {
-            double num = 300 + (1 * x) + (2 * y) + ((0.1 * x) * x) + ((0.1 * x) * y) + (0.1 * Math.Sqrt(Math.Sqrt(x * x)));
-            num += ((20 * this.yj_sin2(18.849555921538762 * x)) + (20 * this.yj_sin2(6.283185307179588 * x))) * 0.6667;
-            num += ((20 * this.yj_sin2(3.141592653589794 * x)) + (40 * this.yj_sin2(1.047197551196598 * x))) * 0.6667;
-            return (num + (((150 * this.yj_sin2(0.2617993877991495 * x)) + (300 * this.yj_sin2(0.1047197551196598 * x))) * 0.6667));
+            double result = 300 + (1 * x) + (2 * y) + ((0.1 * x) * x) + ((0.1 * x) * y) + (0.1 * Math.Sqrt(Math.Sqrt(x * x)));
+            result += ((20 * this.yj_sin2(18.849555921538762 * x)) + (20 * this.yj_sin2(6.283185307179588 * x))) * 0.6667;
+            result += ((20 * this.yj_sin2(3.141592653589794 * x)) + (40 * this.yj_sin2(1.047197551196598 * x))) * 0.6667;
+            return (result + (((150 * this.yj_sin2(0.2617993877991495 * x)) + (300 * this.yj_sin2(0.1047197551196598 * x))) * 0.6667));
         }
 
         protected double Transform_yjy5(double x, double y)
         {
-            double num = -100 + (2 * x) + (3 * y) + ((0.2 * y) * y) + ((0.1 * x) * y) + (0.2 * Math.Sqrt(Math.Sqrt(x * x)));
-            num += (((20 * this.yj_sin2(18.849555921538762 * x)) + (20 * this.yj_sin2(6.283185307179588 * x))) * 0.6667);
-            num += (((20 * this.yj_sin2(3.141592653589794 * y)) + (40 * this.yj_sin2(1.047197551196598 * y))) * 0.6667);
-            return (num + (((160 * this.yj_sin2(0.2617993877991495 * y)) + (320 * this.yj_sin2(0.1047197551196598 * y))) * 0.6667));
+            double result = -100 + (2 * x) + (3 * y) + ((0.2 * y) * y) + ((0.1 * x) * y) + (0.2 * Math.Sqrt(Math.Sqrt(x * x)));
+            result += (((20 * this.yj_sin2(18.849555921538762 * x)) + (20 * this.yj_sin2(6.283185307179588 * x))) * 0.6667);
+            result += (((20 * this.yj_sin2(3.141592653589794 * y)) + (40 * this.yj_sin2(1.047197551196598 * y))) * 0.6667);
+            return (result + (((160 * this.yj_sin2(0.2617993877991495 * y)) + (320 * this.yj_sin2(0.1047197551196598 * y))) * 0.6667));
         }
 
         protected double Transform_jy5(double x, double xx)
         {
-            double num = 6378245;
-            double num2 = 0.00669342;
-            double num3 = Math.Sqrt(1 - ((num2 * this.yj_sin2(x * 0.0174532925199433)) * this.yj_sin2(x * 0.0174532925199433)));
-            return ((xx * 180) / ((num / num3) * Math.Cos(x * 0.0174532925199433) * 3.1415926));
+            double semiMajorAxis = 6378245;
+            double eccentricitySquared = 0.00669342;
+            double sqrtFactor = Math.Sqrt(1 - ((eccentricitySquared * this.yj_sin2(x * 0.0174532925199433)) * this.yj_sin2(x * 0.0174532925199433)));
+            return ((xx * 180) / ((semiMajorAxis / sqrtFactor) * Math.Cos(x * 0.0174532925199433) * 3.1415926));
         }
 
         protected double Transform_jyj5(double x, double yy)
         {
-            double num = 6378245;
-            double num2 = 0.00669342;
-            double num3 = 1 - ((num2 * this.yj_sin2(x * 0.0174532925199433)) * this.yj_sin2(x * 0.0174532925199433));
-            double num4 = (num * (1 - num2)) / (num3 * Math.Sqrt(num3));
-            return ((yy * 180) / (num4 * 3.1415926));
+            double semiMajorAxis = 6378245;
+            double eccentricitySquared = 0.00669342;
+            double factor = 1 - ((eccentricitySquared * this.yj_sin2(x * 0.0174532925199433)) * this.yj_sin2(x * 0.0174532925199433));
+            double meridianRadius = (semiMajorAxis * (1 - eccentricitySquared)) / (factor * Math.Sqrt(factor));
+            return ((yy * 180) / (meridianRadius * 3.1415926));
         }
 
         protected int r_yj()
@@ -112,11 +112,11 @@ namespace MonitorClient.BLL.CoordCover
 
         protected double random_yj()
         {
-            double num = 314159269;
-            double num4 = 453806245;
-            this.casm_rr = (num * this.casm_rr) + num4;
-            double num3 = (int)(this.casm_rr / 2);
-            this.casm_rr -= num3 * 2;
+            double multiplier = 314159269;
+            double increment = 453806245;
+            this.casm_rr = (multiplier * this.casm_rr) + increment;
+            double quotient = (int)(this.casm_rr / 2);
+            this.casm_rr -= quotient * 2;
             this.casm_rr /= 2;
             return this.casm_rr;
         }
@@ -125,8 +125,8 @@ namespace MonitorClient.BLL.CoordCover
         {
             this.casm_t1 = w_time;
             this.casm_t2 = w_time;
-            double num = (int)(w_time / 0.357);
-            this.casm_rr = w_time - (num * 0.357);
+            double quotient = (int)(w_time / 0.357);
+            this.casm_rr = w_time - (quotient * 0.357);
             if (w_time == 0d)
             {
                 this.casm_rr = 0.3;
@@ -145,21 +145,21 @@ namespace MonitorClient.BLL.CoordCover
             {
                 return point;
             }
-            double num6 = wg_lng / 3686400.0;
-            double num7 = wg_lat / 3686400.0;
-            if (num6 < 72.004)
+            double lngDegrees = wg_lng / 3686400.0;
+            double latDegrees = wg_lat / 3686400.0;
+            if (lngDegrees < 72.004)
             {
                 return point;
             }
-            if (num6 > 137.8347)
+            if (lngDegrees > 137.8347)
             {
                 return point;
             }
-            if (num7 < 0.8293)
+            if (latDegrees < 0.8293)
             {
                 return point;
             }
-            if (num7 > 55.8271)
+            if (latDegrees > 55.8271)
             {
                 return point;
             }
@@ -172,8 +172,8 @@ namespace MonitorClient.BLL.CoordCover
                 return point;
             }
             this.casm_t2 = wg_time;
-            double num = (this.casm_t2 - this.casm_t1) / 1000.0;
-            if (num <= 0)
+            double elapsedSeconds = (this.casm_t2 - this.casm_t1) / 1000.0;
+            if (elapsedSeconds <= 0)
             {
                 this.casm_t1 = this.casm_t2;
                 this.casm_f += 1;
@@ -182,17 +182,17 @@ namespace MonitorClient.BLL.CoordCover
                 this.casm_y1 = this.casm_y2;
                 this.casm_f += 1;
             }
-            else if (num > 120)
+            else if (elapsedSeconds > 120)
             {
                 if (this.casm_f == 3)
                 {
                     this.casm_f = 0;
                     this.casm_x2 = wg_lng;
                     this.casm_y2 = wg_lat;
-                    double num2 = this.casm_x2 - this.casm_x1;
-                    double num3 = this.casm_y2 - this.casm_y1;
-                    double num4 = Math.Sqrt((num2 * num2) + (num3 * num3)) / num;
-                    if (num4 > 3185)
+                    double dx = this.casm_x2 - this.casm_x1;
+                    double dy = this.casm_y2 - this.casm_y1;
+                    double speed = Math.Sqrt((dx * dx) + (dy * dy)) / elapsedSeconds;
+                    if (speed > 3185)
                     {
                         return point;
                     }
@@ -204,26 +204,26 @@ namespace MonitorClient.BLL.CoordCover
                 this.casm_y1 = this.casm_y2;
                 this.casm_f += 1;
             }
-            double num5 = this.Transform_yj5(num6 - 105, num7 - 35);
-            double num8 = this.Transform_yjy5(num6 - 105, num7 - 35);
-            double num9 = (double)wg_heit;
-            num5 = (((num5 + (num9 * 0.001)) + this.yj_sin2(wg_time * 0.0174532925199433)) + this.random_yj());
-            num8 = (((num8 + (num9 * 0.001)) + this.yj_sin2(wg_time * 0.0174532925199433)) + this.random_yj());
+            double lngOffset = this.Transform_yj5(lngDegrees - 105, latDegrees - 35);
+            double latOffset = this.Transform_yjy5(lngDegrees - 105, latDegrees - 35);
+            double height = (double)wg_heit;
+            lngOffset = (((lngOffset + (height * 0.001)) + this.yj_sin2(wg_time * 0.0174532925199433)) + this.random_yj());
+            latOffset = (((latOffset + (height * 0.001)) + this.yj_sin2(wg_time * 0.0174532925199433)) + this.random_yj());
             point = new Point();
-            point.setX((num6 + this.Transform_jy5(num7, num5)) * 3686400.0);
-            point.setY((num7 + this.Transform_jyj5(num7, num8)) * 3686400.0);
+            point.setX((lngDegrees + this.Transform_jy5(latDegrees, lngOffset)) * 3686400.0);
+            point.setY((latDegrees + this.Transform_jyj5(latDegrees, latOffset)) * 3686400.0);
             return point;
         }
 
         protected bool isValid(long validdays)
         {
-            long num = 3600L;
+            long secondsPerHour = 3600L;
             DateTime now = DateTime.Now;
             DateTime time2 = Convert.ToDateTime("1970-1-1 00:00:00");
             TimeSpan span = now.Subtract(time2);
             double d = 0.0;
             d = span.Days * 24 * 60 * 60 * 1000 + span.Hours * 60 * 60 * 1000 + span.Minutes * 60 * 1000 + span.Seconds * 1000 + span.Milliseconds * 1000;
-            return (d - 1253525356.0) >= (validdays * 24L * num);
+            return (d - 1253525356.0) >= (validdays * 24L * secondsPerHour);
         }
 
         public Point getEncryPoint(double x, double y)
@@ -298,21 +298,21 @@ namespace MonitorClient.BLL.CoordCover
             {
                 return null;
             }
-            double num = pt2.x - x;
-            double num2 = pt2.y - y;
-            pt1.longitude = x - num;
-            pt1.latitude = y - num2;
+            double dx = pt2.x - x;
+            double dy = pt2.y - y;
+            pt1.longitude = x - dx;
+            pt1.latitude = y - dy;
             pt2 = this.getEncryPoint(pt1.longitude, pt1.latitude);
             pt1.deviation = Math.Abs((double)(pt2.x - pt1.x)) + Math.Abs((double)(pt2.y - pt1.y));
-            int num3 = 1;
-            while (num3 <= nIteration)
+            int iteration = 1;
+            while (iteration <= nIteration)
             {
                 pt2 = this.getEncryPoint(pt1.longitude, pt1.latitude);
-                num = pt2.x - pt1.x;
-                num2 = pt2.y - pt1.y;
-                pt1.longitude -= num;
-                pt1.latitude -= num2;
-                num3++;
+                dx = pt2.x - pt1.x;
+                dy = pt2.y - pt1.y;
+                pt1.longitude -= dx;
+                pt1.latitude -= dy;
+                iteration++;
             }
             return pt1;
         }
@@ -330,24 +330,24 @@ namespace MonitorClient.BLL.CoordCover
                 return null;
             }
             Point pt3 = new Point();
-            double num = pt2.x - x;
-            double num2 = pt2.y - y;
-            pt1.longitude = x - num;
-            pt1.latitude = y - num2;
-            int num3 = 0;
-            while (num3 <= nIteration)
+            double dx = pt2.x - x;
+            double dy = pt2.y - y;
+            pt1.longitude = x - dx;
+            pt1.latitude = y - dy;
+            int iteration = 0;
+            while (iteration <= nIteration)
             {
-                if (num3 > 0)
+                if (iteration > 0)
                 {
                     pt2 = this.getEncryPoint(pt1.longitude, pt1.latitude);
-                    num = pt2.x - pt1.x;
-                    num2 = pt2.y - pt1.y;
-                    pt2.longitude = pt1.longitude - num;
-                    pt2.latitude = pt1.latitude - num2;
+                    dx = pt2.x - pt1.x;
+                    dy = pt2.y - pt1.y;
+                    pt2.longitude = pt1.longitude - dx;
+                    pt2.latitude = pt1.latitude - dy;
                     pt3 = this.getEncryPoint(pt2.longitude, pt2.latitude);
-                    num = pt3.x - pt1.x;
-                    num2 = pt3.y - pt1.y;
-                    aux = ((Math.Abs((double)num) + Math.Abs((double)num2)) + 1);
+                    dx = pt3.x - pt1.x;
+                    dy = pt3.y - pt1.y;
+                    aux = ((Math.Abs((double)dx) + Math.Abs((double)dy)) + 1);
                     if (aux >= pt1.deviation)
                     {
                         break;
@@ -359,11 +359,11 @@ namespace MonitorClient.BLL.CoordCover
                 else
                 {
                     pt2 = this.getEncryPoint(pt1.longitude, pt1.latitude);
-                    num = pt2.x - pt1.x;
-                    num2 = pt2.y - pt1.y;
-                    pt1.deviation = ((Math.Abs((double)num) + Math.Abs((double)num2)) + 1);
+                    dx = pt2.x - pt1.x;
+                    dy = pt2.y - pt1.y;
+                    pt1.deviation = ((Math.Abs((double)dx) + Math.Abs((double)dy)) + 1);
                 }
-                num3++;
+                iteration++;
             }
             return pt1;
         }

@@ -56,23 +56,23 @@ namespace TruckMonitor.Business.SynData
         {
             add
             {
-                ProcessReport d2, d1 = this.mProcessStep;
+                ProcessReport comparand, current = this.mProcessStep;
                 do
                 {
-                    d2 = d1;
-                    d1 = System.Threading.Interlocked.CompareExchange
-                       <ProcessReport>(ref mProcessStep, (ProcessReport)System.Delegate.Combine(d2, value), d1);
-                } while (d1 != d2);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange
+                       <ProcessReport>(ref mProcessStep, (ProcessReport)System.Delegate.Combine(comparand, value), current);
+                } while (current != comparand);
             }
             remove
             {
-                ProcessReport d2, d1 = this.mProcessStep;
+                ProcessReport comparand, current = this.mProcessStep;
                 do
                 {
-                    d2 = d1;
-                    d1 = System.Threading.Interlocked.CompareExchange
-                       <ProcessReport>(ref mProcessStep, (ProcessReport)System.Delegate.Remove(d2, value), d1);
-                } while (d1 != d2);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange
+                       <ProcessReport>(ref mProcessStep, (ProcessReport)System.Delegate.Remove(comparand, value), current);
+                } while (current != comparand);
             }
         }
         /// <summary>
