@@ -595,10 +595,10 @@ namespace MonitorClient.Exe
         /// 视频播放位置控制
         /// </summary>
         /// <param name="nTime">设置时间</param>
-        /// <returns>视频当前播放时间</returns>
+        /// <returns>操作结果</returns>
         internal int PlaySeek(int nTime)
         {
-            return axNetVideo.PlayGetCurTime();
+            return axNetVideo.PlaySeek(nTime);
         }
 
         /// <summary>

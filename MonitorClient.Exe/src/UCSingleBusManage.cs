@@ -170,8 +170,8 @@ namespace MonitorClient.Exe
         /// </summary>
         private void imgBtnClose_Click(object sender, EventArgs e)
         {
-            this.Hide();
             this.Close();
+            this.Hide();
         }
 
         /// <summary>

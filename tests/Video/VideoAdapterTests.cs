@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using MonitorClient.Exe.VideoCtrl;
+using MonitorClient.Model;
 using Xunit;
 
 namespace Tests.Video
@@ -102,6 +104,83 @@ namespace Tests.Video
             Assert.DoesNotContain(100, percents);
         }
 
+        [Fact]
+        public void HDVideo_StoppingAPlaybackOrDownloadNeverStarted_DoesNotThrow()
+        {
+            HDVideo video = new HDVideo();
+            using (Host(video, "HD1001"))
+            {
+                Assert.False(video.StopDownload());
+                Assert.True(video.StopPlayBack());
+            }
+        }
+
+        /// <summary>A message box would wait for a click: each one that opens over the host is noted and closed.</summary>
+        private static Timer CloseBoxes(Form host, List<Form> boxes)
+        {
+            Timer closer = new Timer { Interval = 300 };
+            closer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != host && f.Modal).ToList())
+                {
+                    boxes.Add(box);
+                    box.Close();
+                }
+            };
+            closer.Start();
+            return closer;
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static void Search(UCVideoPlayback view)
+        {
+            view.GetType().GetMethod("btnSearch_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void PlaybackSearch_AfterPagingOrPausing_StartsAgainOnPageOneAndStopped()
+        {
+            clsSysConfig._actionUrl = PlatformStandIn.Start();
+            // HDVideo.Validated looks for the plug-in at BaseDirectory + name; here BaseDirectory has no closing separator
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            File.Copy(Path.Combine(bin, "IScanClientOCXLib.dll"), bin + "IScanClientOCXLib.dll", true);
+            UCVideoPlayback view = new UCVideoPlayback { Dock = DockStyle.Fill };
+            List<Form> boxes = new List<Form>();
+            using (Form form = new Form { Width = 1400, Height = 900 })
+            using (CloseBoxes(form, boxes))
+            {
+                form.Controls.Add(view);
+                form.Show();
+                TreeView tree = Field<TreeView>(view, "tvTreeBus");
+                tree.SelectedNode = tree.Nodes.Add("京B10111");
+                tree.SelectedNode.Tag = new clsTreeVehicleNodeEntity { vid = "VID1", vehicleNo = "京B10111" };
+                Field<DateTimePicker>(view, "dtimepkStart").Value = Yesterday;
+                Search(view);
+                MonitorClient.ComponentUI.UCPageTurning pages = Field<MonitorClient.ComponentUI.UCPageTurning>(view, "ucPageTurning");
+                pages.CurrentPage = 2;
+                Assert.Equal(12, Field<DataGridView>(view, "gdvVideo").Rows.Count);
+
+                foreach (CheckBox channel in Field<FlowLayoutPanel>(view, "flowLayoutPanel1").Controls.OfType<CheckBox>())
+                    channel.Checked = channel.Name == "chkChannel1";
+                Search(view);
+                Assert.True(tree.Enabled);
+                Assert.Equal(1, pages.CurrentPage);
+                Assert.Equal(8, Field<DataGridView>(view, "gdvVideo").Rows.Count);
+
+                MethodInfo play = view.GetType().GetMethod("imgBtnPlay_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                play.Invoke(view, new object[] { null, EventArgs.Empty });
+                play.Invoke(view, new object[] { null, EventArgs.Empty });
+                Assert.Equal("Pause", Field<object>(view, "playStatus").ToString());
+                Search(view);
+                Assert.Equal("Stop", Field<object>(view, "playStatus").ToString());
+            }
+            Assert.Empty(boxes);
+        }
+
         [Theory]
         [InlineData(typeof(YMVideo))]
         [InlineData(typeof(YWVideo))]
@@ -136,6 +215,30 @@ namespace Tests.Video
             Assert.Equal(percents.OrderBy(p => p), percents);
             Assert.Equal(100, percents.Last());
             Assert.True(new FileInfo(file).Length > 0);
+        }
+
+        [Fact]
+        public void Download_ToAFolderThatCannotBeMade_IsReportedAndTheWindowCloses()
+        {
+            HKVideo video = new HKVideo();
+            PlayBackEntity entity;
+            using (Host(video, "HK1002"))
+                entity = video.GetHistoryList(Yesterday, new List<int> { 2 })[0];
+            string file = Path.GetTempFileName();
+            FormDownLoad download = new FormDownLoad
+            {
+                VehicleNo = "京B10222", FileName = "hk.mp4", FilePath = Path.Combine(file, "video"),
+                FileSize = entity.FileSize.ToString(), Entity = entity, VideoType = VideoType.HaiKang
+            };
+            List<Form> boxes = new List<Form>();
+            using (CloseBoxes(download, boxes))
+            {
+                download.Show();
+                Pump(() => download.IsDisposed, 5);
+            }
+            File.Delete(file);
+            Assert.True(download.IsDisposed);
+            Assert.Single(boxes);
         }
 
         [Fact]

@@ -12,5 +12,23 @@ namespace MonitorClient.Exe.Properties {
                 return defaultInstance;
             }
         }
+        
+        /// <summary>视频服务器登录名（宏电、大华）</summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("admin")]
+        public string VideoServerUser {
+            get {
+                return ((string)(this["VideoServerUser"]));
+            }
+        }
+        
+        /// <summary>视频服务器登录密码（宏电、大华）</summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<password>")]
+        public string VideoServerPassword {
+            get {
+                return ((string)(this["VideoServerPassword"]));
+            }
+        }
     }
 }

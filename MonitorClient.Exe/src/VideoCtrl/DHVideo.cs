@@ -84,7 +84,7 @@ namespace MonitorClient.Exe.VideoCtrl
             {
                 Channel = intChannel;
                 string devid = DeviceID + "$1$0$" + Channel.ToString();
-                result = axocx.DPSDK_Login(ServerIP, 9000, "admin", "<password>");
+                result = axocx.DPSDK_Login(ServerIP, 9000, Properties.Settings.Default.VideoServerUser, Properties.Settings.Default.VideoServerPassword);
                 if(result == 0 || result ==1011)
                 {
                     int PlayHwnd = axocx.DPSDK_GetSelWnd(m);
@@ -167,7 +167,7 @@ namespace MonitorClient.Exe.VideoCtrl
         {
             List<PlayBackEntity> playBackList = new List<PlayBackEntity>();
             string devid = "";
-            result = axocx.DPSDK_Login(ServerIP, 9000, "admin", "<password>");
+            result = axocx.DPSDK_Login(ServerIP, 9000, Properties.Settings.Default.VideoServerUser, Properties.Settings.Default.VideoServerPassword);
             if(result == 0 || result ==4 || result == 1011)
             {
                 foreach (int i in channelList)
@@ -267,7 +267,8 @@ namespace MonitorClient.Exe.VideoCtrl
             ret = axocx.DPSDK_StopPlaybackByWndNo(m, (uint)PlayHwnd);
             if (ret == 0)
             {
-                timerPlayBack.Stop();
+                if (timerPlayBack != null)
+                    timerPlayBack.Stop();
                 return true;
             }
             return false;
@@ -320,7 +321,7 @@ namespace MonitorClient.Exe.VideoCtrl
             string StartTime = playBackEntity.StartTime;
             string EndTime = playBackEntity.StopTime;
             string PlayPath = playBackEntity.DeviceID;
-            result = axocx.DPSDK_Login(ServerIP, 9000, "admin", "<password>");
+            result = axocx.DPSDK_Login(ServerIP, 9000, Properties.Settings.Default.VideoServerUser, Properties.Settings.Default.VideoServerPassword);
             if(result == 0 || result ==4 || result == 1011)
             {
                 result = axocx.DPSDK_DownloadRecordByTime(desFileName, PlayPath, 2, GetStamp(Convert.ToDateTime(StartTime)), GetStamp(Convert.ToDateTime(EndTime)));

@@ -411,7 +411,7 @@ namespace MonitorClient.Exe.VideoCtrl
                 lblFileName.Text = "文件名：" + fileName;
                 // FileSize holds a byte count as text, and integer division gives whole KB, e.g.
                 // 2048000 becomes 2000 KB. A non-numeric value throws here, and the catch then
-                // skips the folder, path and event setup below.
+                // reports the failure and closes the form before any download starts.
                 lblFileSize.Text = "文件大小：" + (int.Parse(fileSize) / 1024) + " KB";
                 lblFilePath.Text = "保存路径：" + filePath;
 
@@ -427,7 +427,11 @@ namespace MonitorClient.Exe.VideoCtrl
 
                 log.WriteLogByHttp("视频下载", clsSysConfig.STR_LOG_TYPE_ID_SYSOPERATE, string.Empty, this.GetType().FullName, CommonMethod.GetCurrentMethodName(), clsSysConfig.STR_LOG_OPERATE_OK);
             }
-            catch { }
+            catch
+            {
+                MessageBoxEx.Show("下载失败!", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Close();
+            }
 
         }
 
@@ -438,6 +442,9 @@ namespace MonitorClient.Exe.VideoCtrl
         /// <param name="e"></param> 
         private void FormDownLoad_Shown(object sender, EventArgs e)
         {
+            // Load closed the form on a failure (Mono still raises Shown then): no download.
+            if (this.IsDisposed)
+                return;
             this.Activate();
 
             //默认下载进度

@@ -84,7 +84,7 @@ namespace MonitorClient.Exe.VideoCtrl
                 ret = axNetVideo.CX_Initial(serverIP, 52460, 0, 0);
                 if (ret == 0)
                 {
-                    ret = axNetVideo.CX_Login("admin", "<password>");
+                    ret = axNetVideo.CX_Login(Properties.Settings.Default.VideoServerUser, Properties.Settings.Default.VideoServerPassword);
                     if (ret == 0)
                     {
                         axNetVideo.CX_GetDeviceList();
@@ -134,6 +134,10 @@ namespace MonitorClient.Exe.VideoCtrl
         {
             try
             {
+                if (timerPlayBack != null)
+                    timerPlayBack.Dispose();
+                if (timerDownLoad != null)
+                    timerDownLoad.Dispose();
                 axNetVideo.CX_Logout();
                 axNetVideo.CX_UnInitial();
                 axNetVideo.Dispose();
@@ -249,7 +253,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             else
             {
-                ret = axNetVideo.CX_Login("admin", "<password>");
+                ret = axNetVideo.CX_Login(Properties.Settings.Default.VideoServerUser, Properties.Settings.Default.VideoServerPassword);
                 if (ret == 0)
                 {
                     axNetVideo.CX_GetDeviceList();
@@ -305,7 +309,8 @@ namespace MonitorClient.Exe.VideoCtrl
             int ret = axNetVideo.CX_StopVideoPlay(0);
             if (ret == 0)
             {
-                timerPlayBack.Stop();
+                if (timerPlayBack != null)
+                    timerPlayBack.Stop();
                 bPlayBack = false;
                 return true;
             }
@@ -344,7 +349,8 @@ namespace MonitorClient.Exe.VideoCtrl
         public override bool StopDownload()
         {
             int ret = axNetVideo.CX_StopDownVideoFile("0" + deviceID);
-            timerDownLoad.Stop();
+            if (timerDownLoad != null)
+                timerDownLoad.Stop();
             if (ret == 0)
             {
                 return true;

@@ -496,7 +496,7 @@ namespace MonitorClient.Exe.VideoCtrl
         public override bool StopPlayBack()
         {
             bool ret = Convert.ToBoolean(axPpvsguard.StopPlaybackByFile());
-            if (ret)
+            if (ret && timerPlayBack != null)
             {
                 timerPlayBack.Stop();
             }

@@ -216,6 +216,8 @@ namespace MonitorClient.Exe.VideoCtrl
             {
                 // The device connection is closed before the control is disposed. After this the
                 // adapter cannot be reused.
+                if (timerPlayBack != null)
+                    timerPlayBack.Dispose();
                 axNetVideo.CloseDevice();
                 axNetVideo.Dispose();
             }

@@ -248,7 +248,7 @@ namespace MonitorClient.Exe.VideoCtrl
                             }
                             deviceID = j.Rows[0].DVRNo;
                             serverIP = j.Rows[0].DVRSerIp;
-                            if (playStatus == PlayStatus.Play)
+                            if (playStatus != PlayStatus.Stop)
                             {
                                 if (ucVideoItem.UCVideo.Video.StopPlayBack() == true)
                                 {
@@ -308,6 +308,7 @@ namespace MonitorClient.Exe.VideoCtrl
             }
             catch (Exception ex)
             {
+                tvTreeBus.Enabled = true;
                 log.WriteLog((int)Log.Level.ERROR, "Exe_UCVPB_btnSearch_Click：" + ex.Message, (int)Module.APP);
             }
         }
@@ -346,6 +347,7 @@ namespace MonitorClient.Exe.VideoCtrl
                 dv.Sort = startTime.Name + " desc";
                 ///创建并返回经过排序的新表  
                 dtVideo = dv.ToTable();
+                pageCurrent = 1;
                 InitDataSet();
                 LoadData();
                 if (gdvVideo.Rows.Count > 0)
