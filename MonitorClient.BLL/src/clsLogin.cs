@@ -295,6 +295,7 @@ namespace MonitorClient.BLL
             catch (Exception ex)
             {
                 clsLog.WriteLog(1, "BLL_clsLogin_ClientUpDataExe：" + ex.Message, 1);
+                event_Custom(EventMsg.MsgType.Faile, "系统发生无法识别的异常!");
                 return ;
             }
             clsSocketThread();

@@ -99,5 +99,23 @@ namespace Tests.Monitor
             Assert.DoesNotContain(events, e => e.MsgContent.Contains("下载车辆树"));
             Assert.Equal(9, clsSysConfig._SystemDataSet.Tables["CarListTable"].Select("entType = '3'").Length);
         }
+
+        [Fact]
+        public void UserLogin_UpdateCheckThatFailsIsReported()
+        {
+            Start();
+            ActionHandler version = Server.Actions["version!findVersion.action"];
+            // a newer version whose package can't be reached
+            Server.Actions["version!findVersion.action"] = (context, form) =>
+                Server.ReplyJson(context, new { Version = "9.9.9.9", Address = "http://127.0.0.1:" + PlatformStandIn.FreePort() + "/none.exe", size = 0 });
+            try
+            {
+                Assert.Equal(EventMsg.MsgType.Faile, Login("admin", "admin123", true).Last().TypeOfMsg);
+            }
+            finally
+            {
+                Server.Actions["version!findVersion.action"] = version;
+            }
+        }
     }
 }
