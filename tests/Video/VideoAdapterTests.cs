@@ -136,9 +136,10 @@ namespace Tests.Video
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
-        private static void Search(UCVideoPlayback view)
+        /// <summary>Runs a control's click handler, as a click on its button does.</summary>
+        private static void Click(object owner, string handler)
         {
-            view.GetType().GetMethod("btnSearch_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { null, EventArgs.Empty });
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
         }
 
         [Fact]
@@ -159,23 +160,22 @@ namespace Tests.Video
                 tree.SelectedNode = tree.Nodes.Add("京B10111");
                 tree.SelectedNode.Tag = new clsTreeVehicleNodeEntity { vid = "VID1", vehicleNo = "京B10111" };
                 Field<DateTimePicker>(view, "dtimepkStart").Value = Yesterday;
-                Search(view);
+                Click(view, "btnSearch_Click");
                 MonitorClient.ComponentUI.UCPageTurning pages = Field<MonitorClient.ComponentUI.UCPageTurning>(view, "ucPageTurning");
                 pages.CurrentPage = 2;
                 Assert.Equal(12, Field<DataGridView>(view, "gdvVideo").Rows.Count);
 
                 foreach (CheckBox channel in Field<FlowLayoutPanel>(view, "flowLayoutPanel1").Controls.OfType<CheckBox>())
                     channel.Checked = channel.Name == "chkChannel1";
-                Search(view);
+                Click(view, "btnSearch_Click");
                 Assert.True(tree.Enabled);
                 Assert.Equal(1, pages.CurrentPage);
                 Assert.Equal(8, Field<DataGridView>(view, "gdvVideo").Rows.Count);
 
-                MethodInfo play = view.GetType().GetMethod("imgBtnPlay_Click", BindingFlags.NonPublic | BindingFlags.Instance);
-                play.Invoke(view, new object[] { null, EventArgs.Empty });
-                play.Invoke(view, new object[] { null, EventArgs.Empty });
+                Click(view, "imgBtnPlay_Click");
+                Click(view, "imgBtnPlay_Click");
                 Assert.Equal("Pause", Field<object>(view, "playStatus").ToString());
-                Search(view);
+                Click(view, "btnSearch_Click");
                 Assert.Equal("Stop", Field<object>(view, "playStatus").ToString());
             }
             Assert.Empty(boxes);
